@@ -1,0 +1,36 @@
+namespace Rendario.XT.Instrument.gen {
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    
+    
+    [TypeLibType(((short)(4096)))]
+    [Guid("849A406B-1252-4470-BC9F-167B3DC535D2")]
+    [InterfaceType(((short)(2)))]
+    [ComImport()]
+    public interface IPatternRectangleEvents {
+        
+        /// <summary>
+        /// The error arrives as an HRESULT-style integer code.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(1)]
+        void OnError([In(), MarshalAs(UnmanagedType.Error)] int Error);
+        
+        /// <summary>
+        /// Raised with the rectangle's new pattern state.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(2)]
+        void OnStateChanged([In()] enPatternState State);
+    }
+    
+    /// <summary>
+    /// These signatures must match the event methods exactly for the event bridge to route calls.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void IPatternRectangleEvents_OnErrorEventHandler([In(), MarshalAs(UnmanagedType.Error)] int Error);
+    
+    [ComVisible(false)]
+    public delegate void IPatternRectangleEvents_OnStateChangedEventHandler([In()] enPatternState State);
+}

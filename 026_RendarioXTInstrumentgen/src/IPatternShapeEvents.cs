@@ -1,0 +1,29 @@
+namespace Rendario.XT.Instrument.gen {
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// Type library flag 4352 differs from the other event interfaces, and OnError has no dispatch
+    /// ID here.
+    /// </summary>
+    [TypeLibType(((short)(4352)))]
+    [Guid("A1AB7FD7-5397-4342-A2AF-0FF857A76534")]
+    [ComImport()]
+    public interface IPatternShapeEvents {
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void OnError([In(), MarshalAs(UnmanagedType.Error)] int Error);
+    }
+    
+    [ComVisible(false)]
+    public delegate void IPatternShapeEvents_OnErrorEventHandler([In(), MarshalAs(UnmanagedType.Error)] int Error);
+
+    /// <summary>
+    /// This is a second delegate with the same signature as the one above, so either can serve an
+    /// OnError handler.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void IPatternShapeEvents_OnErrorEventHandler_2([In(), MarshalAs(UnmanagedType.Error)] int Error);
+}

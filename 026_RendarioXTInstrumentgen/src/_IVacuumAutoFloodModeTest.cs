@@ -1,0 +1,38 @@
+namespace Rendario.XT.Instrument.gen {
+    using System.Runtime.InteropServices;
+    
+    /// <summary>
+    /// IUnknown based test hook; member order defines the vtable and must not change.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("96400058-D18C-4CAF-AF8C-E3A26D231AD1")]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
+    public interface _IVacuumAutoFloodModeTest {
+        
+        /// <summary>
+        /// Forces the reported auto flood mode.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void SetValue([System.Runtime.InteropServices.In] enVacuumAutoFloodMode State);
+        
+        /// <summary>
+        /// Returns the mode's name, marshalled from a BSTR.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string StateName([System.Runtime.InteropServices.In] enVacuumAutoFloodMode State);
+        
+        /// <summary>
+        /// Sets the mode from a name of the kind StateName returns.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void SetStateByName([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name);
+        
+        /// <summary>
+        /// Permits or forbids one mode at a time.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void SetStateAllowed([System.Runtime.InteropServices.In] enVacuumAutoFloodMode State, [System.Runtime.InteropServices.In] bool Allowed);
+    }
+}

@@ -1,0 +1,8 @@
+namespace Rendario.XT.Instrument.gen {
+    /// <summary>
+    /// Event ID starts at one; the number identifies the event across COM.
+    /// </summary>
+    public enum _enBeamCurrentsEventIDs {
+        event_BeamCurrentsListChanged = 1,
+    }
+}

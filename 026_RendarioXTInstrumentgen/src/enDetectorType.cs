@@ -1,0 +1,71 @@
+namespace Rendario.XT.Instrument.gen
+{
+    public enum enDetectorType
+    {
+        /// <summary>
+        /// Values run 0 to 39 without gaps, then jump to grouped ranges: 50 to 52, 55 to 56, 60 to
+        /// 66, 70, 80 to 81, 90 to 92, and 100. Numbers in the gaps, such as 40 or 53, match no
+        /// member, so code converting an integer should not assume every value in the range is
+        /// defined. None is 0.
+        /// </summary>
+        enDetectorTypeNone = 0,
+        enDetectorTypeTLD = 1,
+        enDetectorTypeSED = 2,
+        enDetectorTypeCDEM = 3,
+        enDetectorTypeDualBSD = 4,
+        enDetectorTypeQuadBSD = 5,
+        enDetectorTypeSTEM = 6,
+        enDetectorTypeIR = 7,
+        enDetectorTypeOM = 8,
+        enDetectorTypeMix = 9,
+        enDetectorTypeBSD = 10,
+        enDetectorTypeLFD = 11,
+        enDetectorTypeGBSD = 12,
+        enDetectorTypeGSED = 13,
+        enDetectorTypeETD = 14,
+        enDetectorTypePMT = 15,
+        enDetectorTypeExternal = 16,
+        enDetectorTypeIR2 = 17,
+        enDetectorTypeSTEM3 = 18,
+        enDetectorTypeGAD = 19,
+        enDetectorTypeLVD = 20,
+        enDetectorTypeCRD = 21,
+        enDetectorTypeTLD2 = 22,
+        enDetectorTypeInColumnBSD = 23,
+        enDetectorTypeLVSED = 24,
+        enDetectorTypeSingleBSD = 25,
+        enDetectorTypeIRCameraDetector = 26,
+        enDetectorTypeNOC = 27,
+        enDetectorTypeHiResOptical = 28,
+        enDetectorTypeHiResOpticalLowMag = 29,
+        enDetectorTypeICE = 30,
+        enDetectorTypeABS = 31,
+        enDetectorTypeCBS = 32,
+        enDetectorTypeMirrorDetector = 33,
+        enDetectorTypeSTEM3_GMode = 34,
+        enDetectorTypeGAD2 = 35,
+        enDetectorTypeSICD = 36,
+        enDetectorTypeILBSED = 37,
+        enDetectorTypeILSED = 38,
+        enDetectorTypeECD = 39,
+        enDetectorTypeTrinityT1 = 50,
+        enDetectorTypeTrinityT2 = 51,
+        enDetectorTypeTrinityT3 = 52,
+        enDetectorTypeCLD = 55,
+        enDetectorTypeInColumnCrossoverMD = 56,
+        enDetectorTypeVsABS = 60,
+        enDetectorTypeVsCBS = 61,
+        enDetectorTypeLmABS = 62,
+        enDetectorTypeLmCBS = 63,
+        enDetectorTypeLmABS2 = 64,
+        enDetectorTypeLmCBS2 = 65,
+        enDetectorTypeVsGAD = 66,
+        enDetectorTypeSTEM4 = 70,
+        enDetectorTypeSlicerCamera = 80,
+        enDetectorTypeAreaScanCamera = 81,
+        enDetectorTypeBottomPixelatedDetector = 90,
+        enDetectorTypeBSPixDetector = 91,
+        enDetectorTypeIntegratedEDS = 92,
+        enDetectorTypeMppcEtd = 100
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace Rendario.Applications.NanoMineral.BasicTypes.Models
+{
+	public interface IGrain
+	{
+	    Guid Id { get; }
+		Guid ParticleId { get; }
+	    IGrainProperties Properties { get; }
+	}
+}

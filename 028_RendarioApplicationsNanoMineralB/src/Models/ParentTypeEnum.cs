@@ -1,0 +1,9 @@
+namespace Rendario.Applications.NanoMineral.BasicTypes.Models
+{
+	public enum ParentTypeEnum
+	{
+		Mineral,
+        Spectrum,
+		MeasuredItem
+	}
+}

@@ -1,0 +1,8 @@
+namespace Rendario.Applications.NanoMineral.BasicTypes.Models
+{
+	public enum ParticleStatus
+	{
+		None,
+		Rejected
+	}
+}

@@ -1,0 +1,9 @@
+namespace Rendario.Applications.NanoMineral.BasicTypes.Models.Reports
+{
+	public enum MineralAssociationRecordType
+	{
+		Mineral,
+		Porosity,
+		Organics
+	}
+}

@@ -1,0 +1,9 @@
+namespace Rendario.Applications.NanoMineral.BasicTypes.Models
+{
+    public enum TypeEnum
+    {
+        String,
+        Bool,
+        Numeric
+    }
+}

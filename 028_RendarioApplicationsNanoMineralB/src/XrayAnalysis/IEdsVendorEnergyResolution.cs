@@ -1,0 +1,7 @@
+namespace Rendario.Applications.NanoMineral.BasicTypes.XrayAnalysis
+{
+	public interface IEdsVendorEnergyResolution
+	{
+	    double? MnFWHM { get; set; }
+	}
+}

@@ -1,0 +1,1367 @@
+namespace XTLIBLib
+{
+  using System;
+  using System.Collections;
+  using System.Runtime.InteropServices;
+  using System.Threading;
+
+/// <summary>
+/// Keeps one sink helper per subscribed handler. Each helper is advised on the connection point on
+/// its own and holds its own cookie, so adding and removing handlers never disturbs other
+/// subscriptions. No connection point is looked up until the first handler is added. After the last
+/// handler is removed, the connection point and the helper list are dropped, and the next add looks
+/// them up again.
+/// </summary>
+internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDisposable
+{
+  /// <summary>
+  /// This is set only by the constructor. Every later connection point lookup goes through it.
+  /// </summary>
+  private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+  /// <summary>
+  /// This list is null before the first add and again after the last remove. The remove methods
+  /// treat null as "nothing subscribed".
+  /// </summary>
+  private System.Collections.ArrayList m_aEventSinkHelpers;
+  /// <summary>
+  /// A null value here is the signal for the add methods to call Init. It is non-null exactly while
+  /// the helper list is non-null.
+  /// </summary>
+  private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+  /// <summary>
+  /// Looks up the connection point for the channel event interface and creates an empty helper
+  /// list. Callers must hold the lock on this instance.
+  /// </summary>
+  private void Init()
+  {
+    System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+    // The sixteen bytes form the interface identifier that FindConnectionPoint is asked for. They
+    // must match the event interface the component exposes, or the lookup fails.
+    Guid eventsGuid = new Guid(new byte[16]
+    {
+      (byte) 194,
+      (byte) 219,
+      (byte) 162,
+      (byte) 96,
+      (byte) 229,
+      (byte) 204,
+      (byte) 212,
+      (byte) 17,
+      (byte) 166,
+      (byte) 65,
+      (byte) 0,
+      (byte) 176,
+      (byte) 208,
+      (byte) 59,
+      (byte) 123,
+      (byte) 14
+    });
+    // A failing HRESULT from this call surfaces as an exception. In that case both fields stay
+    // null, so the next add simply tries Init again.
+    this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
+    this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) connectionPoint;
+    // The list is created only after the lookup succeeds. That keeps both fields null together or
+    // non-null together.
+    this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+  }
+
+  /// <summary>
+  /// Subscribes one handler by advising a fresh sink helper. Adding the same handler twice advises
+  /// two helpers, so it is called twice per event until it is removed twice.
+  /// </summary>
+  public void add_ContrastActualValueChanged(_IChannelEvents_ContrastActualValueChangedEventHandler A_1)
+  {
+    // Add, remove and Init all lock on this instance. Lazy setup, Advise and list updates
+    // therefore never interleave across threads.
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_ConnectionPoint == null)
+        this.Init();
+      _IChannelEvents_SinkHelper sinkHelper = new _IChannelEvents_SinkHelper();
+      int cookie = 0;
+      // If Advise throws, the helper has not yet been put in the list. Nothing is left to undo,
+      // and the finally block still releases the lock.
+      this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+      // The cookie must be kept, because it is the only way to Unadvise this helper later.
+      sinkHelper.m_dwCookie = cookie;
+      sinkHelper.m_ContrastActualValueChangedDelegate = A_1;
+      // The helper is listed only after Advise succeeds, so every listed helper has a valid
+      // cookie.
+      this.m_aEventSinkHelpers.Add((object) sinkHelper);
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Unsubscribes the first helper whose delegate for this event equals the handler. A handler that
+  /// was never added, or a null handler, matches nothing and the call does nothing.
+  /// </summary>
+  public void remove_ContrastActualValueChanged(_IChannelEvents_ContrastActualValueChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      // A null list means no handler is currently subscribed through this provider, so there is
+      // nothing to unadvise.
+      if (this.m_aEventSinkHelpers == null)
+        return;
+      // The count is taken before any removal. A value of 1 therefore means the list is empty once
+      // the match is removed.
+      int count = this.m_aEventSinkHelpers.Count;
+      for (int index = 0; index < count; ++index)
+      {
+        _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+        // Helpers created for other events leave this delegate null, so the null check skips them.
+        // Equals compares target and method, so an equal but separate delegate instance still
+        // matches.
+        if (eventSinkHelper.m_ContrastActualValueChangedDelegate != null && eventSinkHelper.m_ContrastActualValueChangedDelegate.Equals((object) A_1) & true)
+        {
+          // The helper is removed from the list before Unadvise. If Unadvise throws, the helper is
+          // already gone and the lock is still released by the finally block.
+          this.m_aEventSinkHelpers.RemoveAt(index);
+          this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+          // The last subscription is gone, so the connection point is released and both fields are
+          // reset to null. The next add then starts over through Init.
+          if (count == 1)
+          {
+            Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+            this.m_aEventSinkHelpers = (ArrayList) null;
+            break;
+          }
+          // The loop stops after the first match. That way it never reads indexes that shifted
+          // after RemoveAt, and it removes only one of several equal handlers.
+          break;
+        }
+      }
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Same scheme as the contrast actual value pair, with the handler stored in the contrast target
+  /// value delegate field.
+  /// </summary>
+  public void add_ContrastTargetValueChanged(_IChannelEvents_ContrastTargetValueChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_ConnectionPoint == null)
+        this.Init();
+      _IChannelEvents_SinkHelper sinkHelper = new _IChannelEvents_SinkHelper();
+      int cookie = 0;
+      this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+      sinkHelper.m_dwCookie = cookie;
+      sinkHelper.m_ContrastTargetValueChangedDelegate = A_1;
+      this.m_aEventSinkHelpers.Add((object) sinkHelper);
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Finds and unadvises only a helper whose contrast target value delegate equals the handler. The
+  /// connection point is released when that helper was the last one listed.
+  /// </summary>
+  public void remove_ContrastTargetValueChanged(_IChannelEvents_ContrastTargetValueChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_aEventSinkHelpers == null)
+        return;
+      int count = this.m_aEventSinkHelpers.Count;
+      for (int index = 0; index < count; ++index)
+      {
+        _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+        if (eventSinkHelper.m_ContrastTargetValueChangedDelegate != null && eventSinkHelper.m_ContrastTargetValueChangedDelegate.Equals((object) A_1) & true)
+        {
+          this.m_aEventSinkHelpers.RemoveAt(index);
+          this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+          if (count == 1)
+          {
+            Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+            this.m_aEventSinkHelpers = (ArrayList) null;
+            break;
+          }
+          break;
+        }
+      }
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Same scheme as the contrast pair, with the handler stored in the brightness actual value
+  /// delegate field.
+  /// </summary>
+  public void add_BrightnessActualValueChanged(_IChannelEvents_BrightnessActualValueChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_ConnectionPoint == null)
+        this.Init();
+      _IChannelEvents_SinkHelper sinkHelper = new _IChannelEvents_SinkHelper();
+      int cookie = 0;
+      this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+      sinkHelper.m_dwCookie = cookie;
+      sinkHelper.m_BrightnessActualValueChangedDelegate = A_1;
+      this.m_aEventSinkHelpers.Add((object) sinkHelper);
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Removes the first helper whose brightness actual value delegate equals the handler. The
+  /// connection point is released when the list held only that helper.
+  /// </summary>
+  public void remove_BrightnessActualValueChanged(_IChannelEvents_BrightnessActualValueChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_aEventSinkHelpers == null)
+        return;
+      int count = this.m_aEventSinkHelpers.Count;
+      for (int index = 0; index < count; ++index)
+      {
+        _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+        if (eventSinkHelper.m_BrightnessActualValueChangedDelegate != null && eventSinkHelper.m_BrightnessActualValueChangedDelegate.Equals((object) A_1) & true)
+        {
+          this.m_aEventSinkHelpers.RemoveAt(index);
+          this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+          if (count == 1)
+          {
+            Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+            this.m_aEventSinkHelpers = (ArrayList) null;
+            break;
+          }
+          break;
+        }
+      }
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Same scheme as the contrast pair, with the handler stored in the brightness target value
+  /// delegate field.
+  /// </summary>
+  public void add_BrightnessTargetValueChanged(_IChannelEvents_BrightnessTargetValueChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_ConnectionPoint == null)
+        this.Init();
+      _IChannelEvents_SinkHelper sinkHelper = new _IChannelEvents_SinkHelper();
+      int cookie = 0;
+      this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+      sinkHelper.m_dwCookie = cookie;
+      sinkHelper.m_BrightnessTargetValueChangedDelegate = A_1;
+      this.m_aEventSinkHelpers.Add((object) sinkHelper);
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Removes the first helper whose brightness target value delegate equals the handler. An unknown
+  /// handler leaves everything unchanged.
+  /// </summary>
+  public void remove_BrightnessTargetValueChanged(_IChannelEvents_BrightnessTargetValueChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_aEventSinkHelpers == null)
+        return;
+      int count = this.m_aEventSinkHelpers.Count;
+      for (int index = 0; index < count; ++index)
+      {
+        _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+        if (eventSinkHelper.m_BrightnessTargetValueChangedDelegate != null && eventSinkHelper.m_BrightnessTargetValueChangedDelegate.Equals((object) A_1) & true)
+        {
+          this.m_aEventSinkHelpers.RemoveAt(index);
+          this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+          if (count == 1)
+          {
+            Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+            this.m_aEventSinkHelpers = (ArrayList) null;
+            break;
+          }
+          break;
+        }
+      }
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Same scheme as the contrast pair, with the handler stored in the filter mode actual value
+  /// delegate field.
+  /// </summary>
+  public void add_FilterModeActualValueChanged(_IChannelEvents_FilterModeActualValueChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_ConnectionPoint == null)
+        this.Init();
+      _IChannelEvents_SinkHelper sinkHelper = new _IChannelEvents_SinkHelper();
+      int cookie = 0;
+      this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+      sinkHelper.m_dwCookie = cookie;
+      sinkHelper.m_FilterModeActualValueChangedDelegate = A_1;
+      this.m_aEventSinkHelpers.Add((object) sinkHelper);
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Removes the first matching filter mode actual value helper. When it was the only listed
+  /// helper, the connection point is released.
+  /// </summary>
+  public void remove_FilterModeActualValueChanged(_IChannelEvents_FilterModeActualValueChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_aEventSinkHelpers == null)
+        return;
+      int count = this.m_aEventSinkHelpers.Count;
+      for (int index = 0; index < count; ++index)
+      {
+        _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+        if (eventSinkHelper.m_FilterModeActualValueChangedDelegate != null && eventSinkHelper.m_FilterModeActualValueChangedDelegate.Equals((object) A_1) & true)
+        {
+          this.m_aEventSinkHelpers.RemoveAt(index);
+          this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+          if (count == 1)
+          {
+            Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+            this.m_aEventSinkHelpers = (ArrayList) null;
+            break;
+          }
+          break;
+        }
+      }
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Same scheme as the contrast pair, with the handler stored in the filter mode target value
+  /// delegate field.
+  /// </summary>
+  public void add_FilterModeTargetValueChanged(_IChannelEvents_FilterModeTargetValueChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_ConnectionPoint == null)
+        this.Init();
+      _IChannelEvents_SinkHelper sinkHelper = new _IChannelEvents_SinkHelper();
+      int cookie = 0;
+      this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+      sinkHelper.m_dwCookie = cookie;
+      sinkHelper.m_FilterModeTargetValueChangedDelegate = A_1;
+      this.m_aEventSinkHelpers.Add((object) sinkHelper);
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Removes the first matching filter mode target value helper. When it was the only listed
+  /// helper, the connection point is released.
+  /// </summary>
+  public void remove_FilterModeTargetValueChanged(_IChannelEvents_FilterModeTargetValueChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_aEventSinkHelpers == null)
+        return;
+      int count = this.m_aEventSinkHelpers.Count;
+      for (int index = 0; index < count; ++index)
+      {
+        _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+        if (eventSinkHelper.m_FilterModeTargetValueChangedDelegate != null && eventSinkHelper.m_FilterModeTargetValueChangedDelegate.Equals((object) A_1) & true)
+        {
+          this.m_aEventSinkHelpers.RemoveAt(index);
+          this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+          if (count == 1)
+          {
+            Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+            this.m_aEventSinkHelpers = (ArrayList) null;
+            break;
+          }
+          break;
+        }
+      }
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Same scheme as the contrast pair, with the handler stored in the filter frames actual value
+  /// delegate field.
+  /// </summary>
+  public void add_FilterFramesActualValueChanged(_IChannelEvents_FilterFramesActualValueChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_ConnectionPoint == null)
+        this.Init();
+      _IChannelEvents_SinkHelper sinkHelper = new _IChannelEvents_SinkHelper();
+      int cookie = 0;
+      this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+      sinkHelper.m_dwCookie = cookie;
+      sinkHelper.m_FilterFramesActualValueChangedDelegate = A_1;
+      this.m_aEventSinkHelpers.Add((object) sinkHelper);
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Removes the first matching filter frames actual value helper. When it was the only listed
+  /// helper, the connection point is released.
+  /// </summary>
+  public void remove_FilterFramesActualValueChanged(_IChannelEvents_FilterFramesActualValueChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_aEventSinkHelpers == null)
+        return;
+      int count = this.m_aEventSinkHelpers.Count;
+      for (int index = 0; index < count; ++index)
+      {
+        _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+        if (eventSinkHelper.m_FilterFramesActualValueChangedDelegate != null && eventSinkHelper.m_FilterFramesActualValueChangedDelegate.Equals((object) A_1) & true)
+        {
+          this.m_aEventSinkHelpers.RemoveAt(index);
+          this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+          if (count == 1)
+          {
+            Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+            this.m_aEventSinkHelpers = (ArrayList) null;
+            break;
+          }
+          break;
+        }
+      }
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Same scheme as the contrast pair, with the handler stored in the filter frames target value
+  /// delegate field.
+  /// </summary>
+  public void add_FilterFramesTargetValueChanged(_IChannelEvents_FilterFramesTargetValueChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_ConnectionPoint == null)
+        this.Init();
+      _IChannelEvents_SinkHelper sinkHelper = new _IChannelEvents_SinkHelper();
+      int cookie = 0;
+      this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+      sinkHelper.m_dwCookie = cookie;
+      sinkHelper.m_FilterFramesTargetValueChangedDelegate = A_1;
+      this.m_aEventSinkHelpers.Add((object) sinkHelper);
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Removes the first matching filter frames target value helper. When it was the only listed
+  /// helper, the connection point is released.
+  /// </summary>
+  public void remove_FilterFramesTargetValueChanged(_IChannelEvents_FilterFramesTargetValueChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_aEventSinkHelpers == null)
+        return;
+      int count = this.m_aEventSinkHelpers.Count;
+      for (int index = 0; index < count; ++index)
+      {
+        _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+        if (eventSinkHelper.m_FilterFramesTargetValueChangedDelegate != null && eventSinkHelper.m_FilterFramesTargetValueChangedDelegate.Equals((object) A_1) & true)
+        {
+          this.m_aEventSinkHelpers.RemoveAt(index);
+          this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+          if (count == 1)
+          {
+            Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+            this.m_aEventSinkHelpers = (ArrayList) null;
+            break;
+          }
+          break;
+        }
+      }
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Same scheme as the contrast pair, with the handler stored in the channel state actual value
+  /// delegate field.
+  /// </summary>
+  public void add_ChannelStateActualValueChanged(_IChannelEvents_ChannelStateActualValueChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_ConnectionPoint == null)
+        this.Init();
+      _IChannelEvents_SinkHelper sinkHelper = new _IChannelEvents_SinkHelper();
+      int cookie = 0;
+      this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+      sinkHelper.m_dwCookie = cookie;
+      sinkHelper.m_ChannelStateActualValueChangedDelegate = A_1;
+      this.m_aEventSinkHelpers.Add((object) sinkHelper);
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Removes the first matching channel state actual value helper. When it was the only listed
+  /// helper, the connection point is released.
+  /// </summary>
+  public void remove_ChannelStateActualValueChanged(_IChannelEvents_ChannelStateActualValueChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_aEventSinkHelpers == null)
+        return;
+      int count = this.m_aEventSinkHelpers.Count;
+      for (int index = 0; index < count; ++index)
+      {
+        _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+        if (eventSinkHelper.m_ChannelStateActualValueChangedDelegate != null && eventSinkHelper.m_ChannelStateActualValueChangedDelegate.Equals((object) A_1) & true)
+        {
+          this.m_aEventSinkHelpers.RemoveAt(index);
+          this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+          if (count == 1)
+          {
+            Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+            this.m_aEventSinkHelpers = (ArrayList) null;
+            break;
+          }
+          break;
+        }
+      }
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Same scheme as the contrast pair, with the handler stored in the channel state target value
+  /// delegate field.
+  /// </summary>
+  public void add_ChannelStateTargetValueChanged(_IChannelEvents_ChannelStateTargetValueChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_ConnectionPoint == null)
+        this.Init();
+      _IChannelEvents_SinkHelper sinkHelper = new _IChannelEvents_SinkHelper();
+      int cookie = 0;
+      this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+      sinkHelper.m_dwCookie = cookie;
+      sinkHelper.m_ChannelStateTargetValueChangedDelegate = A_1;
+      this.m_aEventSinkHelpers.Add((object) sinkHelper);
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Removes the first matching channel state target value helper. When it was the only listed
+  /// helper, the connection point is released.
+  /// </summary>
+  public void remove_ChannelStateTargetValueChanged(_IChannelEvents_ChannelStateTargetValueChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_aEventSinkHelpers == null)
+        return;
+      int count = this.m_aEventSinkHelpers.Count;
+      for (int index = 0; index < count; ++index)
+      {
+        _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+        if (eventSinkHelper.m_ChannelStateTargetValueChangedDelegate != null && eventSinkHelper.m_ChannelStateTargetValueChangedDelegate.Equals((object) A_1) & true)
+        {
+          this.m_aEventSinkHelpers.RemoveAt(index);
+          this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+          if (count == 1)
+          {
+            Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+            this.m_aEventSinkHelpers = (ArrayList) null;
+            break;
+          }
+          break;
+        }
+      }
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Same scheme as the contrast pair, with the handler stored in the video scope state actual
+  /// value delegate field.
+  /// </summary>
+  public void add_VideoScopeStateActualValueChanged(_IChannelEvents_VideoScopeStateActualValueChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_ConnectionPoint == null)
+        this.Init();
+      _IChannelEvents_SinkHelper sinkHelper = new _IChannelEvents_SinkHelper();
+      int cookie = 0;
+      this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+      sinkHelper.m_dwCookie = cookie;
+      sinkHelper.m_VideoScopeStateActualValueChangedDelegate = A_1;
+      this.m_aEventSinkHelpers.Add((object) sinkHelper);
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Removes the first matching video scope state actual value helper. When it was the only listed
+  /// helper, the connection point is released.
+  /// </summary>
+  public void remove_VideoScopeStateActualValueChanged(_IChannelEvents_VideoScopeStateActualValueChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_aEventSinkHelpers == null)
+        return;
+      int count = this.m_aEventSinkHelpers.Count;
+      for (int index = 0; index < count; ++index)
+      {
+        _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+        if (eventSinkHelper.m_VideoScopeStateActualValueChangedDelegate != null && eventSinkHelper.m_VideoScopeStateActualValueChangedDelegate.Equals((object) A_1) & true)
+        {
+          this.m_aEventSinkHelpers.RemoveAt(index);
+          this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+          if (count == 1)
+          {
+            Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+            this.m_aEventSinkHelpers = (ArrayList) null;
+            break;
+          }
+          break;
+        }
+      }
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Same scheme as the contrast pair, with the handler stored in the video scope state target
+  /// value delegate field.
+  /// </summary>
+  public void add_VideoScopeStateTargetValueChanged(_IChannelEvents_VideoScopeStateTargetValueChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_ConnectionPoint == null)
+        this.Init();
+      _IChannelEvents_SinkHelper sinkHelper = new _IChannelEvents_SinkHelper();
+      int cookie = 0;
+      this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+      sinkHelper.m_dwCookie = cookie;
+      sinkHelper.m_VideoScopeStateTargetValueChangedDelegate = A_1;
+      this.m_aEventSinkHelpers.Add((object) sinkHelper);
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Removes the first matching video scope state target value helper. When it was the only listed
+  /// helper, the connection point is released.
+  /// </summary>
+  public void remove_VideoScopeStateTargetValueChanged(_IChannelEvents_VideoScopeStateTargetValueChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_aEventSinkHelpers == null)
+        return;
+      int count = this.m_aEventSinkHelpers.Count;
+      for (int index = 0; index < count; ++index)
+      {
+        _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+        if (eventSinkHelper.m_VideoScopeStateTargetValueChangedDelegate != null && eventSinkHelper.m_VideoScopeStateTargetValueChangedDelegate.Equals((object) A_1) & true)
+        {
+          this.m_aEventSinkHelpers.RemoveAt(index);
+          this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+          if (count == 1)
+          {
+            Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+            this.m_aEventSinkHelpers = (ArrayList) null;
+            break;
+          }
+          break;
+        }
+      }
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Same scheme as the contrast pair, with the handler stored in the video scope line actual value
+  /// delegate field.
+  /// </summary>
+  public void add_VideoScopeLineActualValueChanged(_IChannelEvents_VideoScopeLineActualValueChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_ConnectionPoint == null)
+        this.Init();
+      _IChannelEvents_SinkHelper sinkHelper = new _IChannelEvents_SinkHelper();
+      int cookie = 0;
+      this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+      sinkHelper.m_dwCookie = cookie;
+      sinkHelper.m_VideoScopeLineActualValueChangedDelegate = A_1;
+      this.m_aEventSinkHelpers.Add((object) sinkHelper);
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Removes the first matching video scope line actual value helper. When it was the only listed
+  /// helper, the connection point is released.
+  /// </summary>
+  public void remove_VideoScopeLineActualValueChanged(_IChannelEvents_VideoScopeLineActualValueChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_aEventSinkHelpers == null)
+        return;
+      int count = this.m_aEventSinkHelpers.Count;
+      for (int index = 0; index < count; ++index)
+      {
+        _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+        if (eventSinkHelper.m_VideoScopeLineActualValueChangedDelegate != null && eventSinkHelper.m_VideoScopeLineActualValueChangedDelegate.Equals((object) A_1) & true)
+        {
+          this.m_aEventSinkHelpers.RemoveAt(index);
+          this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+          if (count == 1)
+          {
+            Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+            this.m_aEventSinkHelpers = (ArrayList) null;
+            break;
+          }
+          break;
+        }
+      }
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Same scheme as the contrast pair, with the handler stored in the video scope line target value
+  /// delegate field.
+  /// </summary>
+  public void add_VideoScopeLineTargetValueChanged(_IChannelEvents_VideoScopeLineTargetValueChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_ConnectionPoint == null)
+        this.Init();
+      _IChannelEvents_SinkHelper sinkHelper = new _IChannelEvents_SinkHelper();
+      int cookie = 0;
+      this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+      sinkHelper.m_dwCookie = cookie;
+      sinkHelper.m_VideoScopeLineTargetValueChangedDelegate = A_1;
+      this.m_aEventSinkHelpers.Add((object) sinkHelper);
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Removes the first matching video scope line target value helper. When it was the only listed
+  /// helper, the connection point is released.
+  /// </summary>
+  public void remove_VideoScopeLineTargetValueChanged(_IChannelEvents_VideoScopeLineTargetValueChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_aEventSinkHelpers == null)
+        return;
+      int count = this.m_aEventSinkHelpers.Count;
+      for (int index = 0; index < count; ++index)
+      {
+        _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+        if (eventSinkHelper.m_VideoScopeLineTargetValueChangedDelegate != null && eventSinkHelper.m_VideoScopeLineTargetValueChangedDelegate.Equals((object) A_1) & true)
+        {
+          this.m_aEventSinkHelpers.RemoveAt(index);
+          this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+          if (count == 1)
+          {
+            Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+            this.m_aEventSinkHelpers = (ArrayList) null;
+            break;
+          }
+          break;
+        }
+      }
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Same scheme as the contrast pair, with the handler stored in the video scope data delegate
+  /// field.
+  /// </summary>
+  public void add_VideoScopeDataValueChanged(_IChannelEvents_VideoScopeDataValueChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_ConnectionPoint == null)
+        this.Init();
+      _IChannelEvents_SinkHelper sinkHelper = new _IChannelEvents_SinkHelper();
+      int cookie = 0;
+      this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+      sinkHelper.m_dwCookie = cookie;
+      sinkHelper.m_VideoScopeDataValueChangedDelegate = A_1;
+      this.m_aEventSinkHelpers.Add((object) sinkHelper);
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Removes the first matching video scope data helper. When it was the only listed helper, the
+  /// connection point is released.
+  /// </summary>
+  public void remove_VideoScopeDataValueChanged(_IChannelEvents_VideoScopeDataValueChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_aEventSinkHelpers == null)
+        return;
+      int count = this.m_aEventSinkHelpers.Count;
+      for (int index = 0; index < count; ++index)
+      {
+        _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+        if (eventSinkHelper.m_VideoScopeDataValueChangedDelegate != null && eventSinkHelper.m_VideoScopeDataValueChangedDelegate.Equals((object) A_1) & true)
+        {
+          this.m_aEventSinkHelpers.RemoveAt(index);
+          this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+          if (count == 1)
+          {
+            Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+            this.m_aEventSinkHelpers = (ArrayList) null;
+            break;
+          }
+          break;
+        }
+      }
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Same scheme as the contrast pair, with the handler stored in the display state delegate field.
+  /// </summary>
+  public void add_DisplayStateValueChanged(_IChannelEvents_DisplayStateValueChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_ConnectionPoint == null)
+        this.Init();
+      _IChannelEvents_SinkHelper sinkHelper = new _IChannelEvents_SinkHelper();
+      int cookie = 0;
+      this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+      sinkHelper.m_dwCookie = cookie;
+      sinkHelper.m_DisplayStateValueChangedDelegate = A_1;
+      this.m_aEventSinkHelpers.Add((object) sinkHelper);
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Removes the first matching display state helper. When it was the only listed helper, the
+  /// connection point is released.
+  /// </summary>
+  public void remove_DisplayStateValueChanged(_IChannelEvents_DisplayStateValueChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_aEventSinkHelpers == null)
+        return;
+      int count = this.m_aEventSinkHelpers.Count;
+      for (int index = 0; index < count; ++index)
+      {
+        _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+        if (eventSinkHelper.m_DisplayStateValueChangedDelegate != null && eventSinkHelper.m_DisplayStateValueChangedDelegate.Equals((object) A_1) & true)
+        {
+          this.m_aEventSinkHelpers.RemoveAt(index);
+          this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+          if (count == 1)
+          {
+            Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+            this.m_aEventSinkHelpers = (ArrayList) null;
+            break;
+          }
+          break;
+        }
+      }
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Same scheme as the contrast pair, with the handler stored in the display position delegate
+  /// field.
+  /// </summary>
+  public void add_DisplayPositionValueChanged(_IChannelEvents_DisplayPositionValueChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_ConnectionPoint == null)
+        this.Init();
+      _IChannelEvents_SinkHelper sinkHelper = new _IChannelEvents_SinkHelper();
+      int cookie = 0;
+      this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+      sinkHelper.m_dwCookie = cookie;
+      sinkHelper.m_DisplayPositionValueChangedDelegate = A_1;
+      this.m_aEventSinkHelpers.Add((object) sinkHelper);
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Removes the first matching display position helper. When it was the only listed helper, the
+  /// connection point is released.
+  /// </summary>
+  public void remove_DisplayPositionValueChanged(_IChannelEvents_DisplayPositionValueChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_aEventSinkHelpers == null)
+        return;
+      int count = this.m_aEventSinkHelpers.Count;
+      for (int index = 0; index < count; ++index)
+      {
+        _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+        if (eventSinkHelper.m_DisplayPositionValueChangedDelegate != null && eventSinkHelper.m_DisplayPositionValueChangedDelegate.Equals((object) A_1) & true)
+        {
+          this.m_aEventSinkHelpers.RemoveAt(index);
+          this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+          if (count == 1)
+          {
+            Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+            this.m_aEventSinkHelpers = (ArrayList) null;
+            break;
+          }
+          break;
+        }
+      }
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Same scheme as the contrast pair, with the handler stored in the AutoCB progress delegate
+  /// field.
+  /// </summary>
+  public void add_AutoCBProgressChanged(_IChannelEvents_AutoCBProgressChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_ConnectionPoint == null)
+        this.Init();
+      _IChannelEvents_SinkHelper sinkHelper = new _IChannelEvents_SinkHelper();
+      int cookie = 0;
+      this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+      sinkHelper.m_dwCookie = cookie;
+      sinkHelper.m_AutoCBProgressChangedDelegate = A_1;
+      this.m_aEventSinkHelpers.Add((object) sinkHelper);
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Removes the first matching AutoCB progress helper. When it was the only listed helper, the
+  /// connection point is released.
+  /// </summary>
+  public void remove_AutoCBProgressChanged(_IChannelEvents_AutoCBProgressChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_aEventSinkHelpers == null)
+        return;
+      int count = this.m_aEventSinkHelpers.Count;
+      for (int index = 0; index < count; ++index)
+      {
+        _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+        if (eventSinkHelper.m_AutoCBProgressChangedDelegate != null && eventSinkHelper.m_AutoCBProgressChangedDelegate.Equals((object) A_1) & true)
+        {
+          this.m_aEventSinkHelpers.RemoveAt(index);
+          this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+          if (count == 1)
+          {
+            Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+            this.m_aEventSinkHelpers = (ArrayList) null;
+            break;
+          }
+          break;
+        }
+      }
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Same scheme as the contrast pair, with the handler stored in the AutoCB executing delegate
+  /// field.
+  /// </summary>
+  public void add_AutoCBExecutingChanged(_IChannelEvents_AutoCBExecutingChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_ConnectionPoint == null)
+        this.Init();
+      _IChannelEvents_SinkHelper sinkHelper = new _IChannelEvents_SinkHelper();
+      int cookie = 0;
+      this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+      sinkHelper.m_dwCookie = cookie;
+      sinkHelper.m_AutoCBExecutingChangedDelegate = A_1;
+      this.m_aEventSinkHelpers.Add((object) sinkHelper);
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Removes the first matching AutoCB executing helper. When it was the only listed helper, the
+  /// connection point is released.
+  /// </summary>
+  public void remove_AutoCBExecutingChanged(_IChannelEvents_AutoCBExecutingChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_aEventSinkHelpers == null)
+        return;
+      int count = this.m_aEventSinkHelpers.Count;
+      for (int index = 0; index < count; ++index)
+      {
+        _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+        if (eventSinkHelper.m_AutoCBExecutingChangedDelegate != null && eventSinkHelper.m_AutoCBExecutingChangedDelegate.Equals((object) A_1) & true)
+        {
+          this.m_aEventSinkHelpers.RemoveAt(index);
+          this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+          if (count == 1)
+          {
+            Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+            this.m_aEventSinkHelpers = (ArrayList) null;
+            break;
+          }
+          break;
+        }
+      }
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Same scheme as the contrast pair, with the handler stored in the auto focus progress delegate
+  /// field.
+  /// </summary>
+  public void add_AutoFocusProgressChanged(_IChannelEvents_AutoFocusProgressChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_ConnectionPoint == null)
+        this.Init();
+      _IChannelEvents_SinkHelper sinkHelper = new _IChannelEvents_SinkHelper();
+      int cookie = 0;
+      this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+      sinkHelper.m_dwCookie = cookie;
+      sinkHelper.m_AutoFocusProgressChangedDelegate = A_1;
+      this.m_aEventSinkHelpers.Add((object) sinkHelper);
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Removes the first matching auto focus progress helper. When it was the only listed helper, the
+  /// connection point is released.
+  /// </summary>
+  public void remove_AutoFocusProgressChanged(_IChannelEvents_AutoFocusProgressChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_aEventSinkHelpers == null)
+        return;
+      int count = this.m_aEventSinkHelpers.Count;
+      for (int index = 0; index < count; ++index)
+      {
+        _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+        if (eventSinkHelper.m_AutoFocusProgressChangedDelegate != null && eventSinkHelper.m_AutoFocusProgressChangedDelegate.Equals((object) A_1) & true)
+        {
+          this.m_aEventSinkHelpers.RemoveAt(index);
+          this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+          if (count == 1)
+          {
+            Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+            this.m_aEventSinkHelpers = (ArrayList) null;
+            break;
+          }
+          break;
+        }
+      }
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Same scheme as the contrast pair, with the handler stored in the auto focus executing delegate
+  /// field.
+  /// </summary>
+  public void add_AutoFocusExecutingChanged(_IChannelEvents_AutoFocusExecutingChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_ConnectionPoint == null)
+        this.Init();
+      _IChannelEvents_SinkHelper sinkHelper = new _IChannelEvents_SinkHelper();
+      int cookie = 0;
+      this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
+      sinkHelper.m_dwCookie = cookie;
+      sinkHelper.m_AutoFocusExecutingChangedDelegate = A_1;
+      this.m_aEventSinkHelpers.Add((object) sinkHelper);
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// Removes the first matching auto focus executing helper. When it was the only listed helper,
+  /// the connection point is released.
+  /// </summary>
+  public void remove_AutoFocusExecutingChanged(_IChannelEvents_AutoFocusExecutingChangedEventHandler A_1)
+  {
+    Monitor.Enter((object) this);
+    try
+    {
+      if (this.m_aEventSinkHelpers == null)
+        return;
+      int count = this.m_aEventSinkHelpers.Count;
+      for (int index = 0; index < count; ++index)
+      {
+        _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+        if (eventSinkHelper.m_AutoFocusExecutingChangedDelegate != null && eventSinkHelper.m_AutoFocusExecutingChangedDelegate.Equals((object) A_1) & true)
+        {
+          this.m_aEventSinkHelpers.RemoveAt(index);
+          this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+          if (count == 1)
+          {
+            Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+            this.m_aEventSinkHelpers = (ArrayList) null;
+            break;
+          }
+          break;
+        }
+      }
+    }
+    finally
+    {
+      Monitor.Exit((object) this);
+    }
+  }
+
+  /// <summary>
+  /// The cast throws InvalidCastException if the object does not implement
+  /// IConnectionPointContainer. No connection point is requested here; that waits for the first
+  /// add.
+  /// </summary>
+  public _IChannelEvents_EventProvider(object A_1)
+  {
+    this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) A_1;
+  }
+
+  /// <summary>
+  /// This only suppresses finalization. Handlers still subscribed stay advised until they are
+  /// removed through the remove methods.
+  /// </summary>
+  public void Dispose()
+  {
+    GC.SuppressFinalize((object) this);
+  }
+}
+}

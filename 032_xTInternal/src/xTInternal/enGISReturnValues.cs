@@ -1,0 +1,19 @@
+namespace xTInternal
+{
+    public enum enGISReturnValues : int
+    {
+        /// <summary>
+        /// These are failure HRESULTs from 0x80040200 to 0x80040208. For example, -2147220992 is
+        /// 0x80040200.
+        /// </summary>
+        E_GIS_HEATPROGRESSNOTAVAILABLEWHENNOTHEATING = -2147220992,
+        E_GIS_OFFLINE = -2147220991,
+        E_GIS_REGISTRYERROR = -2147220990,
+        E_GIS_HALERROR = -2147220989,
+        E_GIS_ARBITRATIONERROR = -2147220988,
+        E_GIS_DUPLICATEPORTLOCATIONERROR = -2147220987,
+        E_GIS_NOSAVEDPORTS = -2147220986,
+        E_GIS_ESTIMATEDLIFETIMEUNKNOWN = -2147220985,
+        E_GIS_LIFETIMEERRORLEVELREACHED = -2147220984
+    }
+}
