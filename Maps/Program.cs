@@ -19,11 +19,13 @@ namespace Maps
         private static readonly SortedDictionary<string, Command> Commands = new SortedDictionary<string, Command>
         {
             ["help"] = new Command { Usage = "", Summary = "lists the commands", Run = Help },
+            ["log"] = new Command { Usage = "<project-folder> <message>", Summary = "writes a message to the program's logs and to a project's logs, then prints the log files with it", Run = LogCommand.Run },
             ["tiff-tags"] = new Command { Usage = "<source.tif> <target.tif>", Summary = "copies the instrument's private TIFF tags from one TIFF to another", Run = TiffTagsCommand.Run },
         };
 
         public static int Main(string[] args)
         {
+            LoggingService.Log.Info(typeof(Program), "Maps started.");
             if (args.Length == 0 || !Commands.TryGetValue(args[0], out Command command))
             {
                 if (args.Length > 0)
@@ -35,6 +37,7 @@ namespace Maps
             }
             try
             {
+                LoggingService.Log.Info(typeof(Program), $"Command: {string.Join(" ", args)}");
                 return command.Run(args.Skip(1).ToArray());
             }
             catch (ArgumentException ex)
