@@ -19,6 +19,10 @@ namespace Rendario.Applications.NanoMineral.BasicTypes.Models
         [NotMapped]
         public TypeSafeId<MreSpectrumProperty> Id => new TypeSafeId<MreSpectrumProperty>(this);
 
+        [System.ComponentModel.DataAnnotations.Key]
+        [Column("Id")]
+        public virtual Guid Guid { get; protected set; }
+
         public MreSpectrumProperty() { }
 
         public MreSpectrumProperty(PropertyDescriptor propertyDescriptor)

@@ -3,6 +3,7 @@ namespace Rendario.Applications.NanoMineral.BasicTypes.Models
 	public enum ParticleStatus
 	{
 		None,
-		Rejected
+		Rejected,
+		RejectedByUser
 	}
 }

@@ -106,8 +106,8 @@ namespace Rendario.Applications.NanoMineral.BasicTypes.Models
         [Obsolete]
         public Recipe()
         {
-            // RuleSets has no setter, so this list is the only one the recipe ever holds. Callers
-            // change its contents rather than replacing it.
+            // Only the ORM replaces this list (the setter is protected). Callers change its
+            // contents rather than replacing it.
             this.RuleSets = new List<RuleSet>();
         }
 
@@ -120,6 +120,13 @@ namespace Rendario.Applications.NanoMineral.BasicTypes.Models
         /// <inheritdoc/>
         [NotMapped]
         public RecipeId Id => new RecipeId(this);
+
+        /// <summary>
+        /// Gets/Sets the key of the recipe, which <see cref="Id"/> wraps.
+        /// </summary>
+        [Key]
+        [Column("Id")]
+        public virtual Guid Guid { get; set; }
 
         /// <summary>
         /// Gets/Sets the name of the recipe.
@@ -253,6 +260,11 @@ namespace Rendario.Applications.NanoMineral.BasicTypes.Models
             {
                 return this.ruleSets;
             }
+
+            protected set
+            {
+                this.ruleSets = value;
+            }
         }
 
         /// <summary>
@@ -323,6 +335,17 @@ namespace Rendario.Applications.NanoMineral.BasicTypes.Models
             {
                 return this.preferFewerMineralsPerPixel;
             }
+
+            set
+            {
+                if (this.preferFewerMineralsPerPixel == value)
+                {
+                    return;
+                }
+
+                this.preferFewerMineralsPerPixel = value;
+                this.RaisePropertyChanged(nameof(PreferFewerMineralsPerPixel));
+            }
         }
 
         /// <summary>
@@ -337,6 +360,17 @@ namespace Rendario.Applications.NanoMineral.BasicTypes.Models
             {
                 return this.unclassifiedSpectralMatchThreshold;
             }
+
+            set
+            {
+                if (this.unclassifiedSpectralMatchThreshold == value)
+                {
+                    return;
+                }
+
+                this.unclassifiedSpectralMatchThreshold = value;
+                this.RaisePropertyChanged(nameof(UnclassifiedSpectralMatchThreshold));
+            }
         }
 
         /// <summary>
@@ -350,6 +384,17 @@ namespace Rendario.Applications.NanoMineral.BasicTypes.Models
             get
             {
                 return this.oxygenImportance;
+            }
+
+            set
+            {
+                if (this.oxygenImportance == value)
+                {
+                    return;
+                }
+
+                this.oxygenImportance = value;
+                this.RaisePropertyChanged(nameof(OxygenImportance));
             }
         }
 
@@ -390,6 +435,17 @@ namespace Rendario.Applications.NanoMineral.BasicTypes.Models
             {
                 return this.longAcquisitionSpectralMatchThreshold;
             }
+
+            set
+            {
+                if (this.longAcquisitionSpectralMatchThreshold == value)
+                {
+                    return;
+                }
+
+                this.longAcquisitionSpectralMatchThreshold = value;
+                this.RaisePropertyChanged(nameof(LongAcquisitionSpectralMatchThreshold));
+            }
         }
 
         /// <summary>
@@ -429,6 +485,17 @@ namespace Rendario.Applications.NanoMineral.BasicTypes.Models
             get
             {
                 return this.minimumMineralConcentration;
+            }
+
+            set
+            {
+                if (this.minimumMineralConcentration == value)
+                {
+                    return;
+                }
+
+                this.minimumMineralConcentration = value;
+                this.RaisePropertyChanged(nameof(MinimumMineralConcentration));
             }
         }
 
@@ -489,6 +556,17 @@ namespace Rendario.Applications.NanoMineral.BasicTypes.Models
             {
                 return this.globalMinBulkConcentration;
             }
+
+            set
+            {
+                if (this.globalMinBulkConcentration == value)
+                {
+                    return;
+                }
+
+                this.globalMinBulkConcentration = value;
+                this.RaisePropertyChanged(nameof(GlobalMinBulkConcentration));
+            }
         }
 
         /// <summary>
@@ -506,6 +584,17 @@ namespace Rendario.Applications.NanoMineral.BasicTypes.Models
             {
                 return this.organicsDensity;
             }
+
+            set
+            {
+                if (this.organicsDensity == value)
+                {
+                    return;
+                }
+
+                this.organicsDensity = value;
+                this.RaisePropertyChanged(nameof(Range2Density));
+            }
         }
 
         /// <summary>
@@ -522,6 +611,17 @@ namespace Rendario.Applications.NanoMineral.BasicTypes.Models
             get
             {
                 return this.porosityDensity;
+            }
+
+            set
+            {
+                if (this.porosityDensity == value)
+                {
+                    return;
+                }
+
+                this.porosityDensity = value;
+                this.RaisePropertyChanged(nameof(Range1Density));
             }
         }
 
@@ -670,6 +770,17 @@ namespace Rendario.Applications.NanoMineral.BasicTypes.Models
             get
             {
                 return this.unclassifiedDensity;
+            }
+
+            set
+            {
+                if (this.unclassifiedDensity == value)
+                {
+                    return;
+                }
+
+                this.unclassifiedDensity = value;
+                this.RaisePropertyChanged(nameof(UnclassifiedDensity));
             }
         }
 

@@ -11,12 +11,12 @@ namespace Rendario.Applications.NanoMineral.BasicTypes.SolidSolutions
         int MaximumExtent { get; }
         PointSingle CalculateMidpoint(SolidSolutionCompositionalRangeId compositionalRangeId);
         /// <summary>
-        /// Returns false when no composition could be computed; the out result is then not meant to
-        /// be used.
+        /// Fills the caller's dictionary; returns false when no composition could be computed, and
+        /// the dictionary may then hold partial entries.
         /// </summary>
         bool ComputeSolidSolutionComposition(
             IEnumerable<KeyValuePair<MineralVariationId, double>> normalizedComposition,
-            out Dictionary<SolidSolutionCompositionalRangeId,CompositionResult> result,
+            ref Dictionary<SolidSolutionCompositionalRangeId,CompositionResult> result,
             bool clampMineralCompositionToEndMembersIfSufficientlyClose);
 
         /// <summary>

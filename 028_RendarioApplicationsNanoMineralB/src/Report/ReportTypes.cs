@@ -1,0 +1,23 @@
+namespace Rendario.Applications.NanoMineral.BasicTypes.Report
+{
+    /// <summary>
+    /// The grey-level bounds of a BSE threshold.
+    /// </summary>
+    public class ThresholdValues
+    {
+    }
+
+    /// <summary>
+    /// A range of BSE grey levels.
+    /// </summary>
+    public class BseRange
+    {
+    }
+
+    /// <summary>
+    /// The bulk mineral result of a sample by weight.
+    /// </summary>
+    public interface IBulkMineralResultByWeight
+    {
+    }
+}
