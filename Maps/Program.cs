@@ -19,6 +19,7 @@ namespace Maps
         private static readonly SortedDictionary<string, Command> Commands = new SortedDictionary<string, Command>
         {
             ["help"] = new Command { Usage = "", Summary = "lists the commands", Run = Help },
+            ["mineral"] = new Command { Usage = "recipe <file> | mask <width> <height> <x,y…> | stitch <tileset.json> <x> <y> | spectrum <counts…>", Summary = "mineral model: validates a recipe and groups its solid solutions, round-trips a point mask or spectrum, finds the tile owning a stitched pixel", Run = MineralCommand.Run },
             ["tiff-tags"] = new Command { Usage = "<source.tif> <target.tif>", Summary = "copies the instrument's private TIFF tags from one TIFF to another", Run = TiffTagsCommand.Run },
         };
 
