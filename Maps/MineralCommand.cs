@@ -134,7 +134,7 @@ namespace Maps
             Console.WriteLine(messages.Any() ? $"{messages.Count} validation message(s):" : "valid: no validation messages");
             foreach (var message in messages)
             {
-                Console.WriteLine($"  {message}");
+                Console.WriteLine(message.Source is ISemConfiguration configuration ? $"  {message} [{configuration}]" : $"  {message}");
             }
 
             foreach (ISemConfiguration configuration in recipe.PossibleRecipeConfigurations)

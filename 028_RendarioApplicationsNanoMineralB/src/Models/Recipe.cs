@@ -1172,10 +1172,12 @@ namespace Rendario.Applications.NanoMineral.BasicTypes.Models
             var initialSolidSolutions = solidSolutionsInRecipe.Keys.ToList();
             var indicesOfSolidSolutionsToDelete = new HashSet<int>();
             // Compares every ordered pair of entries. An entry already marked for deletion is
-            // never marked again. A marked entry can still act as the container that removes
-            // another entry.
+            // never marked again, and no longer acts as the container that removes another entry.
             for (int i1 = 0; i1 < initialSolidSolutions.Count; i1++)
             {
+                if (indicesOfSolidSolutionsToDelete.Contains(i1))
+                    continue;
+
                 SolidSolutionName solidSolution1 = initialSolidSolutions[i1];
 
                 for (int i2 = 0; i2 < initialSolidSolutions.Count; i2++)
