@@ -20,18 +20,18 @@ namespace Nano.Utils.Common.EmguOpenCv
         }
 
         /// <summary>
-        /// A copy of the array padded with zeros to the given size, its width rounded up to the
-        /// alignment. Values beyond that size are dropped.
+        /// A copy of the array padded with zeros to at least the given size, its width rounded up
+        /// to the alignment. An array already larger keeps its size.
         /// </summary>
         public static byte[,,] ExtendArraySizeForEmguSize(byte[,,] array, Size size, int alignment)
         {
-            int height = size.Height;
-            int width = Align(size.Width, alignment);
+            int height = Math.Max(size.Height, array.GetLength(0));
+            int width = Align(Math.Max(size.Width, array.GetLength(1)), alignment);
             int bands = array.GetLength(2);
             var extended = new byte[height, width, bands];
-            for (int y = 0; y < Math.Min(height, array.GetLength(0)); y++)
+            for (int y = 0; y < array.GetLength(0); y++)
             {
-                for (int x = 0; x < Math.Min(width, array.GetLength(1)); x++)
+                for (int x = 0; x < array.GetLength(1); x++)
                 {
                     for (int b = 0; b < bands; b++)
                     {
