@@ -58,6 +58,31 @@ namespace Nano.Utils.Common.Collections
             }
         }
 
+        /// <summary>
+        /// Every item whose key is the largest, in sequence order; empty for an empty sequence.
+        /// </summary>
+        public static IEnumerable<T> MaxByReplacement<T, TKey>(this IEnumerable<T> items, Func<T, TKey> keySelector)
+        {
+            var comparer = Comparer<TKey>.Default;
+            var best = new List<T>();
+            TKey bestKey = default(TKey);
+            foreach (T item in items)
+            {
+                TKey key = keySelector(item);
+                int order = best.Count == 0 ? 1 : comparer.Compare(key, bestKey);
+                if (order > 0)
+                {
+                    best.Clear();
+                    bestKey = key;
+                }
+                if (order >= 0)
+                {
+                    best.Add(item);
+                }
+            }
+            return best;
+        }
+
         public static Dictionary<TKey, TValue> ToDictionary<TKey, TValue>(this IEnumerable<KeyValuePair<TKey, TValue>> pairs)
         {
             return pairs.ToDictionary(pair => pair.Key, pair => pair.Value);
