@@ -1014,25 +1014,8 @@ namespace QUARALIA
 
                 switch (apiMethod)
                 {
-                    // Each data set must have its image, segmentation and key point files on disk
-                    // with an accepted extension; the first one missing throws before anything is
-                    // sent. The base64 fields are written back into the caller's Training object
-                    // before it is serialised.
                     case TrainApiEnum.UploadTrainData:
-                        foreach (var itemSet in training.DataSetList)
-                        {
-                            ValidateImage(itemSet.ImageFileName);
-                            itemSet.Image =
-                                ImageToBase64(new BitmapImage(new Uri(itemSet.ImageFileName, UriKind.Relative)));
-                            ValidateImage(itemSet.SegmentationFileName);
-                            itemSet.Segmentation =
-                                ImageToBase64(
-                                    new BitmapImage(new Uri(itemSet.SegmentationFileName, UriKind.Relative)));
-                            ValidateImage(itemSet.KeypointFileName);
-                            itemSet.Keypoint =
-                                ImageToBase64(new BitmapImage(new Uri(itemSet.KeypointFileName, UriKind.Relative)));
-                        }
-
+                        EncodeDataSet(training);
                         jsonToSend = JsonConvert.SerializeObject(training);
                         break;
                     case TrainApiEnum.DeleteData:
@@ -1067,6 +1050,30 @@ namespace QUARALIA
             catch (Exception ex)
             {
                 throw ex;
+            }
+        }
+
+        /// <summary>
+        /// Each data set must have its image, segmentation and key point files on disk with an
+        /// accepted extension; the first one missing throws before anything is sent. The base64
+        /// fields are written back into the caller's Training object before it is serialised.
+        /// The images are encoded through WPF in this method of its own, so that a runtime without
+        /// WPF (Mono) can still compile InitializeTrainClient for the other endpoints.
+        /// </summary>
+        private void EncodeDataSet(Training training)
+        {
+            foreach (var itemSet in training.DataSetList)
+            {
+                ValidateImage(itemSet.ImageFileName);
+                itemSet.Image =
+                    ImageToBase64(new BitmapImage(new Uri(itemSet.ImageFileName, UriKind.Relative)));
+                ValidateImage(itemSet.SegmentationFileName);
+                itemSet.Segmentation =
+                    ImageToBase64(
+                        new BitmapImage(new Uri(itemSet.SegmentationFileName, UriKind.Relative)));
+                ValidateImage(itemSet.KeypointFileName);
+                itemSet.Keypoint =
+                    ImageToBase64(new BitmapImage(new Uri(itemSet.KeypointFileName, UriKind.Relative)));
             }
         }
 

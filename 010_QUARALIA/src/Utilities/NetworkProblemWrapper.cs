@@ -40,16 +40,14 @@ namespace QUARALIA.Utilities
                 HandleException(ex, sender);
             }
 
-            // Reached only if HandleException returns without throwing, which happens for a socket
-            // error other than HostUnreachable or TimedOut; the caller then gets default(T), e.g.
-            // null for reference types.
+            // Not reached: HandleException always throws.
             return default;
         }
 
         private static void HandleException(HttpRequestException ex, IWebService sender)
         {
-            // A SocketException inner error with any other code falls through the switch and is
-            // swallowed, so the request appears to succeed.
+            // A SocketException inner error with any other code (a refused connection, an unknown
+            // host) is rethrown as it is.
             if (ex.InnerException is SocketException socketException)
             {
                 switch (socketException.SocketErrorCode)
@@ -60,6 +58,8 @@ namespace QUARALIA.Utilities
                         // The sender may be null; each part of the message falls back to empty
                         // text or "unknown" rather than failing while reporting the error.
                         throw new HostCommunicationException($"ML server configured is not reachable with this port {sender?.ServerPort.ToString() ?? string.Empty} and host address {sender?.ServerName ?? string.Empty}. Version of the server: {sender?.GetVersion() ?? "unknown"}", ex);
+                    default:
+                        throw ex;
                 }
             }
             else
