@@ -19,13 +19,21 @@ namespace Maps
         private static readonly SortedDictionary<string, Command> Commands = new SortedDictionary<string, Command>
         {
             ["help"] = new Command { Usage = "", Summary = "lists the commands", Run = Help },
+            ["license"] = new Command { Usage = "[-license:<ShortName>]", Summary = "prints the licence in force, each option and whether it is activated", Run = LicenseCommand.Run },
             ["log"] = new Command { Usage = "<project-folder> <message>", Summary = "writes a message to the program's logs and to a project's logs, then prints the log files with it", Run = LogCommand.Run },
             ["tiff-tags"] = new Command { Usage = "<source.tif> <target.tif>", Summary = "copies the instrument's private TIFF tags from one TIFF to another", Run = TiffTagsCommand.Run },
+            ["trial"] = new Command { Usage = "", Summary = "asks the licence service to start a trial licence", Run = LicenseCommand.RunTrial },
         };
 
         public static int Main(string[] args)
         {
             LoggingService.Log.Info(typeof(Program), "Maps started.");
+            bool offlineViewer = args.Contains(LicenseHost.OfflineViewerOption);
+            args = args.Where(a => a != LicenseHost.OfflineViewerOption).ToArray();
+            if (!LicenseHost.Start(offlineViewer))
+            {
+                return 1;
+            }
             if (args.Length == 0 || !Commands.TryGetValue(args[0], out Command command))
             {
                 if (args.Length > 0)

@@ -21,7 +21,7 @@ namespace Maps.Licensing
             this._expiryDate = null;
         }
 
-        public LicenseOption(LicenseOptionName licenseName, bool isActivated, bool isTrial, DateTime? expirationDate)
+        public LicenseOption(LicenseOptionName licenseName, bool isActivated, bool isTrial, DateTime? expirationDate = null)
         {
             this.LicenseName = licenseName;
             this.IsActivated = isActivated;

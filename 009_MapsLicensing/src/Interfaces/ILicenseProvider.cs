@@ -37,7 +37,13 @@ namespace Maps.Licensing.Interfaces
         [System.ComponentModel.Description("Big Snapshot")]
         BigSnapshot,
         [System.ComponentModel.Description("Mineralogy")]
-        Mineralogy
+        Mineralogy,
+        [System.ComponentModel.Description("Screenshot")]
+        ScreenShot,
+        [System.ComponentModel.Description("Aldalix SDK")]
+        FeatureAldalixSdk,
+        [System.ComponentModel.Description("Perseus Autofunctions")]
+        PerseusAutofunctions
     }
 
     /// <summary>
