@@ -21,7 +21,7 @@ namespace Rendario.Applications.NanoMineral.Report.Export
         {
             if (!_disposedValue)
             {
-                if(Value != null)
+                if(Value != null && Marshal.IsComObject(Value))
                 {
                     // ReleaseComObject lowers the RCW count; sharing the same object through
                     // several wrappers would release it several times.

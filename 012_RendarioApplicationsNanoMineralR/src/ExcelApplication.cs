@@ -249,8 +249,8 @@ namespace Rendario.Applications.NanoMineral.Report.Export
                 // is called on the application.
                 _comObjectsToDispose.Reverse();
                 _comObjectsToDispose.ForEach(o => o.Dispose());
-                _excelApplication.Value.Quit();
-                _excelApplication.Dispose();
+                _excelApplication?.Value.Quit();
+                _excelApplication?.Dispose();
                 _excelApplication = null;
                 _workbooks = null;
                 _worksheets = null;
