@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Threading;
 using System.Windows.Media;
-using Rendario.Applications.Common.TilingMath;
+using Maps.Common.TilingMath;
 using Maps.Common.Extensions;
 using Maps.Common.PerseusBase;
 using Maps.Logging;

@@ -1,5 +1,6 @@
 using Maps.Plugins.DataTypes;
 using Rendario.Types;
+using BaseAngle = Rendario.Applications.Perseus.Base.Types.Angle;
 using BaseLength = Rendario.Applications.Perseus.Base.Types.Length;
 
 namespace Maps.Common.Extensions
@@ -18,6 +19,11 @@ namespace Maps.Common.Extensions
         public static BaseLength ToBaseType(this LengthValue length)
         {
             return BaseLength.FromMeters(length.Meters);
+        }
+
+        public static BaseAngle ToBaseType(this AngleValue angle)
+        {
+            return BaseAngle.FromRadians(angle.Radians);
         }
 
         /// <summary>

@@ -1,0 +1,9 @@
+namespace Maps.Plugins.Interfaces.Services.AnalyticsService.AnalyticsProvider.Dataset
+{
+  /// <summary>
+  /// The settings of one analytics acquisition.
+  /// </summary>
+  public class AcquisitionParameters
+  {
+  }
+}

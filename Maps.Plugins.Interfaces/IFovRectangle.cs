@@ -1,0 +1,9 @@
+namespace Maps.Plugins.Interfaces
+{
+    /// <summary>
+    /// The field of view of a microscope on the stage.
+    /// </summary>
+    public interface IFovRectangle
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Maps.Plugins.Interfaces
+{
+    /// <summary>
+    /// A layer that holds other layers.
+    /// </summary>
+    public interface ILayerGroup : ILayer
+    {
+    }
+}
