@@ -19,6 +19,7 @@ namespace Maps
         private static readonly SortedDictionary<string, Command> Commands = new SortedDictionary<string, Command>
         {
             ["help"] = new Command { Usage = "", Summary = "lists the commands", Run = Help },
+            ["plugins"] = new Command { Usage = "", Summary = "lists the composed plugins with their services and workflows", Run = PluginsCommand.Run },
             ["tiff-tags"] = new Command { Usage = "<source.tif> <target.tif>", Summary = "copies the instrument's private TIFF tags from one TIFF to another", Run = TiffTagsCommand.Run },
         };
 
@@ -35,13 +36,17 @@ namespace Maps
             }
             try
             {
-                return command.Run(args.Skip(1).ToArray());
+                return command.Run(Host.Start(args.Skip(1).ToArray()));
             }
             catch (ArgumentException ex)
             {
                 Console.Error.WriteLine(ex.Message);
                 Console.Error.WriteLine($"usage: Maps {args[0]} {command.Usage}");
                 return 2;
+            }
+            finally
+            {
+                Host.Stop();
             }
         }
 
