@@ -71,12 +71,14 @@ namespace Maps
 
         /// <summary>
         /// Takes the start's options out of args, composes and initializes the plugins beside
-        /// Maps.exe and returns the remaining arguments.
+        /// Maps.exe and returns the remaining arguments. services are other parts' services that
+        /// the plugins get besides the host's own, e.g. the licence service.
         /// </summary>
-        public static string[] Start(string[] args)
+        public static string[] Start(string[] args, params object[] services)
         {
             HostOptions options = HostOptions.Parse(args, out string[] rest);
             Current = new Host(options);
+            Current.services.AddRange(services);
             Current.Compose(AppDomain.CurrentDomain.BaseDirectory);
             Current.InitializePlugins();
             return rest;
@@ -89,15 +91,6 @@ namespace Maps
         {
             Current?.Close();
             Current = null;
-        }
-
-        /// <summary>
-        /// Another part's service for the plugins, e.g. the licence service; add it before the
-        /// plugins are initialized.
-        /// </summary>
-        public void AddService(object service)
-        {
-            services.Add(service);
         }
 
         /// <summary>
