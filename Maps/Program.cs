@@ -24,6 +24,7 @@ namespace Maps
             ["mineral"] = new Command { Usage = "recipe <file> | mask <width> <height> <x,y…> | stitch <tileset.json> <x> <y> | spectrum <counts…>", Summary = "mineral model: validates a recipe and groups its solid solutions, round-trips a point mask or spectrum, finds the tile owning a stitched pixel", Run = MineralCommand.Run },
             ["mineral-export"] = new Command { Usage = "<out.xlsx> <table.csv>", Summary = "exports a table to an Excel workbook through the mineral report's Excel export (refused without a licensed Excel)", Run = MineralExportCommand.Run },
             ["quaralia"] = new Command { Usage = "<host> <port> <verb> [args]", Summary = QuaraliaCommand.Summary, Run = QuaraliaCommand.Run },
+            ["plugins"] = new Command { Usage = "", Summary = "lists the composed plugins with their services and workflows", Run = PluginsCommand.Run },
             ["tiff-tags"] = new Command { Usage = "<source.tif> <target.tif>", Summary = "copies the instrument's private TIFF tags from one TIFF to another", Run = TiffTagsCommand.Run },
             ["trial"] = new Command { Usage = "", Summary = "asks the licence service to start a trial licence", Run = LicenseCommand.RunTrial },
         };
@@ -49,13 +50,17 @@ namespace Maps
             try
             {
                 LoggingService.Log.Info(typeof(Program), $"Command: {string.Join(" ", args)}");
-                return command.Run(args.Skip(1).ToArray());
+                return command.Run(Host.Start(args.Skip(1).ToArray(), LicenseHost.Service));
             }
             catch (ArgumentException ex)
             {
                 Console.Error.WriteLine(ex.Message);
                 Console.Error.WriteLine($"usage: Maps {args[0]} {command.Usage}");
                 return 2;
+            }
+            finally
+            {
+                Host.Stop();
             }
         }
 
