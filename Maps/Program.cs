@@ -18,6 +18,7 @@ namespace Maps
 
         private static readonly SortedDictionary<string, Command> Commands = new SortedDictionary<string, Command>
         {
+            ["deploy"] = new Command { Usage = DeployCommand.Usage, Summary = "calls one of the installer's custom actions as the setup program would, then prints what it returned and its log", Run = DeployCommand.Run },
             ["help"] = new Command { Usage = "", Summary = "lists the commands", Run = Help },
             ["license"] = new Command { Usage = "[-license:<ShortName>]", Summary = "prints the licence in force, each option and whether it is activated", Run = LicenseCommand.Run },
             ["log"] = new Command { Usage = "<project-folder> <message>", Summary = "writes a message to the program's logs and to a project's logs, then prints the log files with it", Run = LogCommand.Run },

@@ -151,7 +151,7 @@ namespace Maps.Tools.Deploy.DeployMaps.InstallScripts
 						ServiceHelper.ServiceStatus Lstatus = ServiceHelper.Start("LicenceManagementService", LogHelper.Instance.Write);
 						// The package is registered but its service is missing: it is uninstalled,
 						// and reinstalled only once its registry entry is gone from both views.
-						if (Lstatus == ServiceHelper.ServiceStatus.NotInstalled)
+						if (Lstatus == ServiceHelper.ServiceStatus.NotFound)
 						{
 							LogHelper.Instance.Write("Brimerel Scientific Licensing already present but License Management Service is not installed. Reinstalling it.");
 
