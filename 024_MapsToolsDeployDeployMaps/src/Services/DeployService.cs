@@ -103,16 +103,23 @@ namespace Maps.Tools.Deploy.DeployMaps.Services
                     continue;
                 }
 
-                element?.Remove();
-                if (setting.Value != null)
+                if (setting.Value == null)
                 {
-                    appSettings.Add(new XElement("add", new XAttribute("key", setting.Key), new XAttribute("value", setting.Value)));
-                    writeLog($"{Path.GetFileName(path)}: {setting.Key} = {setting.Value}");
+                    element?.Remove();
+                    if (element != null)
+                    {
+                        writeLog($"{Path.GetFileName(path)}: removed {setting.Key}");
+                    }
+                    continue;
                 }
-                else if (element != null)
+
+                if (element == null)
                 {
-                    writeLog($"{Path.GetFileName(path)}: removed {setting.Key}");
+                    element = new XElement("add", new XAttribute("key", setting.Key));
+                    appSettings.Add(element);
                 }
+                element.SetAttributeValue("value", setting.Value);
+                writeLog($"{Path.GetFileName(path)}: {setting.Key} = {setting.Value}");
             }
 
             if (exists)
