@@ -140,7 +140,7 @@ namespace Rendario.Applications.Common.Omp.Offline
         /// <summary>
         /// The range is the same for every optics setting.
         /// </summary>
-        public FieldOfViewRange GetFullScanFieldOfViewRange(Optics opticsSettings)
+        public FieldOfViewRange GetFullScanFieldOfViewRange(SharedObjects.Optics opticsSettings)
         {
             return _fieldOfViewRange;
         }
@@ -153,7 +153,7 @@ namespace Rendario.Applications.Common.Omp.Offline
         /// Both mode setters delegate to OpticsRulesModel and then raise ColumnModeChanged
         /// synchronously.
         /// </summary>
-        public void SetMode(Optics optics)
+        public void SetMode(SharedObjects.Optics optics)
         {
             OpticsRulesModel.SetMode(optics, (Instrument)Instrument, (Projection)Optics.Projection, (Illumination)Optics.Illumination);
             OnColumnModeChanged();

@@ -1,8 +1,8 @@
 using System;
 using Rendario.Applications.Common.Omp.Interface;
-using Types = Rendario.Applications.Common.Omp.Interface.Types;
 namespace Rendario.Applications.Common.Omp.Offline
 {
+    using Types = Rendario.Applications.Common.Omp.Interface.Types;
     /// <summary>
     /// Fixed offline system configuration. Some values come from OfflineConfiguration and others
     /// are constants.

@@ -43,7 +43,7 @@ namespace Rendario.Applications.Common.Omp.Offline
         /// Base fields are applied first. After that, each camera-specific key that is present
         /// overrides its property, and keys that are missing leave the property unchanged.
         /// </summary>
-        public override void FromSharedAcquisition(Acquisition acqusitionSettings)
+        public override void FromSharedAcquisition(SharedObjects.Acquisition acqusitionSettings)
         {
             base.FromSharedAcquisition(acqusitionSettings);
 
@@ -129,7 +129,7 @@ namespace Rendario.Applications.Common.Omp.Offline
         /// Existing keys win. Missing keys are filled from the configuration section, not from this
         /// object's properties, except for FractionationSettings.
         /// </summary>
-        public override Acquisition ToSharedAcquisition()
+        public override SharedObjects.Acquisition ToSharedAcquisition()
         {
             var sharedAcquisition = base.ToSharedAcquisition();
 
