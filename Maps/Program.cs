@@ -19,6 +19,7 @@ namespace Maps
         private static readonly SortedDictionary<string, Command> Commands = new SortedDictionary<string, Command>
         {
             ["help"] = new Command { Usage = "", Summary = "lists the commands", Run = Help },
+            ["tem-offline"] = new Command { Usage = "<verb> [args] [then <verb> [args]]…", Summary = "runs jobs on the offline (simulated) TEM instrument: " + TemOfflineCommand.Verbs, Run = TemOfflineCommand.Run },
             ["tiff-tags"] = new Command { Usage = "<source.tif> <target.tif>", Summary = "copies the instrument's private TIFF tags from one TIFF to another", Run = TiffTagsCommand.Run },
         };
 

@@ -25,6 +25,7 @@ namespace Rendario.Applications.Common.Omp.Offline
         private readonly ComboBox _magnification = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Dock = DockStyle.Fill };
         private readonly CheckBox _stemAvailable = new CheckBox { Dock = DockStyle.Fill };
         private readonly Label _status = new Label { Dock = DockStyle.Fill, AutoSize = true };
+        private readonly System.Threading.Timer _messagePump;
 
         /// <summary>Set by a host that must not show windows (e.g. a test run); the instrument then opens no form.</summary>
         public static bool DoNotOpenSettingsForm { get; set; }
@@ -68,8 +69,10 @@ namespace Rendario.Applications.Common.Omp.Offline
             instrument.Column.Optics.Projection.MagnificationChanged += OnInstrumentChanged;
 
             // The dispatcher loop of the form's thread does not pump window messages everywhere
-            // (Mono's does not), so the form pumps its own while the loop runs.
-            new DispatcherTimer(TimeSpan.FromMilliseconds(50), DispatcherPriority.Background, (s, e) => Application.DoEvents(), _dispatcher);
+            // (Mono's does not), so the form has its own pumped on that loop while it is open.
+            _messagePump = new System.Threading.Timer(
+                _ => _dispatcher.BeginInvoke(DispatcherPriority.Background, new Action(Application.DoEvents)),
+                null, TimeSpan.Zero, TimeSpan.FromMilliseconds(50));
         }
 
         /// <summary>Closes the form from another thread and waits until it is closed.</summary>
@@ -85,6 +88,7 @@ namespace Rendario.Applications.Common.Omp.Offline
 
         protected override void OnFormClosed(FormClosedEventArgs e)
         {
+            _messagePump.Dispose();
             _instrument.Column.ColumnModeChanged -= OnInstrumentChanged;
             _instrument.Column.Source.HighVoltageChanged -= OnInstrumentChanged;
             _instrument.Column.Optics.Projection.MagnificationChanged -= OnInstrumentChanged;
