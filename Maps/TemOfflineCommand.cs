@@ -153,6 +153,10 @@ namespace Maps
             PrintMagnification(instrument);
             var vacuum = instrument.Vacuum;
             Console.WriteLine(string.Format(Invariant, "vacuum: {0}, column valves {1}, column pressure {2:G3} Pa", vacuum.Status, vacuum.ColumnValvesState, vacuum.ColumnPressure));
+            foreach (var dewar in instrument.TemperatureControl.Dewars)
+            {
+                Console.WriteLine(string.Format(Invariant, "dewar {0}: refrigerant {1} %, {2} s left", dewar.Type, dewar.RefrigerantLevel, dewar.RemainingTime));
+            }
             Console.WriteLine($"stage: {instrument.Column.Stage.Position}, holder {instrument.Column.Stage.SpecimenHolderLoading.SelectedSpecimenHolder.Name}");
             Console.WriteLine($"current camera: {instrument.Acquisition.CurrentCamera?.Name ?? "none"}");
         }
@@ -281,16 +285,17 @@ namespace Maps
             {
                 var parameters = camera.GetDefaultAcqParams();
                 var readout = parameters.Readout;
-                Console.WriteLine(string.Format(Invariant, "  {0} ({1}, {2}, {3}): {4}x{5} binning {6}, {7} s{8}{9}",
+                Console.WriteLine(string.Format(Invariant, "  {0} ({1}, {2}, {3}): {4}x{5} binning {6}, {7} s, {8}{9}",
                     camera.Name, camera.CommercialName, camera.Id, camera.Location, readout.Area.Width, readout.Area.Height, readout.Binning.X,
-                    parameters.Exposure.ExposureTime, camera.Properties.Insertable ? "" : ", not insertable",
+                    parameters.Exposure.ExposureTime, camera.Properties.Insertable ? (camera.IsInserted ? "inserted" : "retracted") : "not insertable",
                     camera is ICetaCameraDetector ? ", continuous" : ""));
             }
             Console.WriteLine("stem detectors:");
             foreach (var detector in detectors.StemDetectors)
             {
-                Console.WriteLine(string.Format(Invariant, "  {0}: gain {1} in {2}, offset {3} in {4}{5}", detector.Name, detector.Gain, detector.GetGainRange(),
-                    detector.Offset, detector.GetOffsetRange(), detector is IMultiSegmentStemDetector multi ? $", {multi.Segments.Count()} segments" : ""));
+                Console.WriteLine(string.Format(Invariant, "  {0}: gain {1} in {2}, offset {3} in {4}{5}{6}", detector.Name, detector.Gain, detector.GetGainRange(),
+                    detector.Offset, detector.GetOffsetRange(), detector is IMultiSegmentStemDetector multi ? $", {multi.Segments.Count()} segments" : "",
+                    detector is OfflineStemDetectorBase offline ? (offline.IsEnabled ? ", enabled" : ", disabled") : ""));
             }
             Console.WriteLine("pixelating detectors: " + string.Join(", ", detectors.PixelatingDetectors.Select(d => d.Name)));
         }

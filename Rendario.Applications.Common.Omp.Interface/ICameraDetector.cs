@@ -87,8 +87,6 @@ namespace Rendario.Applications.Common.Omp.Interface
         public uint X { get; }
 
         public uint Y { get; }
-
-        public override string ToString() => $"{X} x {Y}";
     }
 
     /// <summary>How a camera takes an image: exposure and readout.</summary>

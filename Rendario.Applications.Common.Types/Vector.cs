@@ -1,5 +1,3 @@
-using System.Globalization;
-
 namespace Rendario.Applications.Common.Types
 {
     /// <summary>A two-dimensional value of the instrument (a field of view, a shift, a tilt), X and Y in SI units.</summary>
@@ -14,7 +12,5 @@ namespace Rendario.Applications.Common.Types
         public double X { get; set; }
 
         public double Y { get; set; }
-
-        public override string ToString() => string.Format(CultureInfo.InvariantCulture, "({0:G6}, {1:G6})", X, Y);
     }
 }

@@ -37,14 +37,5 @@ namespace TemApp.Core.Utilities.Dispose
         protected virtual void Dispose(bool disposing)
         {
         }
-
-        /// <summary>Throws <see cref="ObjectDisposedException"/> once the object has been disposed.</summary>
-        protected void CheckIfDisposed()
-        {
-            if (IsDisposed)
-            {
-                throw new ObjectDisposedException(GetType().Name);
-            }
-        }
     }
 }
