@@ -38,7 +38,7 @@ namespace DisplayClient
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		
-		public  void add_OnLButtonDblClick(ILayerMgrEvents_OnLButtonDblClickEventHandler handler)
+		public event ILayerMgrEvents_OnLButtonDblClickEventHandler OnLButtonDblClick { add
 		{
 			// Add, remove and Init all lock this instance, so a connection is never set up and
 			// torn down at the same time from two threads.
@@ -60,12 +60,12 @@ namespace DisplayClient
 				tmpSinkHelper.m_dwCookie = tmpCookie;
 				// Set only after Advise succeeds, so a failing Advise leaves nothing in the list.
 				// Each helper holds exactly one delegate, for the event it was added under.
-				tmpSinkHelper.m_OnLButtonDblClickDelegate = handler;
+				tmpSinkHelper.m_OnLButtonDblClickDelegate = value;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
 			}
 		}
 		
-		public  void remove_OnLButtonDblClick(ILayerMgrEvents_OnLButtonDblClickEventHandler handler)
+		remove
 		{
 			lock (this)
 			{
@@ -85,7 +85,7 @@ namespace DisplayClient
 					// Matching uses delegate equality, so a new delegate built on the same target
 					// and method removes an earlier one. Helpers added for other events have this
 					// field null and are skipped.
-					if (tmpSinkHelper.m_OnLButtonDblClickDelegate != null && tmpSinkHelper.m_OnLButtonDblClickDelegate.Equals(handler))
+					if (tmpSinkHelper.m_OnLButtonDblClickDelegate != null && tmpSinkHelper.m_OnLButtonDblClickDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -108,12 +108,12 @@ namespace DisplayClient
 					}
 				}
 			}
-		}
+		} }
 		
 		/// <summary>
 		/// Same add pattern as above. Only m_OnLButtonDownDelegate is set on the new helper.
 		/// </summary>
-		public  void add_OnLButtonDown(ILayerMgrEvents_OnLButtonDownEventHandler handler)
+		public event ILayerMgrEvents_OnLButtonDownEventHandler OnLButtonDown { add
 		{
 			lock (this)
 			{
@@ -126,7 +126,7 @@ namespace DisplayClient
 				int tmpCookie;
 				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
 				tmpSinkHelper.m_dwCookie = tmpCookie;
-				tmpSinkHelper.m_OnLButtonDownDelegate = handler;
+				tmpSinkHelper.m_OnLButtonDownDelegate = value;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
 			}
 		}
@@ -135,7 +135,7 @@ namespace DisplayClient
 		/// Only helpers carrying an OnLButtonDown delegate can match. The connection closes only
 		/// when this is the last helper of any event.
 		/// </summary>
-		public  void remove_OnLButtonDown(ILayerMgrEvents_OnLButtonDownEventHandler handler)
+		remove
 		{
 			lock (this)
 			{
@@ -148,7 +148,7 @@ namespace DisplayClient
 				for (int index = 0; index < count; index++)
 				{
 					ILayerMgrEvents_SinkHelper tmpSinkHelper = (ILayerMgrEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if (tmpSinkHelper.m_OnLButtonDownDelegate != null && tmpSinkHelper.m_OnLButtonDownDelegate.Equals(handler))
+					if (tmpSinkHelper.m_OnLButtonDownDelegate != null && tmpSinkHelper.m_OnLButtonDownDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -162,9 +162,9 @@ namespace DisplayClient
 					}
 				}
 			}
-		}
+		} }
 		
-		public  void add_OnLButtonUp(ILayerMgrEvents_OnLButtonUpEventHandler handler)
+		public event ILayerMgrEvents_OnLButtonUpEventHandler OnLButtonUp { add
 		{
 			lock (this)
 			{
@@ -177,12 +177,12 @@ namespace DisplayClient
 				int tmpCookie;
 				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
 				tmpSinkHelper.m_dwCookie = tmpCookie;
-				tmpSinkHelper.m_OnLButtonUpDelegate = handler;
+				tmpSinkHelper.m_OnLButtonUpDelegate = value;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
 			}
 		}
 		
-		public  void remove_OnLButtonUp(ILayerMgrEvents_OnLButtonUpEventHandler handler)
+		remove
 		{
 			lock (this)
 			{
@@ -195,7 +195,7 @@ namespace DisplayClient
 				for (int index = 0; index < count; index++)
 				{
 					ILayerMgrEvents_SinkHelper tmpSinkHelper = (ILayerMgrEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if (tmpSinkHelper.m_OnLButtonUpDelegate != null && tmpSinkHelper.m_OnLButtonUpDelegate.Equals(handler))
+					if (tmpSinkHelper.m_OnLButtonUpDelegate != null && tmpSinkHelper.m_OnLButtonUpDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -209,8 +209,8 @@ namespace DisplayClient
 					}
 				}
 			}
-		}
-		public  void add_OnRButtonDblClick(ILayerMgrEvents_OnRButtonDblClickEventHandler handler)
+		} }
+		public event ILayerMgrEvents_OnRButtonDblClickEventHandler OnRButtonDblClick { add
 		{
 			lock (this)
 			{
@@ -223,12 +223,12 @@ namespace DisplayClient
 				int tmpCookie;
 				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
 				tmpSinkHelper.m_dwCookie = tmpCookie;
-				tmpSinkHelper.m_OnRButtonDblClickDelegate = handler;
+				tmpSinkHelper.m_OnRButtonDblClickDelegate = value;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
 			}
 		}
 		
-		public  void remove_OnRButtonDblClick(ILayerMgrEvents_OnRButtonDblClickEventHandler handler)
+		remove
 		{
 			lock (this)
 			{
@@ -241,7 +241,7 @@ namespace DisplayClient
 				for (int index = 0; index < count; index++)
 				{
 					ILayerMgrEvents_SinkHelper tmpSinkHelper = (ILayerMgrEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if (tmpSinkHelper.m_OnRButtonDblClickDelegate != null && tmpSinkHelper.m_OnRButtonDblClickDelegate.Equals(handler))
+					if (tmpSinkHelper.m_OnRButtonDblClickDelegate != null && tmpSinkHelper.m_OnRButtonDblClickDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -255,9 +255,9 @@ namespace DisplayClient
 					}
 				}
 			}
-		}
+		} }
 		
-		public  void add_OnRButtonDown(ILayerMgrEvents_OnRButtonDownEventHandler handler)
+		public event ILayerMgrEvents_OnRButtonDownEventHandler OnRButtonDown { add
 		{
 			lock (this)
 			{
@@ -270,12 +270,12 @@ namespace DisplayClient
 				int tmpCookie;
 				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
 				tmpSinkHelper.m_dwCookie = tmpCookie;
-				tmpSinkHelper.m_OnRButtonDownDelegate = handler;
+				tmpSinkHelper.m_OnRButtonDownDelegate = value;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
 			}
 		}
 		
-		public  void remove_OnRButtonDown(ILayerMgrEvents_OnRButtonDownEventHandler handler)
+		remove
 		{
 			lock (this)
 			{
@@ -288,7 +288,7 @@ namespace DisplayClient
 				for (int index = 0; index < count; index++)
 				{
 					ILayerMgrEvents_SinkHelper tmpSinkHelper = (ILayerMgrEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if (tmpSinkHelper.m_OnRButtonDownDelegate != null && tmpSinkHelper.m_OnRButtonDownDelegate.Equals(handler))
+					if (tmpSinkHelper.m_OnRButtonDownDelegate != null && tmpSinkHelper.m_OnRButtonDownDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -302,9 +302,9 @@ namespace DisplayClient
 					}
 				}
 			}
-		}
+		} }
 		
-		public  void add_OnRButtonUp(ILayerMgrEvents_OnRButtonUpEventHandler handler)
+		public event ILayerMgrEvents_OnRButtonUpEventHandler OnRButtonUp { add
 		{
 			lock (this)
 			{
@@ -317,12 +317,12 @@ namespace DisplayClient
 				int tmpCookie;
 				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
 				tmpSinkHelper.m_dwCookie = tmpCookie;
-				tmpSinkHelper.m_OnRButtonUpDelegate = handler;
+				tmpSinkHelper.m_OnRButtonUpDelegate = value;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
 			}
 		}
 		
-		public  void remove_OnRButtonUp(ILayerMgrEvents_OnRButtonUpEventHandler handler)
+		remove
 		{
 			lock (this)
 			{
@@ -335,7 +335,7 @@ namespace DisplayClient
 				for (int index = 0; index < count; index++)
 				{
 					ILayerMgrEvents_SinkHelper tmpSinkHelper = (ILayerMgrEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if (tmpSinkHelper.m_OnRButtonUpDelegate != null && tmpSinkHelper.m_OnRButtonUpDelegate.Equals(handler))
+					if (tmpSinkHelper.m_OnRButtonUpDelegate != null && tmpSinkHelper.m_OnRButtonUpDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -349,8 +349,8 @@ namespace DisplayClient
 					}
 				}
 			}
-		}
-		public  void add_OnMButtonDblClick(ILayerMgrEvents_OnMButtonDblClickEventHandler handler)
+		} }
+		public event ILayerMgrEvents_OnMButtonDblClickEventHandler OnMButtonDblClick { add
 		{
 			lock (this)
 			{
@@ -363,12 +363,12 @@ namespace DisplayClient
 				int tmpCookie;
 				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
 				tmpSinkHelper.m_dwCookie = tmpCookie;
-				tmpSinkHelper.m_OnMButtonDblClickDelegate = handler;
+				tmpSinkHelper.m_OnMButtonDblClickDelegate = value;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
 			}
 		}
 		
-		public  void remove_OnMButtonDblClick(ILayerMgrEvents_OnMButtonDblClickEventHandler handler)
+		remove
 		{
 			lock (this)
 			{
@@ -381,7 +381,7 @@ namespace DisplayClient
 				for (int index = 0; index < count; index++)
 				{
 					ILayerMgrEvents_SinkHelper tmpSinkHelper = (ILayerMgrEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if (tmpSinkHelper.m_OnMButtonDblClickDelegate != null && tmpSinkHelper.m_OnMButtonDblClickDelegate.Equals(handler))
+					if (tmpSinkHelper.m_OnMButtonDblClickDelegate != null && tmpSinkHelper.m_OnMButtonDblClickDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -395,9 +395,9 @@ namespace DisplayClient
 					}
 				}
 			}
-		}
+		} }
 		
-		public  void add_OnMButtonDown(ILayerMgrEvents_OnMButtonDownEventHandler handler)
+		public event ILayerMgrEvents_OnMButtonDownEventHandler OnMButtonDown { add
 		{
 			lock (this)
 			{
@@ -410,12 +410,12 @@ namespace DisplayClient
 				int tmpCookie;
 				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
 				tmpSinkHelper.m_dwCookie = tmpCookie;
-				tmpSinkHelper.m_OnMButtonDownDelegate = handler;
+				tmpSinkHelper.m_OnMButtonDownDelegate = value;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
 			}
 		}
 		
-		public  void remove_OnMButtonDown(ILayerMgrEvents_OnMButtonDownEventHandler handler)
+		remove
 		{
 			lock (this)
 			{
@@ -428,7 +428,7 @@ namespace DisplayClient
 				for (int index = 0; index < count; index++)
 				{
 					ILayerMgrEvents_SinkHelper tmpSinkHelper = (ILayerMgrEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if (tmpSinkHelper.m_OnMButtonDownDelegate != null && tmpSinkHelper.m_OnMButtonDownDelegate.Equals(handler))
+					if (tmpSinkHelper.m_OnMButtonDownDelegate != null && tmpSinkHelper.m_OnMButtonDownDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -442,9 +442,9 @@ namespace DisplayClient
 					}
 				}
 			}
-		}
+		} }
 		
-		public  void add_OnMButtonUp(ILayerMgrEvents_OnMButtonUpEventHandler handler)
+		public event ILayerMgrEvents_OnMButtonUpEventHandler OnMButtonUp { add
 		{
 			lock (this)
 			{
@@ -457,12 +457,12 @@ namespace DisplayClient
 				int tmpCookie;
 				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
 				tmpSinkHelper.m_dwCookie = tmpCookie;
-				tmpSinkHelper.m_OnMButtonUpDelegate = handler;
+				tmpSinkHelper.m_OnMButtonUpDelegate = value;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
 			}
 		}
 		
-		public  void remove_OnMButtonUp(ILayerMgrEvents_OnMButtonUpEventHandler handler)
+		remove
 		{
 			lock (this)
 			{
@@ -475,7 +475,7 @@ namespace DisplayClient
 				for (int index = 0; index < count; index++)
 				{
 					ILayerMgrEvents_SinkHelper tmpSinkHelper = (ILayerMgrEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if (tmpSinkHelper.m_OnMButtonUpDelegate != null && tmpSinkHelper.m_OnMButtonUpDelegate.Equals(handler))
+					if (tmpSinkHelper.m_OnMButtonUpDelegate != null && tmpSinkHelper.m_OnMButtonUpDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -489,13 +489,13 @@ namespace DisplayClient
 					}
 				}
 			}
-		}
+		} }
 		
 		/// <summary>
 		/// Each mouse move handler holds its own connection, and the provider delivers each event
 		/// once per such connection.
 		/// </summary>
-		public  void add_OnMouseMove(ILayerMgrEvents_OnMouseMoveEventHandler handler)
+		public event ILayerMgrEvents_OnMouseMoveEventHandler OnMouseMove { add
 		{
 			lock (this)
 			{
@@ -508,12 +508,12 @@ namespace DisplayClient
 				int tmpCookie;
 				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
 				tmpSinkHelper.m_dwCookie = tmpCookie;
-				tmpSinkHelper.m_OnMouseMoveDelegate = handler;
+				tmpSinkHelper.m_OnMouseMoveDelegate = value;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
 			}
 		}
 		
-		public  void remove_OnMouseMove(ILayerMgrEvents_OnMouseMoveEventHandler handler)
+		remove
 		{
 			lock (this)
 			{
@@ -526,7 +526,7 @@ namespace DisplayClient
 				for (int index = 0; index < count; index++)
 				{
 					ILayerMgrEvents_SinkHelper tmpSinkHelper = (ILayerMgrEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if (tmpSinkHelper.m_OnMouseMoveDelegate != null && tmpSinkHelper.m_OnMouseMoveDelegate.Equals(handler))
+					if (tmpSinkHelper.m_OnMouseMoveDelegate != null && tmpSinkHelper.m_OnMouseMoveDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -540,9 +540,9 @@ namespace DisplayClient
 					}
 				}
 			}
-		}
+		} }
 		
-		public  void add_OnMouseWheel(ILayerMgrEvents_OnMouseWheelEventHandler handler)
+		public event ILayerMgrEvents_OnMouseWheelEventHandler OnMouseWheel { add
 		{
 			lock (this)
 			{
@@ -555,12 +555,12 @@ namespace DisplayClient
 				int tmpCookie;
 				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
 				tmpSinkHelper.m_dwCookie = tmpCookie;
-				tmpSinkHelper.m_OnMouseWheelDelegate = handler;
+				tmpSinkHelper.m_OnMouseWheelDelegate = value;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
 			}
 		}
 		
-		public  void remove_OnMouseWheel(ILayerMgrEvents_OnMouseWheelEventHandler handler)
+		remove
 		{
 			lock (this)
 			{
@@ -573,7 +573,7 @@ namespace DisplayClient
 				for (int index = 0; index < count; index++)
 				{
 					ILayerMgrEvents_SinkHelper tmpSinkHelper = (ILayerMgrEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if (tmpSinkHelper.m_OnMouseWheelDelegate != null && tmpSinkHelper.m_OnMouseWheelDelegate.Equals(handler))
+					if (tmpSinkHelper.m_OnMouseWheelDelegate != null && tmpSinkHelper.m_OnMouseWheelDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -587,9 +587,9 @@ namespace DisplayClient
 					}
 				}
 			}
-		}
+		} }
 		
-		public  void add_OnKey(ILayerMgrEvents_OnKeyEventHandler handler)
+		public event ILayerMgrEvents_OnKeyEventHandler OnKey { add
 		{
 			lock (this)
 			{
@@ -602,12 +602,12 @@ namespace DisplayClient
 				int tmpCookie;
 				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
 				tmpSinkHelper.m_dwCookie = tmpCookie;
-				tmpSinkHelper.m_OnKeyDelegate = handler;
+				tmpSinkHelper.m_OnKeyDelegate = value;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
 			}
 		}
 		
-		public  void remove_OnKey(ILayerMgrEvents_OnKeyEventHandler handler)
+		remove
 		{
 			lock (this)
 			{
@@ -620,7 +620,7 @@ namespace DisplayClient
 				for (int index = 0; index < count; index++)
 				{
 					ILayerMgrEvents_SinkHelper tmpSinkHelper = (ILayerMgrEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if (tmpSinkHelper.m_OnKeyDelegate != null && tmpSinkHelper.m_OnKeyDelegate.Equals(handler))
+					if (tmpSinkHelper.m_OnKeyDelegate != null && tmpSinkHelper.m_OnKeyDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -634,9 +634,9 @@ namespace DisplayClient
 					}
 				}
 			}
-		}
+		} }
 		
-		public  void add_OnKeyDown(ILayerMgrEvents_OnKeyDownEventHandler handler)
+		public event ILayerMgrEvents_OnKeyDownEventHandler OnKeyDown { add
 		{
 			lock (this)
 			{
@@ -649,12 +649,12 @@ namespace DisplayClient
 				int tmpCookie;
 				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
 				tmpSinkHelper.m_dwCookie = tmpCookie;
-				tmpSinkHelper.m_OnKeyDownDelegate = handler;
+				tmpSinkHelper.m_OnKeyDownDelegate = value;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
 			}
 		}
 		
-		public  void remove_OnKeyDown(ILayerMgrEvents_OnKeyDownEventHandler handler)
+		remove
 		{
 			lock (this)
 			{
@@ -667,7 +667,7 @@ namespace DisplayClient
 				for (int index = 0; index < count; index++)
 				{
 					ILayerMgrEvents_SinkHelper tmpSinkHelper = (ILayerMgrEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if (tmpSinkHelper.m_OnKeyDownDelegate != null && tmpSinkHelper.m_OnKeyDownDelegate.Equals(handler))
+					if (tmpSinkHelper.m_OnKeyDownDelegate != null && tmpSinkHelper.m_OnKeyDownDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -681,9 +681,9 @@ namespace DisplayClient
 					}
 				}
 			}
-		}
+		} }
 		
-		public  void add_OnKeyUp(ILayerMgrEvents_OnKeyUpEventHandler handler)
+		public event ILayerMgrEvents_OnKeyUpEventHandler OnKeyUp { add
 		{
 			lock (this)
 			{
@@ -696,12 +696,12 @@ namespace DisplayClient
 				int tmpCookie;
 				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
 				tmpSinkHelper.m_dwCookie = tmpCookie;
-				tmpSinkHelper.m_OnKeyUpDelegate = handler;
+				tmpSinkHelper.m_OnKeyUpDelegate = value;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
 			}
 		}
 		
-		public  void remove_OnKeyUp(ILayerMgrEvents_OnKeyUpEventHandler handler)
+		remove
 		{
 			lock (this)
 			{
@@ -714,7 +714,7 @@ namespace DisplayClient
 				for (int index = 0; index < count; index++)
 				{
 					ILayerMgrEvents_SinkHelper tmpSinkHelper = (ILayerMgrEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if (tmpSinkHelper.m_OnKeyUpDelegate != null && tmpSinkHelper.m_OnKeyUpDelegate.Equals(handler))
+					if (tmpSinkHelper.m_OnKeyUpDelegate != null && tmpSinkHelper.m_OnKeyUpDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -728,9 +728,9 @@ namespace DisplayClient
 					}
 				}
 			}
-		}
+		} }
 		
-		public  void add_OnKeyPress(ILayerMgrEvents_OnKeyPressEventHandler handler)
+		public event ILayerMgrEvents_OnKeyPressEventHandler OnKeyPress { add
 		{
 			lock (this)
 			{
@@ -743,12 +743,12 @@ namespace DisplayClient
 				int tmpCookie;
 				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
 				tmpSinkHelper.m_dwCookie = tmpCookie;
-				tmpSinkHelper.m_OnKeyPressDelegate = handler;
+				tmpSinkHelper.m_OnKeyPressDelegate = value;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
 			}
 		}
 		
-		public  void remove_OnKeyPress(ILayerMgrEvents_OnKeyPressEventHandler handler)
+		remove
 		{
 			lock (this)
 			{
@@ -761,7 +761,7 @@ namespace DisplayClient
 				for (int index = 0; index < count; index++)
 				{
 					ILayerMgrEvents_SinkHelper tmpSinkHelper = (ILayerMgrEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if (tmpSinkHelper.m_OnKeyPressDelegate != null && tmpSinkHelper.m_OnKeyPressDelegate.Equals(handler))
+					if (tmpSinkHelper.m_OnKeyPressDelegate != null && tmpSinkHelper.m_OnKeyPressDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -775,13 +775,13 @@ namespace DisplayClient
 					}
 				}
 			}
-		}
+		} }
 		
 		/// <summary>
 		/// The coordinate handler shares the one connection point with the input and layer
 		/// handlers. Subscribing here keeps the connection open for all of them.
 		/// </summary>
-		public  void add_OnCoordinatesChanged(ILayerMgrEvents_OnCoordinatesChangedEventHandler handler)
+		public event ILayerMgrEvents_OnCoordinatesChangedEventHandler OnCoordinatesChanged { add
 		{
 			lock (this)
 			{
@@ -794,12 +794,12 @@ namespace DisplayClient
 				int tmpCookie;
 				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
 				tmpSinkHelper.m_dwCookie = tmpCookie;
-				tmpSinkHelper.m_OnCoordinatesChangedDelegate = handler;
+				tmpSinkHelper.m_OnCoordinatesChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
 			}
 		}
 		
-		public  void remove_OnCoordinatesChanged(ILayerMgrEvents_OnCoordinatesChangedEventHandler handler)
+		remove
 		{
 			lock (this)
 			{
@@ -812,7 +812,7 @@ namespace DisplayClient
 				for (int index = 0; index < count; index++)
 				{
 					ILayerMgrEvents_SinkHelper tmpSinkHelper = (ILayerMgrEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if (tmpSinkHelper.m_OnCoordinatesChangedDelegate != null && tmpSinkHelper.m_OnCoordinatesChangedDelegate.Equals(handler))
+					if (tmpSinkHelper.m_OnCoordinatesChangedDelegate != null && tmpSinkHelper.m_OnCoordinatesChangedDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -826,8 +826,8 @@ namespace DisplayClient
 					}
 				}
 			}
-		}
-		public  void add_OnMouseEnter(ILayerMgrEvents_OnMouseEnterEventHandler handler)
+		} }
+		public event ILayerMgrEvents_OnMouseEnterEventHandler OnMouseEnter { add
 		{
 			lock (this)
 			{
@@ -840,12 +840,12 @@ namespace DisplayClient
 				int tmpCookie;
 				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
 				tmpSinkHelper.m_dwCookie = tmpCookie;
-				tmpSinkHelper.m_OnMouseEnterDelegate = handler;
+				tmpSinkHelper.m_OnMouseEnterDelegate = value;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
 			}
 		}
 		
-		public  void remove_OnMouseEnter(ILayerMgrEvents_OnMouseEnterEventHandler handler)
+		remove
 		{
 			lock (this)
 			{
@@ -858,7 +858,7 @@ namespace DisplayClient
 				for (int index = 0; index < count; index++)
 				{
 					ILayerMgrEvents_SinkHelper tmpSinkHelper = (ILayerMgrEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if (tmpSinkHelper.m_OnMouseEnterDelegate != null && tmpSinkHelper.m_OnMouseEnterDelegate.Equals(handler))
+					if (tmpSinkHelper.m_OnMouseEnterDelegate != null && tmpSinkHelper.m_OnMouseEnterDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -872,9 +872,9 @@ namespace DisplayClient
 					}
 				}
 			}
-		}
+		} }
 		
-		public  void add_OnMouseLeave(ILayerMgrEvents_OnMouseLeaveEventHandler handler)
+		public event ILayerMgrEvents_OnMouseLeaveEventHandler OnMouseLeave { add
 		{
 			lock (this)
 			{
@@ -887,12 +887,12 @@ namespace DisplayClient
 				int tmpCookie;
 				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
 				tmpSinkHelper.m_dwCookie = tmpCookie;
-				tmpSinkHelper.m_OnMouseLeaveDelegate = handler;
+				tmpSinkHelper.m_OnMouseLeaveDelegate = value;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
 			}
 		}
 		
-		public  void remove_OnMouseLeave(ILayerMgrEvents_OnMouseLeaveEventHandler handler)
+		remove
 		{
 			lock (this)
 			{
@@ -905,7 +905,7 @@ namespace DisplayClient
 				for (int index = 0; index < count; index++)
 				{
 					ILayerMgrEvents_SinkHelper tmpSinkHelper = (ILayerMgrEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if (tmpSinkHelper.m_OnMouseLeaveDelegate != null && tmpSinkHelper.m_OnMouseLeaveDelegate.Equals(handler))
+					if (tmpSinkHelper.m_OnMouseLeaveDelegate != null && tmpSinkHelper.m_OnMouseLeaveDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -919,12 +919,12 @@ namespace DisplayClient
 					}
 				}
 			}
-		}
+		} }
 		/// <summary>
 		/// Layer notifications use the same shared connection point and helper list as the input
 		/// events.
 		/// </summary>
-		public  void add_OnLayerAdded(ILayerMgrEvents_OnLayerAddedEventHandler handler)
+		public event ILayerMgrEvents_OnLayerAddedEventHandler OnLayerAdded { add
 		{
 			lock (this)
 			{
@@ -937,12 +937,12 @@ namespace DisplayClient
 				int tmpCookie;
 				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
 				tmpSinkHelper.m_dwCookie = tmpCookie;
-				tmpSinkHelper.m_OnLayerAddedDelegate = handler;
+				tmpSinkHelper.m_OnLayerAddedDelegate = value;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
 			}
 		}
 		
-		public  void remove_OnLayerAdded(ILayerMgrEvents_OnLayerAddedEventHandler handler)
+		remove
 		{
 			lock (this)
 			{
@@ -955,7 +955,7 @@ namespace DisplayClient
 				for (int index = 0; index < count; index++)
 				{
 					ILayerMgrEvents_SinkHelper tmpSinkHelper = (ILayerMgrEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if (tmpSinkHelper.m_OnLayerAddedDelegate != null && tmpSinkHelper.m_OnLayerAddedDelegate.Equals(handler))
+					if (tmpSinkHelper.m_OnLayerAddedDelegate != null && tmpSinkHelper.m_OnLayerAddedDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -969,9 +969,9 @@ namespace DisplayClient
 					}
 				}
 			}
-		}
+		} }
 		
-		public  void add_OnLayerRemoved(ILayerMgrEvents_OnLayerRemovedEventHandler handler)
+		public event ILayerMgrEvents_OnLayerRemovedEventHandler OnLayerRemoved { add
 		{
 			lock (this)
 			{
@@ -984,12 +984,12 @@ namespace DisplayClient
 				int tmpCookie;
 				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
 				tmpSinkHelper.m_dwCookie = tmpCookie;
-				tmpSinkHelper.m_OnLayerRemovedDelegate = handler;
+				tmpSinkHelper.m_OnLayerRemovedDelegate = value;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
 			}
 		}
 		
-		public  void remove_OnLayerRemoved(ILayerMgrEvents_OnLayerRemovedEventHandler handler)
+		remove
 		{
 			lock (this)
 			{
@@ -1002,7 +1002,7 @@ namespace DisplayClient
 				for (int index = 0; index < count; index++)
 				{
 					ILayerMgrEvents_SinkHelper tmpSinkHelper = (ILayerMgrEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if (tmpSinkHelper.m_OnLayerRemovedDelegate != null && tmpSinkHelper.m_OnLayerRemovedDelegate.Equals(handler))
+					if (tmpSinkHelper.m_OnLayerRemovedDelegate != null && tmpSinkHelper.m_OnLayerRemovedDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -1016,9 +1016,9 @@ namespace DisplayClient
 					}
 				}
 			}
-		}
+		} }
 		
-		public  void add_OnLayerHiddenChanged(ILayerMgrEvents_OnLayerHiddenChangedEventHandler handler)
+		public event ILayerMgrEvents_OnLayerHiddenChangedEventHandler OnLayerHiddenChanged { add
 		{
 			lock (this)
 			{
@@ -1031,12 +1031,12 @@ namespace DisplayClient
 				int tmpCookie;
 				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
 				tmpSinkHelper.m_dwCookie = tmpCookie;
-				tmpSinkHelper.m_OnLayerHiddenChangedDelegate = handler;
+				tmpSinkHelper.m_OnLayerHiddenChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
 			}
 		}
 		
-		public  void remove_OnLayerHiddenChanged(ILayerMgrEvents_OnLayerHiddenChangedEventHandler handler)
+		remove
 		{
 			lock (this)
 			{
@@ -1049,7 +1049,7 @@ namespace DisplayClient
 				for (int index = 0; index < count; index++)
 				{
 					ILayerMgrEvents_SinkHelper tmpSinkHelper = (ILayerMgrEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if (tmpSinkHelper.m_OnLayerHiddenChangedDelegate != null && tmpSinkHelper.m_OnLayerHiddenChangedDelegate.Equals(handler))
+					if (tmpSinkHelper.m_OnLayerHiddenChangedDelegate != null && tmpSinkHelper.m_OnLayerHiddenChangedDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -1063,13 +1063,13 @@ namespace DisplayClient
 					}
 				}
 			}
-		}
+		} }
 		
 		/// <summary>
 		/// Focus handlers follow the same rule. The first add of any event opens the connection,
 		/// and the last remove of any event closes it.
 		/// </summary>
-		public  void add_OnHasFocusChanged(ILayerMgrEvents_OnHasFocusChangedEventHandler handler)
+		public event ILayerMgrEvents_OnHasFocusChangedEventHandler OnHasFocusChanged { add
 		{
 			lock (this)
 			{
@@ -1082,12 +1082,12 @@ namespace DisplayClient
 				int tmpCookie;
 				m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
 				tmpSinkHelper.m_dwCookie = tmpCookie;
-				tmpSinkHelper.m_OnHasFocusChangedDelegate = handler;
+				tmpSinkHelper.m_OnHasFocusChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
 			}
 		}
 		
-		public  void remove_OnHasFocusChanged(ILayerMgrEvents_OnHasFocusChangedEventHandler handler)
+		remove
 		{
 			lock (this)
 			{
@@ -1100,7 +1100,7 @@ namespace DisplayClient
 				for (int index = 0; index < count; index++)
 				{
 					ILayerMgrEvents_SinkHelper tmpSinkHelper = (ILayerMgrEvents_SinkHelper) m_aEventSinkHelpers[index];
-					if (tmpSinkHelper.m_OnHasFocusChangedDelegate != null && tmpSinkHelper.m_OnHasFocusChangedDelegate.Equals(handler))
+					if (tmpSinkHelper.m_OnHasFocusChangedDelegate != null && tmpSinkHelper.m_OnHasFocusChangedDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -1114,7 +1114,7 @@ namespace DisplayClient
 					}
 				}
 			}
-		}
+		} }
 		
 		/// <summary>
 		/// No connection is made here. The first add does that. An object that does not implement

@@ -87,7 +87,7 @@ namespace DisplayClient
     [TypeLibTypeAttribute(((short)(2)))]
     [GuidAttribute("E94BFB98-7581-4358-9856-5AD346C217DD")]
     [ComImport()]
-    public class LayerMgrClass : ILayerMgr, LayerMgr, ILayerMgrEvents_Event, IInputOutputLayer
+    public partial class LayerMgrClass : ILayerMgr, LayerMgr, ILayerMgrEvents_Event, IInputOutputLayer
     {
         
         /// <summary>
@@ -709,6 +709,7 @@ namespace GenericLayers
         public virtual extern void Update();
     }
     
+#if false // Left out: a repeat of GenericLayers.CoordinateMode, built from GenericLayers/GenericLayers.2.cs.
     /// <summary>
     /// The values 1 to 3 are exclusive choices, not bits, because 3 equals 1|2. The values 4, 8 and
     /// 16 are single bits. Test the mode by masking with 3 and comparing, not by a bitwise AND
@@ -729,6 +730,7 @@ namespace GenericLayers
         
         CoordinateMode_Cartesian = 16,
     }
+#endif
     
     [GuidAttribute("B83DCA40-23A1-41AF-8390-3C51F4071540")]
     [TypeLibTypeAttribute(((short)(2)))]

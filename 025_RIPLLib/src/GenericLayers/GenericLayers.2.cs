@@ -34,6 +34,7 @@ namespace GenericLayers {
     [ComVisible(false)]
     public delegate void _IZoomLayerEvents_OnTransformationChangedEventHandler([In, MarshalAs(UnmanagedType.Interface)] DisplayClient.Transformation pITransform);
 
+#if false // Left out: a repeat of FontStyle, built from GenericLayers.cs.
     /// <summary>
     /// Bit flags: combine with bitwise OR, for example 1 | 4 = 5 for bold underlined.
     /// </summary>
@@ -42,6 +43,7 @@ namespace GenericLayers {
         FONT_ITALICS = 2,
         FONT_UNDERLINED = 4
     }
+#endif
 
     /// <summary>
     /// Dispatch event interface; each method is found by its DispId, so renumbering or reordering

@@ -12,7 +12,7 @@ namespace GenericLayers {
     /// on IExternalLayer, or late-bound callers reach a different method.
     /// </summary>
     [ComImport, Guid("3B98F286-DAEE-47F0-AA56-2EC02F4C4D8B"), ComSourceInterfaces(typeof(_IExternalLayerEvents)), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class ExternalLayerClass : _IExternalLayerEvents_Event, IExternalLayer, ExternalLayer
+    public partial class ExternalLayerClass : _IExternalLayerEvents_Event, IExternalLayer, ExternalLayer
 
     {
         /// <summary>
@@ -488,7 +488,7 @@ namespace GenericLayers {
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces(typeof(_IImageLUTLayerEvents))]
     [ClassInterface(ClassInterfaceType.None)]
-    public class ImageLUTLayerClass : _IImageLUTLayerEvents_Event, IImageLUTLayer, ImageLUTLayer
+    public partial class ImageLUTLayerClass : _IImageLUTLayerEvents_Event, IImageLUTLayer, ImageLUTLayer
 
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]

@@ -2,6 +2,7 @@ namespace GenericLayers
 {
     #pragma warning disable 1591
 
+#if false // Left out: a repeat of _IImageLUTLayerEvents, built from Interop.imaging.3.cs.
     /// <summary>
     /// Outgoing event interface that the native layer calls on each registered sink; DispId 1 must
     /// match the native dispatch id for the call to reach OnLUTChanged.
@@ -13,6 +14,8 @@ namespace GenericLayers
         [System.Runtime.InteropServices.DispId(1)]
         void OnLUTChanged();
     }
+#endif
+#if false // Left out: a repeat of _IImageLUTLayerEvents_SinkHelper, built from Interop.imaging.cs.
     /// <summary>
     /// One sink helper is made per added handler, so every handler has its own Advise registration
     /// and its own cookie.
@@ -41,6 +44,7 @@ namespace GenericLayers
                 m_OnLUTChangedDelegate();
         }
     }
+#endif
     internal sealed partial class _IImageLUTLayerEvents_EventProvider : global::GenericLayers._IImageLUTLayerEvents_Event, System.IDisposable
     {
         /// <summary>
@@ -95,7 +99,7 @@ namespace GenericLayers
         /// Adding the same delegate twice makes two sinks and two Advise calls, so the handler runs
         /// twice for each event.
         /// </summary>
-        public void add_OnLUTChanged(_IImageLUTLayerEvents_OnLUTChangedEventHandler p_Delegate)
+        public event _IImageLUTLayerEvents_OnLUTChangedEventHandler OnLUTChanged { add
         {
             // Add and remove hold the lock on this provider, so Init, Advise and the list update
             // happen as one step and two threads cannot both run Init or change the list while it
@@ -114,7 +118,7 @@ namespace GenericLayers
                 // a no-op. If Advise throws, the helper is never added to the list.
                 this.m_ConnectionPoint.Advise((object) emdhpEventSinkHelperWithPointers, out pdwCookie);
                 emdhpEventSinkHelperWithPointers.m_dwCookie = pdwCookie;
-                emdhpEventSinkHelperWithPointers.m_OnLUTChangedDelegate = p_Delegate;
+                emdhpEventSinkHelperWithPointers.m_OnLUTChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add((object) emdhpEventSinkHelperWithPointers);
             }
             finally
@@ -123,7 +127,7 @@ namespace GenericLayers
             }
         }
         
-        public void remove_OnLUTChanged(_IImageLUTLayerEvents_OnLUTChangedEventHandler p_Delegate)
+        remove
         {
             System.Threading.Monitor.Enter((object) this);
             try
@@ -139,7 +143,7 @@ namespace GenericLayers
                     // Delegate.Equals compares target and method, so an equal delegate built apart
                     // from the one that was added still matches. Only the first match is removed;
                     // a handler added twice needs two removes.
-                    if (emdhpEventSinkHelperWithPointers.m_OnLUTChangedDelegate != null && emdhpEventSinkHelperWithPointers.m_OnLUTChangedDelegate.Equals((object) p_Delegate))
+                    if (emdhpEventSinkHelperWithPointers.m_OnLUTChangedDelegate != null && emdhpEventSinkHelperWithPointers.m_OnLUTChangedDelegate.Equals((object) value))
                     {
                         // The helper leaves the list before Unadvise runs, so if Unadvise throws,
                         // the helper is already gone from the list while the native side may still
@@ -168,7 +172,7 @@ namespace GenericLayers
             {
                 System.Threading.Monitor.Exit((object) this);
             }
-        }
+        } }
         
         public _IImageLUTLayerEvents_EventProvider(object pContainer)
         {
@@ -184,6 +188,7 @@ namespace GenericLayers
             System.GC.SuppressFinalize((object) this);
         }
     }
+#if false // Left out: a repeat of IImageLUTLayer, built from GenericLayers.cs.
     /// <summary>
     /// The interface id here is what the sink and provider types are keyed to through
     /// ComEventInterfaceAttribute.
@@ -197,19 +202,23 @@ namespace GenericLayers
         [System.Runtime.InteropServices.DispId(2)]
         Common.LUT OriginalLUT { get; }
     }
+#endif
     [System.Runtime.InteropServices.TypeLibType((System.Int16)(4114))]
     public interface _IImageLUTLayerEvents_Event
     {
         [System.Runtime.InteropServices.DispId(1)]
         event _IImageLUTLayerEvents_OnLUTChangedEventHandler OnLUTChanged;
     }
+#if false // Left out: a repeat of _IImageLUTLayerEvents_OnLUTChangedEventHandler, built from Interop.imaging.3.cs.
     /// <summary>
     /// A parameterless handler; it carries no data about the lookup table, so a handler must read
     /// the layer's LUT property to see the new value.
     /// </summary>
     [System.Runtime.InteropServices.TypeLibType((System.Int16)(16))]
     public delegate void _IImageLUTLayerEvents_OnLUTChangedEventHandler();
+#endif
     
+#if false // Left out: a repeat of _IMeasureLayerEvents, built from Interop.imaging.3.cs.
     [System.Runtime.InteropServices.TypeLibType((System.Int16)(48))]
     [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(global::GenericLayers.IMeasureLayer), typeof(global::GenericLayers._IMeasureLayerEvents_SinkHelper))]
     public interface _IMeasureLayerEvents
@@ -219,6 +228,7 @@ namespace GenericLayers
         [System.Runtime.InteropServices.DispId(2)]
         void OnMeasurementFinished([global::System.Runtime.InteropServices.InAttribute()] Measurement pMeasurement);
     }
+#endif
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed class _IMeasureLayerEvents_SinkHelper : global::GenericLayers._IMeasureLayerEvents
@@ -286,7 +296,7 @@ namespace GenericLayers
         /// Each add makes a separate sink on the shared connection point, so the native side sees
         /// one sink for each handler, not one for each event.
         /// </summary>
-        public void add_OnMeasurementStarted(_IMeasureLayerEvents_OnMeasurementStartedEventHandler p_Delegate)
+        public event _IMeasureLayerEvents_OnMeasurementStartedEventHandler OnMeasurementStarted { add
         {
             System.Threading.Monitor.Enter((object) this);
             try
@@ -297,7 +307,7 @@ namespace GenericLayers
                 int pdwCookie;
                 this.m_ConnectionPoint.Advise((object) emdhpEventSinkHelperWithPointers, out pdwCookie);
                 emdhpEventSinkHelperWithPointers.m_dwCookie = pdwCookie;
-                emdhpEventSinkHelperWithPointers.m_OnMeasurementStartedDelegate = p_Delegate;
+                emdhpEventSinkHelperWithPointers.m_OnMeasurementStartedDelegate = value;
                 this.m_aEventSinkHelpers.Add((object) emdhpEventSinkHelperWithPointers);
             }
             finally
@@ -306,7 +316,7 @@ namespace GenericLayers
             }
         }
         
-        public void remove_OnMeasurementStarted(_IMeasureLayerEvents_OnMeasurementStartedEventHandler p_Delegate)
+        remove
         {
             System.Threading.Monitor.Enter((object) this);
             try
@@ -317,7 +327,7 @@ namespace GenericLayers
                 for (int index = 0; index < count; ++index)
                 {
                     global::GenericLayers._IMeasureLayerEvents_SinkHelper emdhpEventSinkHelperWithPointers = (global::GenericLayers._IMeasureLayerEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                    if (emdhpEventSinkHelperWithPointers.m_OnMeasurementStartedDelegate != null && emdhpEventSinkHelperWithPointers.m_OnMeasurementStartedDelegate.Equals((object) p_Delegate))
+                    if (emdhpEventSinkHelperWithPointers.m_OnMeasurementStartedDelegate != null && emdhpEventSinkHelperWithPointers.m_OnMeasurementStartedDelegate.Equals((object) value))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(emdhpEventSinkHelperWithPointers.m_dwCookie);
@@ -339,9 +349,9 @@ namespace GenericLayers
             {
                 System.Threading.Monitor.Exit((object) this);
             }
-        }
+        } }
         
-        public void add_OnMeasurementFinished(_IMeasureLayerEvents_OnMeasurementFinishedEventHandler p_Delegate)
+        public event _IMeasureLayerEvents_OnMeasurementFinishedEventHandler OnMeasurementFinished { add
         {
             System.Threading.Monitor.Enter((object) this);
             try
@@ -352,7 +362,7 @@ namespace GenericLayers
                 int pdwCookie;
                 this.m_ConnectionPoint.Advise((object) emdhpEventSinkHelperWithPointers, out pdwCookie);
                 emdhpEventSinkHelperWithPointers.m_dwCookie = pdwCookie;
-                emdhpEventSinkHelperWithPointers.m_OnMeasurementFinishedDelegate = p_Delegate;
+                emdhpEventSinkHelperWithPointers.m_OnMeasurementFinishedDelegate = value;
                 this.m_aEventSinkHelpers.Add((object) emdhpEventSinkHelperWithPointers);
             }
             finally
@@ -361,7 +371,7 @@ namespace GenericLayers
             }
         }
         
-        public void remove_OnMeasurementFinished(_IMeasureLayerEvents_OnMeasurementFinishedEventHandler p_Delegate)
+        remove
         {
             System.Threading.Monitor.Enter((object) this);
             try
@@ -372,7 +382,7 @@ namespace GenericLayers
                 for (int index = 0; index < count; ++index)
                 {
                     global::GenericLayers._IMeasureLayerEvents_SinkHelper emdhpEventSinkHelperWithPointers = (global::GenericLayers._IMeasureLayerEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                    if (emdhpEventSinkHelperWithPointers.m_OnMeasurementFinishedDelegate != null && emdhpEventSinkHelperWithPointers.m_OnMeasurementFinishedDelegate.Equals((object) p_Delegate))
+                    if (emdhpEventSinkHelperWithPointers.m_OnMeasurementFinishedDelegate != null && emdhpEventSinkHelperWithPointers.m_OnMeasurementFinishedDelegate.Equals((object) value))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(emdhpEventSinkHelperWithPointers.m_dwCookie);
@@ -391,7 +401,7 @@ namespace GenericLayers
             {
                 System.Threading.Monitor.Exit((object) this);
             }
-        }
+        } }
         
         public _IMeasureLayerEvents_EventProvider(object pContainer)
         {
@@ -411,10 +421,14 @@ namespace GenericLayers
         [System.Runtime.InteropServices.DispId(2)]
         event _IMeasureLayerEvents_OnMeasurementFinishedEventHandler OnMeasurementFinished;
     }
+#if false // Left out: a repeat of _IMeasureLayerEvents_OnMeasurementFinishedEventHandler, built from Interop.imaging.3.cs.
     [System.Runtime.InteropServices.TypeLibType((System.Int16)(16))]
     public delegate void _IMeasureLayerEvents_OnMeasurementFinishedEventHandler([global::System.Runtime.InteropServices.InAttribute()] Measurement pMeasurement);
+#endif
+#if false // Left out: a repeat of _IMeasureLayerEvents_OnMeasurementStartedEventHandler, built from Interop.imaging.3.cs.
     [System.Runtime.InteropServices.TypeLibType((System.Int16)(16))]
     public delegate void _IMeasureLayerEvents_OnMeasurementStartedEventHandler([global::System.Runtime.InteropServices.InAttribute()] Measurement pMeasurement);
+#endif
     
     /// <summary>
     /// The sink forwards the transformation object unchanged; the handler gets the same reference
@@ -474,7 +488,7 @@ namespace GenericLayers
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
-        public void add_OnTransformationChanged(_IZoomLayerEvents_OnTransformationChangedEventHandler p_Delegate)
+        public event _IZoomLayerEvents_OnTransformationChangedEventHandler OnTransformationChanged { add
         {
             System.Threading.Monitor.Enter((object) this);
             try
@@ -485,7 +499,7 @@ namespace GenericLayers
                 int pdwCookie;
                 this.m_ConnectionPoint.Advise((object) emdhpEventSinkHelperWithPointers, out pdwCookie);
                 emdhpEventSinkHelperWithPointers.m_dwCookie = pdwCookie;
-                emdhpEventSinkHelperWithPointers.m_OnTransformationChangedDelegate = p_Delegate;
+                emdhpEventSinkHelperWithPointers.m_OnTransformationChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add((object) emdhpEventSinkHelperWithPointers);
             }
             finally
@@ -494,7 +508,7 @@ namespace GenericLayers
             }
         }
         
-        public void remove_OnTransformationChanged(_IZoomLayerEvents_OnTransformationChangedEventHandler p_Delegate)
+        remove
         {
             System.Threading.Monitor.Enter((object) this);
             try
@@ -505,7 +519,7 @@ namespace GenericLayers
                 for (int index = 0; index < count; ++index)
                 {
                     global::GenericLayers._IZoomLayerEvents_SinkHelper emdhpEventSinkHelperWithPointers = (global::GenericLayers._IZoomLayerEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                    if (emdhpEventSinkHelperWithPointers.m_OnTransformationChangedDelegate != null && emdhpEventSinkHelperWithPointers.m_OnTransformationChangedDelegate.Equals((object) p_Delegate))
+                    if (emdhpEventSinkHelperWithPointers.m_OnTransformationChangedDelegate != null && emdhpEventSinkHelperWithPointers.m_OnTransformationChangedDelegate.Equals((object) value))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(emdhpEventSinkHelperWithPointers.m_dwCookie);
@@ -524,7 +538,7 @@ namespace GenericLayers
             {
                 System.Threading.Monitor.Exit((object) this);
             }
-        }
+        } }
         
         public _IZoomLayerEvents_EventProvider(object pContainer)
         {
@@ -542,8 +556,10 @@ namespace GenericLayers
         [System.Runtime.InteropServices.DispId(1)]
         event _IZoomLayerEvents_OnTransformationChangedEventHandler OnTransformationChanged;
     }
+#if false // Left out: a repeat of _IZoomLayerEvents_OnTransformationChangedEventHandler, built from GenericLayers.2.cs.
     [System.Runtime.InteropServices.TypeLibType((System.Int16)(16))]
     public delegate void _IZoomLayerEvents_OnTransformationChangedEventHandler([global::System.Runtime.InteropServices.InAttribute()] DisplayClient.Transformation Transformation);
+#endif
     
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
@@ -608,7 +624,7 @@ namespace GenericLayers
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
-        public void add_OnUserInteractionStarted(_IPlotLayerEvents_OnUserInteractionStartedEventHandler p_Delegate)
+        public event _IPlotLayerEvents_OnUserInteractionStartedEventHandler OnUserInteractionStarted { add
         {
             System.Threading.Monitor.Enter((object) this);
             try
@@ -619,7 +635,7 @@ namespace GenericLayers
                 int pdwCookie;
                 this.m_ConnectionPoint.Advise((object) emdhpEventSinkHelperWithPointers, out pdwCookie);
                 emdhpEventSinkHelperWithPointers.m_dwCookie = pdwCookie;
-                emdhpEventSinkHelperWithPointers.m_OnUserInteractionStartedDelegate = p_Delegate;
+                emdhpEventSinkHelperWithPointers.m_OnUserInteractionStartedDelegate = value;
                 this.m_aEventSinkHelpers.Add((object) emdhpEventSinkHelperWithPointers);
             }
             finally
@@ -628,7 +644,7 @@ namespace GenericLayers
             }
         }
         
-        public void remove_OnUserInteractionStarted(_IPlotLayerEvents_OnUserInteractionStartedEventHandler p_Delegate)
+        remove
         {
             System.Threading.Monitor.Enter((object) this);
             try
@@ -639,7 +655,7 @@ namespace GenericLayers
                 for (int index = 0; index < count; ++index)
                 {
                     global::GenericLayers._IPlotLayerEvents_SinkHelper emdhpEventSinkHelperWithPointers = (global::GenericLayers._IPlotLayerEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                    if (emdhpEventSinkHelperWithPointers.m_OnUserInteractionStartedDelegate != null && emdhpEventSinkHelperWithPointers.m_OnUserInteractionStartedDelegate.Equals((object) p_Delegate))
+                    if (emdhpEventSinkHelperWithPointers.m_OnUserInteractionStartedDelegate != null && emdhpEventSinkHelperWithPointers.m_OnUserInteractionStartedDelegate.Equals((object) value))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(emdhpEventSinkHelperWithPointers.m_dwCookie);
@@ -658,9 +674,9 @@ namespace GenericLayers
             {
                 System.Threading.Monitor.Exit((object) this);
             }
-        }
+        } }
         
-        public void add_OnUserInteractionEnded(_IPlotLayerEvents_OnUserInteractionEndedEventHandler p_Delegate)
+        public event _IPlotLayerEvents_OnUserInteractionEndedEventHandler OnUserInteractionEnded { add
         {
             System.Threading.Monitor.Enter((object) this);
             try
@@ -671,7 +687,7 @@ namespace GenericLayers
                 int pdwCookie;
                 this.m_ConnectionPoint.Advise((object) emdhpEventSinkHelperWithPointers, out pdwCookie);
                 emdhpEventSinkHelperWithPointers.m_dwCookie = pdwCookie;
-                emdhpEventSinkHelperWithPointers.m_OnUserInteractionEndedDelegate = p_Delegate;
+                emdhpEventSinkHelperWithPointers.m_OnUserInteractionEndedDelegate = value;
                 this.m_aEventSinkHelpers.Add((object) emdhpEventSinkHelperWithPointers);
             }
             finally
@@ -680,7 +696,7 @@ namespace GenericLayers
             }
         }
         
-        public void remove_OnUserInteractionEnded(_IPlotLayerEvents_OnUserInteractionEndedEventHandler p_Delegate)
+        remove
         {
             System.Threading.Monitor.Enter((object) this);
             try
@@ -691,7 +707,7 @@ namespace GenericLayers
                 for (int index = 0; index < count; ++index)
                 {
                     global::GenericLayers._IPlotLayerEvents_SinkHelper emdhpEventSinkHelperWithPointers = (global::GenericLayers._IPlotLayerEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                    if (emdhpEventSinkHelperWithPointers.m_OnUserInteractionEndedDelegate != null && emdhpEventSinkHelperWithPointers.m_OnUserInteractionEndedDelegate.Equals((object) p_Delegate))
+                    if (emdhpEventSinkHelperWithPointers.m_OnUserInteractionEndedDelegate != null && emdhpEventSinkHelperWithPointers.m_OnUserInteractionEndedDelegate.Equals((object) value))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(emdhpEventSinkHelperWithPointers.m_dwCookie);
@@ -712,7 +728,7 @@ namespace GenericLayers
             {
                 System.Threading.Monitor.Exit((object) this);
             }
-        }
+        } }
         
         public _IPlotLayerEvents_EventProvider(object pContainer)
         {
@@ -732,11 +748,16 @@ namespace GenericLayers
         [System.Runtime.InteropServices.DispId(2)]
         event _IPlotLayerEvents_OnUserInteractionEndedEventHandler OnUserInteractionEnded;
     }
+#if false // Left out: a repeat of _IPlotLayerEvents_OnUserInteractionEndedEventHandler, built from Interop.imaging.3.cs.
     [System.Runtime.InteropServices.TypeLibType((System.Int16)(16))]
     public delegate void _IPlotLayerEvents_OnUserInteractionEndedEventHandler();
+#endif
+#if false // Left out: a repeat of _IPlotLayerEvents_OnUserInteractionStartedEventHandler, built from Interop.imaging.3.cs.
     [System.Runtime.InteropServices.TypeLibType((System.Int16)(16))]
     public delegate void _IPlotLayerEvents_OnUserInteractionStartedEventHandler();
+#endif
     
+#if false // Left out: a repeat of _IMeasurementEvents, built from Interop.imaging.3.cs.
     [System.Runtime.InteropServices.TypeLibType((System.Int16)(48))]
     [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(global::GenericLayers.IMeasurement), typeof(global::GenericLayers._IMeasurementEvents_SinkHelper))]
     public interface _IMeasurementEvents
@@ -752,6 +773,7 @@ namespace GenericLayers
             [global::System.Runtime.InteropServices.InAttribute()] double Orientation,
             [global::System.Runtime.InteropServices.InAttribute()] bool Doubleclicked);
     }
+#endif
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed class _IMeasurementEvents_SinkHelper : global::GenericLayers._IMeasurementEvents
@@ -810,7 +832,7 @@ namespace GenericLayers
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
-        public void add_OnResized(_IMeasurementEvents_OnResizedEventHandler p_Delegate)
+        public event _IMeasurementEvents_OnResizedEventHandler OnResized { add
         {
             System.Threading.Monitor.Enter((object) this);
             try
@@ -821,7 +843,7 @@ namespace GenericLayers
                 int pdwCookie;
                 this.m_ConnectionPoint.Advise((object) emdhpEventSinkHelperWithPointers, out pdwCookie);
                 emdhpEventSinkHelperWithPointers.m_dwCookie = pdwCookie;
-                emdhpEventSinkHelperWithPointers.m_OnResizedDelegate = p_Delegate;
+                emdhpEventSinkHelperWithPointers.m_OnResizedDelegate = value;
                 this.m_aEventSinkHelpers.Add((object) emdhpEventSinkHelperWithPointers);
             }
             finally
@@ -830,7 +852,7 @@ namespace GenericLayers
             }
         }
         
-        public void remove_OnResized(_IMeasurementEvents_OnResizedEventHandler p_Delegate)
+        remove
         {
             System.Threading.Monitor.Enter((object) this);
             try
@@ -841,7 +863,7 @@ namespace GenericLayers
                 for (int index = 0; index < count; ++index)
                 {
                     global::GenericLayers._IMeasurementEvents_SinkHelper emdhpEventSinkHelperWithPointers = (global::GenericLayers._IMeasurementEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                    if (emdhpEventSinkHelperWithPointers.m_OnResizedDelegate != null && emdhpEventSinkHelperWithPointers.m_OnResizedDelegate.Equals((object) p_Delegate))
+                    if (emdhpEventSinkHelperWithPointers.m_OnResizedDelegate != null && emdhpEventSinkHelperWithPointers.m_OnResizedDelegate.Equals((object) value))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(emdhpEventSinkHelperWithPointers.m_dwCookie);
@@ -860,7 +882,7 @@ namespace GenericLayers
             {
                 System.Threading.Monitor.Exit((object) this);
             }
-        }
+        } }
         
         public _IMeasurementEvents_EventProvider(object pContainer)
         {
@@ -878,11 +900,13 @@ namespace GenericLayers
         [System.Runtime.InteropServices.DispId(1)]
         event _IMeasurementEvents_OnResizedEventHandler OnResized;
     }
+#if false // Left out: a repeat of _IMeasurementEvents_OnResizedEventHandler, built from Interop.imaging.3.cs.
     [System.Runtime.InteropServices.TypeLibType((System.Int16)(16))]
     public delegate void _IMeasurementEvents_OnResizedEventHandler(
         [global::System.Runtime.InteropServices.InAttribute()] CommonImaging.CoordinateFloat pTopLeft,
         [global::System.Runtime.InteropServices.InAttribute()] CommonImaging.CoordinateFloat pBottomRight,
         [global::System.Runtime.InteropServices.InAttribute()] double Orientation,
         [global::System.Runtime.InteropServices.InAttribute()] bool Doubleclicked);
+#endif
     #pragma warning restore 1591
 }

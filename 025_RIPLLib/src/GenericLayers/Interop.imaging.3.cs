@@ -11,7 +11,7 @@ namespace GenericLayers
     /// registered type library exactly, or calls reach the wrong native method or fail at run time.
     /// </summary>
     [ComImport, Guid("4ECF8831-5F67-4CB0-9BFE-3B8A3109A748"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("GenericLayers._IMeasureLayerEvents\0"), ClassInterface(ClassInterfaceType.None)]
-    public class MeasureLayerClass : IMeasureLayer, MeasureLayer, _IMeasureLayerEvents_Event
+    public partial class MeasureLayerClass : IMeasureLayer, MeasureLayer, _IMeasureLayerEvents_Event
     {
         /// <summary>
         /// DispId 0x4e21 (20001) is shared by Bind on every layer here, and Unbind uses 0x4e22
@@ -71,7 +71,7 @@ namespace GenericLayers
     /// the layer holds at most one connection at a time.
     /// </summary>
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("GenericLayers._IPlotLayerEvents\0"), ClassInterface(ClassInterfaceType.None), Guid("F8B1E804-C071-4FE6-8487-EB902FD2A5F7")]
-    public class PlotLayerClass : IPlotLayer, PlotLayer, _IPlotLayerEvents_Event
+    public partial class PlotLayerClass : IPlotLayer, PlotLayer, _IPlotLayerEvents_Event
     {
         [DispId(0x4e21), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Bind([In] uint index, [In] uint mouse_mask, [In] uint modifier_mask);
@@ -126,7 +126,7 @@ namespace GenericLayers
     /// through out parameters, and the strip adds a width.
     /// </summary>
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("GenericLayers._ISelectionLayerEvents\0"), ClassInterface(ClassInterfaceType.None), Guid("3D80F9F6-7834-459E-9685-204FDF41FF32")]
-    public class SelectionLayerClass : ISelectionLayer, SelectionLayer, _ISelectionLayerEvents_Event
+    public partial class SelectionLayerClass : ISelectionLayer, SelectionLayer, _ISelectionLayerEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x4e21)]
         public virtual extern void Bind([In] uint index, [In] uint mouse_mask, [In] uint modifier_mask);
@@ -221,7 +221,7 @@ namespace GenericLayers
     /// same values as 0x4e21 and 0x4e22 on the other layers.
     /// </summary>
     [ComImport, ComSourceInterfaces("GenericLayers._IZoomLayerEvents\0"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("7DB86F18-FC90-4C10-9CC0-A76A0F04D81E")]
-    public class ZoomLayerClass : IZoomLayer, ZoomLayer, _IZoomLayerEvents_Event
+    public partial class ZoomLayerClass : IZoomLayer, ZoomLayer, _IZoomLayerEvents_Event
     {
         [DispId(20001), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Bind([In] uint index, [In] uint mouse_mask, [In] uint modifier_mask);

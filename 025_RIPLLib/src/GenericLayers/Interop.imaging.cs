@@ -170,7 +170,7 @@ namespace GenericLayers
 			return;
 		}
 
-		public void add_OnRectangleSelected(_ISelectionLayerEvents_OnRectangleSelectedEventHandler a_EventHandler1)
+		public event _ISelectionLayerEvents_OnRectangleSelectedEventHandler OnRectangleSelected { add
 		{
 			// Locking on this serializes all add and remove calls on one provider. Event delivery
 			// through the sink methods does not take this lock.
@@ -196,7 +196,7 @@ namespace GenericLayers
 				// Until this assignment the helper's cookie is 0. The helper reaches the list only
 				// after the real cookie is stored, so remove never sees an unset cookie.
 				t_SinkHelper.m_dwCookie = t_int4;
-				t_SinkHelper.m_OnRectangleSelectedDelegate = a_EventHandler1;
+				t_SinkHelper.m_OnRectangleSelectedDelegate = value;
 				m_aEventSinkHelpers.Add(t_SinkHelper);
 			}
 			finally
@@ -206,7 +206,7 @@ namespace GenericLayers
 			return;
 		}
 
-		public void remove_OnRectangleSelected(_ISelectionLayerEvents_OnRectangleSelectedEventHandler a_EventHandler1)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -225,7 +225,7 @@ namespace GenericLayers
 						// Delegate Equals compares the target and the method, so a matching but
 						// separately created delegate still finds its helper. Only the first
 						// matching helper is removed, so a handler added twice needs two removes.
-						if (t_SinkHelper.m_OnRectangleSelectedDelegate != null && (t_SinkHelper.m_OnRectangleSelectedDelegate.Equals(a_EventHandler1)))
+						if (t_SinkHelper.m_OnRectangleSelectedDelegate != null && (t_SinkHelper.m_OnRectangleSelectedDelegate.Equals(value)))
 						{
 							// The helper leaves the list before Unadvise is called. The cookie
 							// still needed is read from the local helper, not from the list.
@@ -258,9 +258,9 @@ namespace GenericLayers
 				Monitor.Exit(this);
 			}
 			return;
-		}
+		} }
 
-		public void add_OnCoordinateSelected(_ISelectionLayerEvents_OnCoordinateSelectedEventHandler a_EventHandler1)
+		public event _ISelectionLayerEvents_OnCoordinateSelectedEventHandler OnCoordinateSelected { add
 		{
 			Monitor.Enter(this);
 			try
@@ -274,7 +274,7 @@ namespace GenericLayers
 				m_ConnectionPoint.Advise(t_SinkHelper,
 				out t_int4);
 				t_SinkHelper.m_dwCookie = t_int4;
-				t_SinkHelper.m_OnCoordinateSelectedDelegate = a_EventHandler1;
+				t_SinkHelper.m_OnCoordinateSelectedDelegate = value;
 				m_aEventSinkHelpers.Add(t_SinkHelper);
 			}
 			finally
@@ -284,7 +284,7 @@ namespace GenericLayers
 			return;
 		}
 
-		public void remove_OnCoordinateSelected(_ISelectionLayerEvents_OnCoordinateSelectedEventHandler a_EventHandler1)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -295,7 +295,7 @@ namespace GenericLayers
 					for (int t_int3 = 0; t_int3 < t_int5; t_int3++)
 					{
 						_ISelectionLayerEvents_SinkHelper t_SinkHelper = (_ISelectionLayerEvents_SinkHelper)(m_aEventSinkHelpers[t_int3]);
-						if (t_SinkHelper.m_OnCoordinateSelectedDelegate != null && (t_SinkHelper.m_OnCoordinateSelectedDelegate.Equals(a_EventHandler1)))
+						if (t_SinkHelper.m_OnCoordinateSelectedDelegate != null && (t_SinkHelper.m_OnCoordinateSelectedDelegate.Equals(value)))
 						{
 							m_aEventSinkHelpers.RemoveAt(t_int3);
 							m_ConnectionPoint.Unadvise(t_SinkHelper.m_dwCookie);
@@ -316,9 +316,9 @@ namespace GenericLayers
 				Monitor.Exit(this);
 			}
 			return;
-		}
+		} }
 
-		public void add_OnLineSelected(_ISelectionLayerEvents_OnLineSelectedEventHandler a_EventHandler1)
+		public event _ISelectionLayerEvents_OnLineSelectedEventHandler OnLineSelected { add
 		{
 			Monitor.Enter(this);
 			try
@@ -332,7 +332,7 @@ namespace GenericLayers
 				m_ConnectionPoint.Advise(t_SinkHelper,
 				out t_int4);
 				t_SinkHelper.m_dwCookie = t_int4;
-				t_SinkHelper.m_OnLineSelectedDelegate = a_EventHandler1;
+				t_SinkHelper.m_OnLineSelectedDelegate = value;
 				m_aEventSinkHelpers.Add(t_SinkHelper);
 			}
 			finally
@@ -342,7 +342,7 @@ namespace GenericLayers
 			return;
 		}
 
-		public void remove_OnLineSelected(_ISelectionLayerEvents_OnLineSelectedEventHandler a_EventHandler1)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -353,7 +353,7 @@ namespace GenericLayers
 					for (int t_int3 = 0; t_int3 < t_int5; t_int3++)
 					{
 						_ISelectionLayerEvents_SinkHelper t_SinkHelper = (_ISelectionLayerEvents_SinkHelper)(m_aEventSinkHelpers[t_int3]);
-						if (t_SinkHelper.m_OnLineSelectedDelegate != null && (t_SinkHelper.m_OnLineSelectedDelegate.Equals(a_EventHandler1)))
+						if (t_SinkHelper.m_OnLineSelectedDelegate != null && (t_SinkHelper.m_OnLineSelectedDelegate.Equals(value)))
 						{
 							m_aEventSinkHelpers.RemoveAt(t_int3);
 							m_ConnectionPoint.Unadvise(t_SinkHelper.m_dwCookie);
@@ -374,9 +374,9 @@ namespace GenericLayers
 				Monitor.Exit(this);
 			}
 			return;
-		}
+		} }
 
-		public void add_OnSelectionStarted(_ISelectionLayerEvents_OnSelectionStartedEventHandler a_EventHandler1)
+		public event _ISelectionLayerEvents_OnSelectionStartedEventHandler OnSelectionStarted { add
 		{
 			Monitor.Enter(this);
 			try
@@ -390,7 +390,7 @@ namespace GenericLayers
 				m_ConnectionPoint.Advise(t_SinkHelper,
 				out t_int4);
 				t_SinkHelper.m_dwCookie = t_int4;
-				t_SinkHelper.m_OnSelectionStartedDelegate = a_EventHandler1;
+				t_SinkHelper.m_OnSelectionStartedDelegate = value;
 				m_aEventSinkHelpers.Add(t_SinkHelper);
 			}
 			finally
@@ -400,7 +400,7 @@ namespace GenericLayers
 			return;
 		}
 
-		public void remove_OnSelectionStarted(_ISelectionLayerEvents_OnSelectionStartedEventHandler a_EventHandler1)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -411,7 +411,7 @@ namespace GenericLayers
 					for (int t_int3 = 0; t_int3 < t_int5; t_int3++)
 					{
 						_ISelectionLayerEvents_SinkHelper t_SinkHelper = (_ISelectionLayerEvents_SinkHelper)(m_aEventSinkHelpers[t_int3]);
-						if (t_SinkHelper.m_OnSelectionStartedDelegate != null && (t_SinkHelper.m_OnSelectionStartedDelegate.Equals(a_EventHandler1)))
+						if (t_SinkHelper.m_OnSelectionStartedDelegate != null && (t_SinkHelper.m_OnSelectionStartedDelegate.Equals(value)))
 						{
 							m_aEventSinkHelpers.RemoveAt(t_int3);
 							m_ConnectionPoint.Unadvise(t_SinkHelper.m_dwCookie);
@@ -432,9 +432,9 @@ namespace GenericLayers
 				Monitor.Exit(this);
 			}
 			return;
-		}
+		} }
 
-		public void add_OnStripSelected(_ISelectionLayerEvents_OnStripSelectedEventHandler a_EventHandler1)
+		public event _ISelectionLayerEvents_OnStripSelectedEventHandler OnStripSelected { add
 		{
 			Monitor.Enter(this);
 			try
@@ -448,7 +448,7 @@ namespace GenericLayers
 				m_ConnectionPoint.Advise(t_SinkHelper,
 				out t_int4);
 				t_SinkHelper.m_dwCookie = t_int4;
-				t_SinkHelper.m_OnStripSelectedDelegate = a_EventHandler1;
+				t_SinkHelper.m_OnStripSelectedDelegate = value;
 				m_aEventSinkHelpers.Add(t_SinkHelper);
 			}
 			finally
@@ -458,7 +458,7 @@ namespace GenericLayers
 			return;
 		}
 
-		public void remove_OnStripSelected(_ISelectionLayerEvents_OnStripSelectedEventHandler a_EventHandler1)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -469,7 +469,7 @@ namespace GenericLayers
 					for (int t_int3 = 0; t_int3 < t_int5; t_int3++)
 					{
 						_ISelectionLayerEvents_SinkHelper t_SinkHelper = (_ISelectionLayerEvents_SinkHelper)(m_aEventSinkHelpers[t_int3]);
-						if (t_SinkHelper.m_OnStripSelectedDelegate != null && (t_SinkHelper.m_OnStripSelectedDelegate.Equals(a_EventHandler1)))
+						if (t_SinkHelper.m_OnStripSelectedDelegate != null && (t_SinkHelper.m_OnStripSelectedDelegate.Equals(value)))
 						{
 							m_aEventSinkHelpers.RemoveAt(t_int3);
 							m_ConnectionPoint.Unadvise(t_SinkHelper.m_dwCookie);
@@ -490,7 +490,7 @@ namespace GenericLayers
 				Monitor.Exit(this);
 			}
 			return;
-		}
+		} }
 
 		public void Dispose()
 		{
@@ -502,6 +502,7 @@ namespace GenericLayers
 	} // End of class _ISelectionLayerEvents_EventProvider
 
 
+#if false // Left out: a repeat of _IExternalLayerEvents_SinkHelper, built from _IExternalLayerEvents_SinkHelper.cs.
 	/// <summary>
 	/// Sink for the external layer's events. It follows the same one-delegate-per-instance pattern
 	/// as the selection sink.
@@ -645,6 +646,7 @@ namespace GenericLayers
 		}
 
 	} // End of class _IExternalLayerEvents_SinkHelper
+#endif
 
 
 	internal sealed partial class _IExternalLayerEvents_EventProvider : _IExternalLayerEvents_Event, IDisposable
@@ -699,7 +701,7 @@ namespace GenericLayers
 			return;
 		}
 
-		public void add_OnMouseDown(_IExternalLayerEvents_OnMouseDownEventHandler a_EventHandler1)
+		public event _IExternalLayerEvents_OnMouseDownEventHandler OnMouseDown { add
 		{
 			// Serializes changes to the helper list and the connection point for every event on
 			// this provider.
@@ -718,7 +720,7 @@ namespace GenericLayers
 				m_ConnectionPoint.Advise(t_SinkHelper,
 				out t_int4);
 				t_SinkHelper.m_dwCookie = t_int4;
-				t_SinkHelper.m_OnMouseDownDelegate = a_EventHandler1;
+				t_SinkHelper.m_OnMouseDownDelegate = value;
 				m_aEventSinkHelpers.Add(t_SinkHelper);
 			}
 			finally
@@ -728,7 +730,7 @@ namespace GenericLayers
 			return;
 		}
 
-		public void remove_OnMouseDown(_IExternalLayerEvents_OnMouseDownEventHandler a_EventHandler1)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -741,7 +743,7 @@ namespace GenericLayers
 						_IExternalLayerEvents_SinkHelper t_SinkHelper = (_IExternalLayerEvents_SinkHelper)(m_aEventSinkHelpers[t_int3]);
 						// Delegate equality finds the helper for this handler; only the first
 						// match is detached.
-						if (t_SinkHelper.m_OnMouseDownDelegate != null && (t_SinkHelper.m_OnMouseDownDelegate.Equals(a_EventHandler1)))
+						if (t_SinkHelper.m_OnMouseDownDelegate != null && (t_SinkHelper.m_OnMouseDownDelegate.Equals(value)))
 						{
 							m_aEventSinkHelpers.RemoveAt(t_int3);
 							m_ConnectionPoint.Unadvise(t_SinkHelper.m_dwCookie);
@@ -766,9 +768,9 @@ namespace GenericLayers
 				Monitor.Exit(this);
 			}
 			return;
-		}
+		} }
 
-		public void add_OnMouseUp(_IExternalLayerEvents_OnMouseUpEventHandler a_EventHandler1)
+		public event _IExternalLayerEvents_OnMouseUpEventHandler OnMouseUp { add
 		{
 			Monitor.Enter(this);
 			try
@@ -782,7 +784,7 @@ namespace GenericLayers
 				m_ConnectionPoint.Advise(t_SinkHelper,
 				out t_int4);
 				t_SinkHelper.m_dwCookie = t_int4;
-				t_SinkHelper.m_OnMouseUpDelegate = a_EventHandler1;
+				t_SinkHelper.m_OnMouseUpDelegate = value;
 				m_aEventSinkHelpers.Add(t_SinkHelper);
 			}
 			finally
@@ -792,7 +794,7 @@ namespace GenericLayers
 			return;
 		}
 
-		public void remove_OnMouseUp(_IExternalLayerEvents_OnMouseUpEventHandler a_EventHandler1)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -803,7 +805,7 @@ namespace GenericLayers
 					for (int t_int3 = 0; t_int3 < t_int5; t_int3++)
 					{
 						_IExternalLayerEvents_SinkHelper t_SinkHelper = (_IExternalLayerEvents_SinkHelper)(m_aEventSinkHelpers[t_int3]);
-						if (t_SinkHelper.m_OnMouseUpDelegate != null && (t_SinkHelper.m_OnMouseUpDelegate.Equals(a_EventHandler1)))
+						if (t_SinkHelper.m_OnMouseUpDelegate != null && (t_SinkHelper.m_OnMouseUpDelegate.Equals(value)))
 						{
 							m_aEventSinkHelpers.RemoveAt(t_int3);
 							m_ConnectionPoint.Unadvise(t_SinkHelper.m_dwCookie);
@@ -824,9 +826,9 @@ namespace GenericLayers
 				Monitor.Exit(this);
 			}
 			return;
-		}
+		} }
 
-		public void add_OnMouseMove(_IExternalLayerEvents_OnMouseMoveEventHandler a_EventHandler1)
+		public event _IExternalLayerEvents_OnMouseMoveEventHandler OnMouseMove { add
 		{
 			Monitor.Enter(this);
 			try
@@ -840,7 +842,7 @@ namespace GenericLayers
 				m_ConnectionPoint.Advise(t_SinkHelper,
 				out t_int4);
 				t_SinkHelper.m_dwCookie = t_int4;
-				t_SinkHelper.m_OnMouseMoveDelegate = a_EventHandler1;
+				t_SinkHelper.m_OnMouseMoveDelegate = value;
 				m_aEventSinkHelpers.Add(t_SinkHelper);
 			}
 			finally
@@ -850,7 +852,7 @@ namespace GenericLayers
 			return;
 		}
 
-		public void remove_OnMouseMove(_IExternalLayerEvents_OnMouseMoveEventHandler a_EventHandler1)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -861,7 +863,7 @@ namespace GenericLayers
 					for (int t_int3 = 0; t_int3 < t_int5; t_int3++)
 					{
 						_IExternalLayerEvents_SinkHelper t_SinkHelper = (_IExternalLayerEvents_SinkHelper)(m_aEventSinkHelpers[t_int3]);
-						if (t_SinkHelper.m_OnMouseMoveDelegate != null && (t_SinkHelper.m_OnMouseMoveDelegate.Equals(a_EventHandler1)))
+						if (t_SinkHelper.m_OnMouseMoveDelegate != null && (t_SinkHelper.m_OnMouseMoveDelegate.Equals(value)))
 						{
 							m_aEventSinkHelpers.RemoveAt(t_int3);
 							m_ConnectionPoint.Unadvise(t_SinkHelper.m_dwCookie);
@@ -882,9 +884,9 @@ namespace GenericLayers
 				Monitor.Exit(this);
 			}
 			return;
-		}
+		} }
 
-		public void add_OnMouseWheel(_IExternalLayerEvents_OnMouseWheelEventHandler a_EventHandler1)
+		public event _IExternalLayerEvents_OnMouseWheelEventHandler OnMouseWheel { add
 		{
 			Monitor.Enter(this);
 			try
@@ -898,7 +900,7 @@ namespace GenericLayers
 				m_ConnectionPoint.Advise(t_SinkHelper,
 				out t_int4);
 				t_SinkHelper.m_dwCookie = t_int4;
-				t_SinkHelper.m_OnMouseWheelDelegate = a_EventHandler1;
+				t_SinkHelper.m_OnMouseWheelDelegate = value;
 				m_aEventSinkHelpers.Add(t_SinkHelper);
 			}
 			finally
@@ -908,7 +910,7 @@ namespace GenericLayers
 			return;
 		}
 
-		public void remove_OnMouseWheel(_IExternalLayerEvents_OnMouseWheelEventHandler a_EventHandler1)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -919,7 +921,7 @@ namespace GenericLayers
 					for (int t_int3 = 0; t_int3 < t_int5; t_int3++)
 					{
 						_IExternalLayerEvents_SinkHelper t_SinkHelper = (_IExternalLayerEvents_SinkHelper)(m_aEventSinkHelpers[t_int3]);
-						if (t_SinkHelper.m_OnMouseWheelDelegate != null && (t_SinkHelper.m_OnMouseWheelDelegate.Equals(a_EventHandler1)))
+						if (t_SinkHelper.m_OnMouseWheelDelegate != null && (t_SinkHelper.m_OnMouseWheelDelegate.Equals(value)))
 						{
 							m_aEventSinkHelpers.RemoveAt(t_int3);
 							m_ConnectionPoint.Unadvise(t_SinkHelper.m_dwCookie);
@@ -940,9 +942,9 @@ namespace GenericLayers
 				Monitor.Exit(this);
 			}
 			return;
-		}
+		} }
 
-		public void add_OnKey(_IExternalLayerEvents_OnKeyEventHandler a_EventHandler1)
+		public event _IExternalLayerEvents_OnKeyEventHandler OnKey { add
 		{
 			Monitor.Enter(this);
 			try
@@ -956,7 +958,7 @@ namespace GenericLayers
 				m_ConnectionPoint.Advise(t_SinkHelper,
 				out t_int4);
 				t_SinkHelper.m_dwCookie = t_int4;
-				t_SinkHelper.m_OnKeyDelegate = a_EventHandler1;
+				t_SinkHelper.m_OnKeyDelegate = value;
 				m_aEventSinkHelpers.Add(t_SinkHelper);
 			}
 			finally
@@ -966,7 +968,7 @@ namespace GenericLayers
 			return;
 		}
 
-		public void remove_OnKey(_IExternalLayerEvents_OnKeyEventHandler a_EventHandler1)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -977,7 +979,7 @@ namespace GenericLayers
 					for (int t_int3 = 0; t_int3 < t_int5; t_int3++)
 					{
 						_IExternalLayerEvents_SinkHelper t_SinkHelper = (_IExternalLayerEvents_SinkHelper)(m_aEventSinkHelpers[t_int3]);
-						if (t_SinkHelper.m_OnKeyDelegate != null && (t_SinkHelper.m_OnKeyDelegate.Equals(a_EventHandler1)))
+						if (t_SinkHelper.m_OnKeyDelegate != null && (t_SinkHelper.m_OnKeyDelegate.Equals(value)))
 						{
 							m_aEventSinkHelpers.RemoveAt(t_int3);
 							m_ConnectionPoint.Unadvise(t_SinkHelper.m_dwCookie);
@@ -998,9 +1000,9 @@ namespace GenericLayers
 				Monitor.Exit(this);
 			}
 			return;
-		}
+		} }
 
-		public void add_OnDraw(_IExternalLayerEvents_OnDrawEventHandler a_EventHandler1)
+		public event _IExternalLayerEvents_OnDrawEventHandler OnDraw { add
 		{
 			Monitor.Enter(this);
 			try
@@ -1014,7 +1016,7 @@ namespace GenericLayers
 				m_ConnectionPoint.Advise(t_SinkHelper,
 				out t_int4);
 				t_SinkHelper.m_dwCookie = t_int4;
-				t_SinkHelper.m_OnDrawDelegate = a_EventHandler1;
+				t_SinkHelper.m_OnDrawDelegate = value;
 				m_aEventSinkHelpers.Add(t_SinkHelper);
 			}
 			finally
@@ -1024,7 +1026,7 @@ namespace GenericLayers
 			return;
 		}
 
-		public void remove_OnDraw(_IExternalLayerEvents_OnDrawEventHandler a_EventHandler1)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -1035,7 +1037,7 @@ namespace GenericLayers
 					for (int t_int3 = 0; t_int3 < t_int5; t_int3++)
 					{
 						_IExternalLayerEvents_SinkHelper t_SinkHelper = (_IExternalLayerEvents_SinkHelper)(m_aEventSinkHelpers[t_int3]);
-						if (t_SinkHelper.m_OnDrawDelegate != null && (t_SinkHelper.m_OnDrawDelegate.Equals(a_EventHandler1)))
+						if (t_SinkHelper.m_OnDrawDelegate != null && (t_SinkHelper.m_OnDrawDelegate.Equals(value)))
 						{
 							m_aEventSinkHelpers.RemoveAt(t_int3);
 							m_ConnectionPoint.Unadvise(t_SinkHelper.m_dwCookie);
@@ -1056,9 +1058,9 @@ namespace GenericLayers
 				Monitor.Exit(this);
 			}
 			return;
-		}
+		} }
 
-		public void add_OnDragStarted(_IExternalLayerEvents_OnDragStartedEventHandler a_EventHandler1)
+		public event _IExternalLayerEvents_OnDragStartedEventHandler OnDragStarted { add
 		{
 			Monitor.Enter(this);
 			try
@@ -1072,7 +1074,7 @@ namespace GenericLayers
 				m_ConnectionPoint.Advise(t_SinkHelper,
 				out t_int4);
 				t_SinkHelper.m_dwCookie = t_int4;
-				t_SinkHelper.m_OnDragStartedDelegate = a_EventHandler1;
+				t_SinkHelper.m_OnDragStartedDelegate = value;
 				m_aEventSinkHelpers.Add(t_SinkHelper);
 			}
 			finally
@@ -1082,7 +1084,7 @@ namespace GenericLayers
 			return;
 		}
 
-		public void remove_OnDragStarted(_IExternalLayerEvents_OnDragStartedEventHandler a_EventHandler1)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -1093,7 +1095,7 @@ namespace GenericLayers
 					for (int t_int3 = 0; t_int3 < t_int5; t_int3++)
 					{
 						_IExternalLayerEvents_SinkHelper t_SinkHelper = (_IExternalLayerEvents_SinkHelper)(m_aEventSinkHelpers[t_int3]);
-						if (t_SinkHelper.m_OnDragStartedDelegate != null && (t_SinkHelper.m_OnDragStartedDelegate.Equals(a_EventHandler1)))
+						if (t_SinkHelper.m_OnDragStartedDelegate != null && (t_SinkHelper.m_OnDragStartedDelegate.Equals(value)))
 						{
 							m_aEventSinkHelpers.RemoveAt(t_int3);
 							m_ConnectionPoint.Unadvise(t_SinkHelper.m_dwCookie);
@@ -1114,9 +1116,9 @@ namespace GenericLayers
 				Monitor.Exit(this);
 			}
 			return;
-		}
+		} }
 
-		public void add_OnSetCursor(_IExternalLayerEvents_OnSetCursorEventHandler a_EventHandler1)
+		public event _IExternalLayerEvents_OnSetCursorEventHandler OnSetCursor { add
 		{
 			Monitor.Enter(this);
 			try
@@ -1130,7 +1132,7 @@ namespace GenericLayers
 				m_ConnectionPoint.Advise(t_SinkHelper,
 				out t_int4);
 				t_SinkHelper.m_dwCookie = t_int4;
-				t_SinkHelper.m_OnSetCursorDelegate = a_EventHandler1;
+				t_SinkHelper.m_OnSetCursorDelegate = value;
 				m_aEventSinkHelpers.Add(t_SinkHelper);
 			}
 			finally
@@ -1140,7 +1142,7 @@ namespace GenericLayers
 			return;
 		}
 
-		public void remove_OnSetCursor(_IExternalLayerEvents_OnSetCursorEventHandler a_EventHandler1)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -1151,7 +1153,7 @@ namespace GenericLayers
 					for (int t_int3 = 0; t_int3 < t_int5; t_int3++)
 					{
 						_IExternalLayerEvents_SinkHelper t_SinkHelper = (_IExternalLayerEvents_SinkHelper)(m_aEventSinkHelpers[t_int3]);
-						if (t_SinkHelper.m_OnSetCursorDelegate != null && (t_SinkHelper.m_OnSetCursorDelegate.Equals(a_EventHandler1)))
+						if (t_SinkHelper.m_OnSetCursorDelegate != null && (t_SinkHelper.m_OnSetCursorDelegate.Equals(value)))
 						{
 							m_aEventSinkHelpers.RemoveAt(t_int3);
 							m_ConnectionPoint.Unadvise(t_SinkHelper.m_dwCookie);
@@ -1172,9 +1174,9 @@ namespace GenericLayers
 				Monitor.Exit(this);
 			}
 			return;
-		}
+		} }
 
-		public void add_OnDragCancelled(_IExternalLayerEvents_OnDragCancelledEventHandler a_EventHandler1)
+		public event _IExternalLayerEvents_OnDragCancelledEventHandler OnDragCancelled { add
 		{
 			Monitor.Enter(this);
 			try
@@ -1188,7 +1190,7 @@ namespace GenericLayers
 				m_ConnectionPoint.Advise(t_SinkHelper,
 				out t_int4);
 				t_SinkHelper.m_dwCookie = t_int4;
-				t_SinkHelper.m_OnDragCancelledDelegate = a_EventHandler1;
+				t_SinkHelper.m_OnDragCancelledDelegate = value;
 				m_aEventSinkHelpers.Add(t_SinkHelper);
 			}
 			finally
@@ -1198,7 +1200,7 @@ namespace GenericLayers
 			return;
 		}
 
-		public void remove_OnDragCancelled(_IExternalLayerEvents_OnDragCancelledEventHandler a_EventHandler1)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -1209,7 +1211,7 @@ namespace GenericLayers
 					for (int t_int3 = 0; t_int3 < t_int5; t_int3++)
 					{
 						_IExternalLayerEvents_SinkHelper t_SinkHelper = (_IExternalLayerEvents_SinkHelper)(m_aEventSinkHelpers[t_int3]);
-						if (t_SinkHelper.m_OnDragCancelledDelegate != null && (t_SinkHelper.m_OnDragCancelledDelegate.Equals(a_EventHandler1)))
+						if (t_SinkHelper.m_OnDragCancelledDelegate != null && (t_SinkHelper.m_OnDragCancelledDelegate.Equals(value)))
 						{
 							m_aEventSinkHelpers.RemoveAt(t_int3);
 							m_ConnectionPoint.Unadvise(t_SinkHelper.m_dwCookie);
@@ -1230,7 +1232,7 @@ namespace GenericLayers
 				Monitor.Exit(this);
 			}
 			return;
-		}
+		} }
 
 		public void Dispose()
 		{

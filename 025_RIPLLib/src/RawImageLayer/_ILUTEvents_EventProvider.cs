@@ -44,7 +44,7 @@ namespace RawImageLayer
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
-		public void add_OnLUTChanged(_ILUTEvents_OnLUTChangedEventHandler eventHandler)
+		public event _ILUTEvents_OnLUTChangedEventHandler OnLUTChanged { add
 		{
 			Monitor.Enter(this);
 			try
@@ -59,7 +59,7 @@ namespace RawImageLayer
 				// handler.
 				m_ConnectionPoint.Advise(val, out pdwCookie);
 				val.m_dwCookie = pdwCookie;
-				val.m_OnLUTChangedDelegate = eventHandler;
+				val.m_OnLUTChangedDelegate = value;
 				m_aEventSinkHelpers.Add(val);
 			}
 			finally
@@ -72,7 +72,7 @@ namespace RawImageLayer
 		/// Detaches the first sink whose handler equals the argument; a handler never added is
 		/// ignored.
 		/// </summary>
-		public void remove_OnLUTChanged(_ILUTEvents_OnLUTChangedEventHandler eventHandler)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -88,7 +88,7 @@ namespace RawImageLayer
 					while (true)
 					{
 						var val = (_ILUTEvents_SinkHelper)m_aEventSinkHelpers[num];
-						if (val.m_OnLUTChangedDelegate != null && val.m_OnLUTChangedDelegate.Equals(eventHandler))
+						if (val.m_OnLUTChangedDelegate != null && val.m_OnLUTChangedDelegate.Equals(value))
 						{
 							m_aEventSinkHelpers.RemoveAt(num);
 							m_ConnectionPoint.Unadvise(val.m_dwCookie);
@@ -117,7 +117,7 @@ namespace RawImageLayer
 			{
 				Monitor.Exit(this);
 			}
-		}
+		} }
 
 		public _ILUTEvents_EventProvider(object container)
 		{

@@ -45,7 +45,7 @@ namespace RawImageLayer
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
-		public void add_OnImageChanged(_IRawImageLayerEvents_OnImageChangedEventHandler eventHandler)
+		public event _IRawImageLayerEvents_OnImageChangedEventHandler OnImageChanged { add
 		{
 			Monitor.Enter(this);
 			try
@@ -62,7 +62,7 @@ namespace RawImageLayer
 				// The cookie is the only way to Unadvise this sink later, so it must be stored
 				// with it.
 				val.m_dwCookie = pdwCookie;
-				val.m_OnImageChangedDelegate = eventHandler;
+				val.m_OnImageChangedDelegate = value;
 				m_aEventSinkHelpers.Add(val);
 			}
 			finally
@@ -75,7 +75,7 @@ namespace RawImageLayer
 		/// Removes only the first sink whose handler equals the one given; an unknown handler is
 		/// ignored.
 		/// </summary>
-		public void remove_OnImageChanged(_IRawImageLayerEvents_OnImageChangedEventHandler eventHandler)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -93,7 +93,7 @@ namespace RawImageLayer
 					while (true)
 					{
 						var val = (_IRawImageLayerEvents_SinkHelper)m_aEventSinkHelpers[num];
-						if (val.m_OnImageChangedDelegate != null && val.m_OnImageChangedDelegate.Equals(eventHandler))
+						if (val.m_OnImageChangedDelegate != null && val.m_OnImageChangedDelegate.Equals(value))
 						{
 							m_aEventSinkHelpers.RemoveAt(num);
 							m_ConnectionPoint.Unadvise(val.m_dwCookie);
@@ -122,7 +122,7 @@ namespace RawImageLayer
 			{
 				Monitor.Exit(this);
 			}
-		}
+		} }
 
 		public _IRawImageLayerEvents_EventProvider(object container)
 		{

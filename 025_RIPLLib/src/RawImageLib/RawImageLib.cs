@@ -350,7 +350,7 @@ namespace RawImageLib
 	[Guid("292197F7-BA70-49FB-9383-B34742B9BA87")]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ComImport]
-	public class RawImageEventsReflectorClass : IRawImageEventsReflector, RawImageEventsReflector, _IRawImageEvents_Event
+	public partial class RawImageEventsReflectorClass : IRawImageEventsReflector, RawImageEventsReflector, _IRawImageEvents_Event
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(1610743808)]

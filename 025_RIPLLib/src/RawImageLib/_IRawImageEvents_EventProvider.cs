@@ -45,7 +45,7 @@ namespace RawImageLib
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
-		public void add_OnImageUpdate(_IRawImageEvents_OnImageUpdateEventHandler eventHandler)
+		public event _IRawImageEvents_OnImageUpdateEventHandler OnImageUpdate { add
 		{
 			Monitor.Enter(this);
 			try
@@ -60,7 +60,7 @@ namespace RawImageLib
 				// in the list.
 				m_ConnectionPoint.Advise(val, out pdwCookie);
 				val.m_dwCookie = pdwCookie;
-				val.m_OnImageUpdateDelegate = eventHandler;
+				val.m_OnImageUpdateDelegate = value;
 				m_aEventSinkHelpers.Add(val);
 			}
 			finally
@@ -73,7 +73,7 @@ namespace RawImageLib
 		/// Only the first sink whose handler is equal is detached; repeated adds of one handler
 		/// need repeated removes.
 		/// </summary>
-		public void remove_OnImageUpdate(_IRawImageEvents_OnImageUpdateEventHandler eventHandler)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -89,7 +89,7 @@ namespace RawImageLib
 					while (true)
 					{
 						var val = (_IRawImageEvents_SinkHelper)m_aEventSinkHelpers[num];
-						if (val.m_OnImageUpdateDelegate != null && val.m_OnImageUpdateDelegate.Equals(eventHandler))
+						if (val.m_OnImageUpdateDelegate != null && val.m_OnImageUpdateDelegate.Equals(value))
 						{
 							m_aEventSinkHelpers.RemoveAt(num);
 							m_ConnectionPoint.Unadvise(val.m_dwCookie);
@@ -117,7 +117,7 @@ namespace RawImageLib
 			{
 				Monitor.Exit(this);
 			}
-		}
+		} }
 
 		public _IRawImageEvents_EventProvider(object container)
 		{

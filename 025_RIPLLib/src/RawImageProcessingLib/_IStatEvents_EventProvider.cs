@@ -44,7 +44,7 @@ namespace RawImageProcessingLib
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
-		public void add_OnStatsChanged(_IStatEvents_OnStatsChangedEventHandler eventHandler)
+		public event _IStatEvents_OnStatsChangedEventHandler OnStatsChanged { add
 		{
 			Monitor.Enter(this);
 			try
@@ -59,7 +59,7 @@ namespace RawImageProcessingLib
 				// throws.
 				m_ConnectionPoint.Advise(val, out pdwCookie);
 				val.m_dwCookie = pdwCookie;
-				val.m_OnStatsChangedDelegate = eventHandler;
+				val.m_OnStatsChangedDelegate = value;
 				m_aEventSinkHelpers.Add(val);
 			}
 			finally
@@ -72,7 +72,7 @@ namespace RawImageProcessingLib
 		/// Searches sinks in order and detaches the first whose handler equals the given one; no
 		/// match does nothing.
 		/// </summary>
-		public void remove_OnStatsChanged(_IStatEvents_OnStatsChangedEventHandler eventHandler)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -88,7 +88,7 @@ namespace RawImageProcessingLib
 					while (true)
 					{
 						var val = (_IStatEvents_SinkHelper)m_aEventSinkHelpers[num];
-						if (val.m_OnStatsChangedDelegate != null && val.m_OnStatsChangedDelegate.Equals(eventHandler))
+						if (val.m_OnStatsChangedDelegate != null && val.m_OnStatsChangedDelegate.Equals(value))
 						{
 							m_aEventSinkHelpers.RemoveAt(num);
 							m_ConnectionPoint.Unadvise(val.m_dwCookie);
@@ -116,7 +116,7 @@ namespace RawImageProcessingLib
 			{
 				Monitor.Exit(this);
 			}
-		}
+		} }
 
 		public _IStatEvents_EventProvider(object container)
 		{

@@ -102,7 +102,7 @@ namespace RawImageProcessingLib
     [ComSourceInterfaces("RawImageProcessingLib._IStatEvents\0")]
     [Guid("D1B94EA7-1E13-47FF-AB1C-CE22D6D52200")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class StatClass : IStat2, Stat, _IStatEvents_Event, IStat
+    public partial class StatClass : IStat2, Stat, _IStatEvents_Event, IStat
     {
         /// <summary>
         /// DispId 1004 is shared with ProfilerClass.Disconnect; dispatch clients resolve by this
