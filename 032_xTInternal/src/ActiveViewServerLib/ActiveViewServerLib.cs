@@ -74,7 +74,7 @@ namespace ActiveViewServerLib
     [ComSourceInterfaces("ActiveViewServerLib.IActiveBeamEvents")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
-    public class ActiveBeamClass : IActiveBeam, ActiveBeam, IActiveBeamEvents_Event
+    public partial class ActiveBeamClass : IActiveBeam, ActiveBeam, IActiveBeamEvents_Event
     {
         /// <summary>
         /// This must keep the same DispId and parameter order as

@@ -17,7 +17,7 @@ namespace Common
     [ComSourceInterfaces("Common.IActionEvents")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
-    public class ActionClass : IAction, Action, IActionEvents_Event, IActionTest
+    public partial class ActionClass : IAction, Action, IActionEvents_Event, IActionTest
     {
         /// <summary>
         /// The call type passed in controls whether Start blocks. Abort and Cancel use the separate
@@ -95,7 +95,7 @@ namespace Common
     [ComSourceInterfaces("Common.IConditionEvents")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
-    public class ConditionClass : ICondition, Condition, IConditionEvents_Event, IConditionTest
+    public partial class ConditionClass : ICondition, Condition, IConditionEvents_Event, IConditionTest
     {
         /// <summary>
         /// SetState comes from the test interface. It lets a caller force the condition's state.

@@ -47,7 +47,7 @@ namespace Common
     [System.Runtime.InteropServices.ComSourceInterfaces("Common.IControlItemIntegerEvents\0")]
     [System.Reflection.DefaultMember("Value")]
     [System.Runtime.InteropServices.Guid("88B7671D-D75B-404C-86EB-C533EA9BE816")]
-    public class ControlItemIntegerClass : Common.IControlItemInteger, Common.ControlItemInteger, IControlItemIntegerEvents_Event, Common.IControlItem
+    public partial class ControlItemIntegerClass : Common.IControlItemInteger, Common.ControlItemInteger, IControlItemIntegerEvents_Event, Common.IControlItem
     {
         [System.Runtime.InteropServices.DispId(2)]
         public virtual extern void SetTargetValue([System.Runtime.InteropServices.In] int Value, [System.Runtime.InteropServices.In] Common.enCallType enCallType = Common.enCallType.enCallTypeSynchronous);
@@ -145,7 +145,7 @@ namespace Common
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces("Common.IHintEvents\0")]
     [System.Runtime.InteropServices.Guid("BF2B2642-69F2-4AEE-80B8-86487CA9262A")]
-    public class HintClass : Common.IHint, Common.Hint, IHintEvents_Event
+    public partial class HintClass : Common.IHint, Common.Hint, IHintEvents_Event
     {
         [System.Runtime.InteropServices.DispId(1)]
         public virtual extern void GetHint([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string moduleID, out int hintID, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object @params);

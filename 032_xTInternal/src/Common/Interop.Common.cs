@@ -69,7 +69,7 @@ namespace Common
 		/// <param name="A_1">
 		/// .NET delegate of type Common.IControlItemIntegerEvents_OnFinishedEventHandler.
 		/// </param>
-		public void add_OnFinished( Common.IControlItemIntegerEvents_OnFinishedEventHandler A_1)
+		public event Common.IControlItemIntegerEvents_OnFinishedEventHandler OnFinished { add
 		{			
 			// Locks on the provider itself. Every add and remove method for every event shares one
 			// connection point and one helper list, so they must not interleave.
@@ -103,7 +103,7 @@ namespace Common
 				// Each helper carries exactly one delegate. Subscribing to two event kinds
 				// therefore creates two connections, and the source calls both helpers for every
 				// event. Each helper forwards only the event kind whose delegate it holds.
-				pSinkHelper.m_OnFinishedDelegate = A_1;
+				pSinkHelper.m_OnFinishedDelegate = value;
 				// Keep track of the sink helpers
 				m_aEventSinkHelpers.Add( pSinkHelper);
 			}
@@ -121,7 +121,7 @@ namespace Common
         /// <param name="A_1">
         /// .NET delegate of type Common.IControlItemIntegerEvents_OnFinishedEventHandler.
         /// </param>
-		public void remove_OnFinished( Common.IControlItemIntegerEvents_OnFinishedEventHandler A_1)
+		remove
 		{			
 			// Same lock as the add methods, so a remove cannot run while an add is between Advise
 			// and the list update.
@@ -141,7 +141,7 @@ namespace Common
 						// this class adds only this type.
 						Common.IControlItemIntegerEvents_SinkHelper pSinkHelper = (Common.IControlItemIntegerEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
 						// There may be more than one subscription using the same delegate.
-						if (pSinkHelper.m_OnFinishedDelegate != null && pSinkHelper.m_OnFinishedDelegate.Equals( A_1))
+						if (pSinkHelper.m_OnFinishedDelegate != null && pSinkHelper.m_OnFinishedDelegate.Equals( value))
 						{
 							// It is essential that the helper object is removed from the collection.
 							// This will decrease the reference count and will enable it to be garbage
@@ -175,7 +175,7 @@ namespace Common
 				// released on every path.
 				System.Threading.Monitor.Exit(this);
 			}
-		}										
+		} }										
 
 		/// <summary>
 		/// Starts the delivery of OnControllableChanged events to the given delegate.
@@ -183,7 +183,7 @@ namespace Common
 		/// <param name="A_1">
 		/// .NET delegate of type Common.IControlItemIntegerEvents_OnControllableChangedEventHandler.
 		/// </param>
-		public void add_OnControllableChanged( Common.IControlItemIntegerEvents_OnControllableChangedEventHandler A_1)
+		public event Common.IControlItemIntegerEvents_OnControllableChangedEventHandler OnControllableChanged { add
 		{			
 			// Shares the lock with the OnFinished methods because all events use the same
 			// connection point and list.
@@ -212,7 +212,7 @@ namespace Common
 				pSinkHelper.m_dwCookie = nCookie;
 				// Only this delegate is set. The other event methods on this helper do nothing
 				// when called.
-				pSinkHelper.m_OnControllableChangedDelegate = A_1;
+				pSinkHelper.m_OnControllableChangedDelegate = value;
 				// Keep track of the sink helpers
 				m_aEventSinkHelpers.Add( pSinkHelper);
 			}
@@ -229,7 +229,7 @@ namespace Common
         /// <param name="A_1">
         /// .NET delegate of type Common.IControlItemIntegerEvents_OnControllableChangedEventHandler.
         /// </param>
-		public void remove_OnControllableChanged( Common.IControlItemIntegerEvents_OnControllableChangedEventHandler A_1)
+		remove
 		{			
 			// Serialised with every add and remove method on this provider.
 			System.Threading.Monitor.Enter(this);
@@ -247,7 +247,7 @@ namespace Common
 						// below.
 						Common.IControlItemIntegerEvents_SinkHelper pSinkHelper = (Common.IControlItemIntegerEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
 						// There may be more than one subscription using the same delegate.
-						if (pSinkHelper.m_OnControllableChangedDelegate != null && pSinkHelper.m_OnControllableChangedDelegate.Equals( A_1))
+						if (pSinkHelper.m_OnControllableChangedDelegate != null && pSinkHelper.m_OnControllableChangedDelegate.Equals( value))
 						{
 							// It is essential that the helper object is removed from the collection.
 							// This will decrease the reference count and will enable it to be garbage
@@ -279,7 +279,7 @@ namespace Common
 				// The lock is released after the early return as well.
 				System.Threading.Monitor.Exit(this);
 			}
-		}										
+		} }										
 
 		/// <summary>
 		/// Starts the delivery of OnAbortableChanged events to the given delegate.
@@ -287,7 +287,7 @@ namespace Common
 		/// <param name="A_1">
 		/// .NET delegate of type Common.IControlItemIntegerEvents_OnAbortableChangedEventHandler.
 		/// </param>
-		public void add_OnAbortableChanged( Common.IControlItemIntegerEvents_OnAbortableChangedEventHandler A_1)
+		public event Common.IControlItemIntegerEvents_OnAbortableChangedEventHandler OnAbortableChanged { add
 		{			
 			// The same lock guards every event kind on this provider.
 			System.Threading.Monitor.Enter(this);
@@ -312,7 +312,7 @@ namespace Common
 				// Unadvise needs this exact cookie later.
 				pSinkHelper.m_dwCookie = nCookie;
 				// The helper reacts only to OnAbortableChanged callbacks.
-				pSinkHelper.m_OnAbortableChangedDelegate = A_1;
+				pSinkHelper.m_OnAbortableChangedDelegate = value;
 				// Keep track of the sink helpers
 				m_aEventSinkHelpers.Add( pSinkHelper);
 			}
@@ -329,7 +329,7 @@ namespace Common
         /// <param name="A_1">
         /// .NET delegate of type Common.IControlItemIntegerEvents_OnAbortableChangedEventHandler.
         /// </param>
-		public void remove_OnAbortableChanged( Common.IControlItemIntegerEvents_OnAbortableChangedEventHandler A_1)
+		remove
 		{			
 			// Prevents a concurrent add from recreating the connection point while it is being
 			// released.
@@ -348,7 +348,7 @@ namespace Common
 						// RemoveAt.
 						Common.IControlItemIntegerEvents_SinkHelper pSinkHelper = (Common.IControlItemIntegerEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
 						// There may be more than one subscription using the same delegate.
-						if (pSinkHelper.m_OnAbortableChangedDelegate != null && pSinkHelper.m_OnAbortableChangedDelegate.Equals( A_1))
+						if (pSinkHelper.m_OnAbortableChangedDelegate != null && pSinkHelper.m_OnAbortableChangedDelegate.Equals( value))
 						{
 							// It is essential that the helper object is removed from the collection.
 							// This will decrease the reference count and will enable it to be garbage
@@ -379,7 +379,7 @@ namespace Common
 				// Always runs, including after the early return.
 				System.Threading.Monitor.Exit(this);
 			}
-		}										
+		} }										
 
 		/// <summary>
 		/// Starts the delivery of OnValueChanged events to the given delegate.
@@ -387,7 +387,7 @@ namespace Common
 		/// <param name="A_1">
 		/// .NET delegate of type Common.IControlItemIntegerEvents_OnValueChangedEventHandler.
 		/// </param>
-		public void add_OnValueChanged( Common.IControlItemIntegerEvents_OnValueChangedEventHandler A_1)
+		public event Common.IControlItemIntegerEvents_OnValueChangedEventHandler OnValueChanged { add
 		{			
 			// Shared lock for all subscriptions on this provider.
 			System.Threading.Monitor.Enter(this);
@@ -412,7 +412,7 @@ namespace Common
 				// Kept for Unadvise.
 				pSinkHelper.m_dwCookie = nCookie;
 				// A delegate that was added twice occupies two helpers and must be removed twice.
-				pSinkHelper.m_OnValueChangedDelegate = A_1;
+				pSinkHelper.m_OnValueChangedDelegate = value;
 				// Keep track of the sink helpers
 				m_aEventSinkHelpers.Add( pSinkHelper);
 			}
@@ -429,7 +429,7 @@ namespace Common
         /// <param name="A_1">
         /// .NET delegate of type Common.IControlItemIntegerEvents_OnValueChangedEventHandler.
         /// </param>
-		public void remove_OnValueChanged( Common.IControlItemIntegerEvents_OnValueChangedEventHandler A_1)
+		remove
 		{			
 			// Same lock as the add methods.
 			System.Threading.Monitor.Enter(this);
@@ -446,7 +446,7 @@ namespace Common
 						// Only the first helper whose delegate matches is removed in each call.
 						Common.IControlItemIntegerEvents_SinkHelper pSinkHelper = (Common.IControlItemIntegerEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
 						// There may be more than one subscription using the same delegate.
-						if (pSinkHelper.m_OnValueChangedDelegate != null && pSinkHelper.m_OnValueChangedDelegate.Equals( A_1))
+						if (pSinkHelper.m_OnValueChangedDelegate != null && pSinkHelper.m_OnValueChangedDelegate.Equals( value))
 						{
 							// It is essential that the helper object is removed from the collection.
 							// This will decrease the reference count and will enable it to be garbage
@@ -477,7 +477,7 @@ namespace Common
 				// Released after the return as well.
 				System.Threading.Monitor.Exit(this);
 			}
-		}										
+		} }										
 
 		/// <summary>
 		/// Starts the delivery of OnTargetValueChanged events to the given delegate.
@@ -485,7 +485,7 @@ namespace Common
 		/// <param name="A_1">
 		/// .NET delegate of type Common.IControlItemIntegerEvents_OnTargetValueChangedEventHandler.
 		/// </param>
-		public void add_OnTargetValueChanged( Common.IControlItemIntegerEvents_OnTargetValueChangedEventHandler A_1)
+		public event Common.IControlItemIntegerEvents_OnTargetValueChangedEventHandler OnTargetValueChanged { add
 		{			
 			// Shared lock.
 			System.Threading.Monitor.Enter(this);
@@ -510,7 +510,7 @@ namespace Common
 				// Stored for the later Unadvise.
 				pSinkHelper.m_dwCookie = nCookie;
 				// Only OnTargetValueChanged is forwarded by this helper.
-				pSinkHelper.m_OnTargetValueChangedDelegate = A_1;
+				pSinkHelper.m_OnTargetValueChangedDelegate = value;
 				// Keep track of the sink helpers
 				m_aEventSinkHelpers.Add( pSinkHelper);
 			}
@@ -527,7 +527,7 @@ namespace Common
         /// <param name="A_1">
         /// .NET delegate of type Common.IControlItemIntegerEvents_OnTargetValueChangedEventHandler.
         /// </param>
-		public void remove_OnTargetValueChanged( Common.IControlItemIntegerEvents_OnTargetValueChangedEventHandler A_1)
+		remove
 		{			
 			// Same lock as the add methods.
 			System.Threading.Monitor.Enter(this);
@@ -544,7 +544,7 @@ namespace Common
 						// Helpers of other event kinds fail the test below.
 						Common.IControlItemIntegerEvents_SinkHelper pSinkHelper = (Common.IControlItemIntegerEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
 						// There may be more than one subscription using the same delegate.
-						if (pSinkHelper.m_OnTargetValueChangedDelegate != null && pSinkHelper.m_OnTargetValueChangedDelegate.Equals( A_1))
+						if (pSinkHelper.m_OnTargetValueChangedDelegate != null && pSinkHelper.m_OnTargetValueChangedDelegate.Equals( value))
 						{
 							// It is essential that the helper object is removed from the collection.
 							// This will decrease the reference count and will enable it to be garbage
@@ -575,7 +575,7 @@ namespace Common
 				// Released on all paths.
 				System.Threading.Monitor.Exit(this);
 			}
-		}										
+		} }										
 
 		/// <summary>
 		/// Starts the delivery of OnLogicalLimitsChanged events to the given delegate.
@@ -583,7 +583,7 @@ namespace Common
 		/// <param name="A_1">
 		/// .NET delegate of type Common.IControlItemIntegerEvents_OnLogicalLimitsChangedEventHandler.
 		/// </param>
-		public void add_OnLogicalLimitsChanged( Common.IControlItemIntegerEvents_OnLogicalLimitsChangedEventHandler A_1)
+		public event Common.IControlItemIntegerEvents_OnLogicalLimitsChangedEventHandler OnLogicalLimitsChanged { add
 		{			
 			// Shared lock.
 			System.Threading.Monitor.Enter(this);
@@ -608,7 +608,7 @@ namespace Common
 				// Kept for Unadvise.
 				pSinkHelper.m_dwCookie = nCookie;
 				// Only OnLogicalLimitsChanged is forwarded.
-				pSinkHelper.m_OnLogicalLimitsChangedDelegate = A_1;
+				pSinkHelper.m_OnLogicalLimitsChangedDelegate = value;
 				// Keep track of the sink helpers
 				m_aEventSinkHelpers.Add( pSinkHelper);
 			}
@@ -625,7 +625,7 @@ namespace Common
         /// <param name="A_1">
         /// .NET delegate of type Common.IControlItemIntegerEvents_OnLogicalLimitsChangedEventHandler.
         /// </param>
-		public void remove_OnLogicalLimitsChanged( Common.IControlItemIntegerEvents_OnLogicalLimitsChangedEventHandler A_1)
+		remove
 		{			
 			// Same lock.
 			System.Threading.Monitor.Enter(this);
@@ -642,7 +642,7 @@ namespace Common
 						// The match is by delegate equality: same target and same method.
 						Common.IControlItemIntegerEvents_SinkHelper pSinkHelper = (Common.IControlItemIntegerEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
 						// There may be more than one subscription using the same delegate.
-						if (pSinkHelper.m_OnLogicalLimitsChangedDelegate != null && pSinkHelper.m_OnLogicalLimitsChangedDelegate.Equals( A_1))
+						if (pSinkHelper.m_OnLogicalLimitsChangedDelegate != null && pSinkHelper.m_OnLogicalLimitsChangedDelegate.Equals( value))
 						{
 							// It is essential that the helper object is removed from the collection.
 							// This will decrease the reference count and will enable it to be garbage
@@ -673,7 +673,7 @@ namespace Common
 				// Released on all paths.
 				System.Threading.Monitor.Exit(this);
 			}
-		}										
+		} }										
 
 		/// <summary>
 		/// Starts the delivery of OnError events to the given delegate.
@@ -681,7 +681,7 @@ namespace Common
 		/// <param name="A_1">
 		/// .NET delegate of type Common.IControlItemIntegerEvents_OnErrorEventHandler.
 		/// </param>
-		public void add_OnError( Common.IControlItemIntegerEvents_OnErrorEventHandler A_1)
+		public event Common.IControlItemIntegerEvents_OnErrorEventHandler OnError { add
 		{			
 			// Shared lock.
 			System.Threading.Monitor.Enter(this);
@@ -706,7 +706,7 @@ namespace Common
 				// Kept for Unadvise.
 				pSinkHelper.m_dwCookie = nCookie;
 				// Only OnError is forwarded.
-				pSinkHelper.m_OnErrorDelegate = A_1;
+				pSinkHelper.m_OnErrorDelegate = value;
 				// Keep track of the sink helpers
 				m_aEventSinkHelpers.Add( pSinkHelper);
 			}
@@ -723,7 +723,7 @@ namespace Common
         /// <param name="A_1">
         /// .NET delegate of type Common.IControlItemIntegerEvents_OnErrorEventHandler.
         /// </param>
-		public void remove_OnError( Common.IControlItemIntegerEvents_OnErrorEventHandler A_1)
+		remove
 		{			
 			// Same lock.
 			System.Threading.Monitor.Enter(this);
@@ -741,7 +741,7 @@ namespace Common
 						// call.
 						Common.IControlItemIntegerEvents_SinkHelper pSinkHelper = (Common.IControlItemIntegerEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
 						// There may be more than one subscription using the same delegate.
-						if (pSinkHelper.m_OnErrorDelegate != null && pSinkHelper.m_OnErrorDelegate.Equals( A_1))
+						if (pSinkHelper.m_OnErrorDelegate != null && pSinkHelper.m_OnErrorDelegate.Equals( value))
 						{
 							// It is essential that the helper object is removed from the collection.
 							// This will decrease the reference count and will enable it to be garbage
@@ -772,7 +772,7 @@ namespace Common
 				// Released on all paths.
 				System.Threading.Monitor.Exit(this);
 			}
-		}										
+		} }										
 
 		/// <summary>
 		/// Starts the delivery of _OnSynchronizedChanged events to the given delegate.
@@ -780,7 +780,7 @@ namespace Common
 		/// <param name="A_1">
 		/// .NET delegate of type Common.IControlItemIntegerEvents__OnSynchronizedChangedEventHandler.
 		/// </param>
-		public void add__OnSynchronizedChanged( Common.IControlItemIntegerEvents__OnSynchronizedChangedEventHandler A_1)
+		public event Common.IControlItemIntegerEvents__OnSynchronizedChangedEventHandler _OnSynchronizedChanged { add
 		{			
 			// Shared lock. The leading underscore in the event name is part of the interface and
 			// is kept as it stands.
@@ -806,7 +806,7 @@ namespace Common
 				// Kept for Unadvise.
 				pSinkHelper.m_dwCookie = nCookie;
 				// Only _OnSynchronizedChanged is forwarded.
-				pSinkHelper.m__OnSynchronizedChangedDelegate = A_1;
+				pSinkHelper.m__OnSynchronizedChangedDelegate = value;
 				// Keep track of the sink helpers
 				m_aEventSinkHelpers.Add( pSinkHelper);
 			}
@@ -823,7 +823,7 @@ namespace Common
         /// <param name="A_1">
         /// .NET delegate of type Common.IControlItemIntegerEvents__OnSynchronizedChangedEventHandler.
         /// </param>
-		public void remove__OnSynchronizedChanged( Common.IControlItemIntegerEvents__OnSynchronizedChangedEventHandler A_1)
+		remove
 		{			
 			// Same lock.
 			System.Threading.Monitor.Enter(this);
@@ -840,7 +840,7 @@ namespace Common
 						// Matches by delegate equality.
 						Common.IControlItemIntegerEvents_SinkHelper pSinkHelper = (Common.IControlItemIntegerEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
 						// There may be more than one subscription using the same delegate.
-						if (pSinkHelper.m__OnSynchronizedChangedDelegate != null && pSinkHelper.m__OnSynchronizedChangedDelegate.Equals( A_1))
+						if (pSinkHelper.m__OnSynchronizedChangedDelegate != null && pSinkHelper.m__OnSynchronizedChangedDelegate.Equals( value))
 						{
 							// It is essential that the helper object is removed from the collection.
 							// This will decrease the reference count and will enable it to be garbage
@@ -871,7 +871,7 @@ namespace Common
 				// Released on all paths.
 				System.Threading.Monitor.Exit(this);
 			}
-		}										
+		} }										
 
 		/// <summary>
 		///Release resources 

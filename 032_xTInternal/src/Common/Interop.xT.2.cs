@@ -120,7 +120,7 @@ namespace Common
     [ComSourceInterfaces("Common.IParameterFloatEvents\0")]
     [Guid("E2C377E3-F980-4FCB-99C9-DA9B7BCBB388")]
     [DefaultMember("Value")]
-    public class ParameterFloatClass : IParameterFloat, ParameterFloat, IParameterFloatEvents_Event, IParameter, IDefaultFloat
+    public partial class ParameterFloatClass : IParameterFloat, ParameterFloat, IParameterFloatEvents_Event, IParameter, IDefaultFloat
     {
         /// <summary>
         /// The extern members of a ComImport class have no body. The runtime routes each call to
@@ -147,7 +147,7 @@ namespace Common
     [ComSourceInterfaces("Common.IParameterBooleanEvents\0")]
     [Guid("006C532B-28FE-4EB6-A107-9A35358860F7")]
     [DefaultMember("Value")]
-    public class ParameterBooleanClass : IParameterBoolean, ParameterBoolean, IParameterBooleanEvents_Event, IParameter, IDefaultBoolean
+    public partial class ParameterBooleanClass : IParameterBoolean, ParameterBoolean, IParameterBooleanEvents_Event, IParameter, IDefaultBoolean
     {
         public virtual extern enAccessType GetAccess();
 
@@ -162,7 +162,7 @@ namespace Common
     [Guid("409F39C8-170D-4DDD-B443-41ECC04994BA")]
     [DefaultMember("Value")]
     [ComSourceInterfaces("Common.IParameterStringEvents\0")]
-    public class ParameterStringClass : IParameterString, ParameterString, IParameterStringEvents_Event, IParameter
+    public partial class ParameterStringClass : IParameterString, ParameterString, IParameterStringEvents_Event, IParameter
     {
         public virtual extern enAccessType GetAccess();
 
@@ -176,7 +176,7 @@ namespace Common
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("Common.IInterfaceListEvents\0")]
     [Guid("4DC59ECF-8AF8-4A62-9088-3D720833F9F2")]
-    public class InterfaceListClass : IInterfaceList, InterfaceList, IInterfaceListEvents_Event, IEnumerable
+    public partial class InterfaceListClass : IInterfaceList, InterfaceList, IInterfaceListEvents_Event, IEnumerable
     {
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
@@ -236,7 +236,7 @@ namespace Common
     [DefaultMember("Value")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("Common.IParameterIntegerEvents\0")]
-    public class ParameterIntegerClass : IParameterInteger, ParameterInteger, IParameterIntegerEvents_Event, IParameter, IDefaultInteger
+    public partial class ParameterIntegerClass : IParameterInteger, ParameterInteger, IParameterIntegerEvents_Event, IParameter, IDefaultInteger
     {
         [DispId(1)]
         public virtual extern void Limits(out int pMin, out int pMax);
@@ -254,7 +254,7 @@ namespace Common
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("Common.IParameterFloatPairEvents\0")]
     [DefaultMember("GetValue")]
-    public class ParameterFloatPairClass : IParameterFloatPair, ParameterFloatPair, IParameterFloatPairEvents_Event, IParameter, IDefaultFloatPair
+    public partial class ParameterFloatPairClass : IParameterFloatPair, ParameterFloatPair, IParameterFloatPairEvents_Event, IParameter, IDefaultFloatPair
     {
         /// <summary>
         /// DispId 0 is the default dispatch member, which matches the DefaultMember attribute

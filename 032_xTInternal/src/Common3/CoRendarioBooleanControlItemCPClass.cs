@@ -3,13 +3,14 @@ namespace Common3
     using System;
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
+    using xTInternal;
 
     /// <summary>
     /// Boolean control item raising events through the connection point source interface named
     /// here; the trailing null is part of the attribute string.
     /// </summary>
     [Guid("7F534889-2B6B-4982-A19E-20B4EE35277C"), ClassInterface((short) 0), ComImport, ComSourceInterfaces("Common3.IRendarioBooleanControlItemCPEvents\x0000")]
-    public class CoRendarioBooleanControlItemCPClass : IRendarioBooleanControlItem3, CoRendarioBooleanControlItemCP, IRendarioBooleanControlItemCPEvents_Event, IRendarioControlItem3, IRendarioControlItemString
+    public partial class CoRendarioBooleanControlItemCPClass : IRendarioBooleanControlItem3, CoRendarioBooleanControlItemCP, IRendarioBooleanControlItemCPEvents_Event, IRendarioControlItem3, IRendarioControlItemString
     {
         /// <summary>
         /// The value is an int, so any nonzero value reads as true on the COM side.

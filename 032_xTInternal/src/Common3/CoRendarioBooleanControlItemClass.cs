@@ -3,13 +3,14 @@ namespace Common3
     using System;
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
+    using xTInternal;
 
     /// <summary>
     /// Besides the boolean item interfaces this class implements the FCL events sink, so it also
     /// has the On* handler methods.
     /// </summary>
     [ClassInterface((short) 0), ComSourceInterfaces("Common3.IRendarioControlItemCPEvents\x0000"), ComImport, Guid("046B66CA-7916-4C8D-9BD0-A1DAB6051C5C")]
-    public class CoRendarioBooleanControlItemClass : IRendarioBooleanControlItem3, CoRendarioBooleanControlItem, IRendarioControlItemCPEvents_Event, IRendarioControlItem3, IRendarioControlItemString, IRendarioControlItemFCLEvents
+    public class CoRendarioBooleanControlItemClass : IRendarioBooleanControlItem3, CoRendarioBooleanControlItem, IRendarioControlItem3, IRendarioControlItemString, IRendarioControlItemFCLEvents
     {
         /// <summary>
         /// PreserveSig passes the native HRESULT back as is instead of turning it into an

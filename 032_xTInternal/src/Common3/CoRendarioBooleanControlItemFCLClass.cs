@@ -3,12 +3,13 @@ namespace Common3
     using System;
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
+    using xTInternal;
 
     /// <summary>
     /// Same members as the CP class but with the FCL event source interface.
     /// </summary>
     [Guid("E0EF8459-00C7-4EA5-92A5-D82E883C5D1F"), ClassInterface((short) 0), ComSourceInterfaces("Common3.IRendarioBooleanControlItem3FCLEvents\x0000"), ComImport]
-    public class CoRendarioBooleanControlItemFCLClass : IRendarioBooleanControlItem3, CoRendarioBooleanControlItemFCL, IRendarioBooleanControlItem3FCLEvents_Event, IRendarioControlItem3, IRendarioControlItemString
+    public partial class CoRendarioBooleanControlItemFCLClass : IRendarioBooleanControlItem3, CoRendarioBooleanControlItemFCL, IRendarioBooleanControlItem3FCLEvents_Event, IRendarioControlItem3, IRendarioControlItemString
     {
         /// <summary>
         /// Non-zero Value is taken as true.

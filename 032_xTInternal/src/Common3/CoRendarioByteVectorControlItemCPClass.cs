@@ -3,12 +3,13 @@ namespace Common3
     using System;
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
+    using xTInternal;
 
     /// <summary>
     /// Byte vector item; its values pass as a caller-owned byte buffer with an explicit size.
     /// </summary>
     [ClassInterface((short) 0), Guid("BDCB807E-B034-43AD-9379-71715A870B62"), ComImport, ComSourceInterfaces("Common3.IRendarioByteVectorControlItemCPEvents\x0000")]
-    public class CoRendarioByteVectorControlItemCPClass : IRendarioByteVectorControlItem3, CoRendarioByteVectorControlItemCP, IRendarioByteVectorControlItemCPEvents_Event, IRendarioControlItem3, IRendarioControlItemString
+    public partial class CoRendarioByteVectorControlItemCPClass : IRendarioByteVectorControlItem3, CoRendarioByteVectorControlItemCP, IRendarioByteVectorControlItemCPEvents_Event, IRendarioControlItem3, IRendarioControlItemString
     {
         /// <summary>
         /// Gives the vector length; size buffers from it before GetValue, SetTargetValue or

@@ -3,6 +3,7 @@ namespace Common3
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using xTInternal;
 
     /// <summary>
     /// COM coclass wrapper with no managed body. Every member is an InternalCall that the runtime
@@ -10,7 +11,7 @@ namespace Common3
     /// calls land on the wrong slot.
     /// </summary>
     [ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("Common3.IRendarioFloatVectorControlItem3FCLEvents\0"), Guid("62378AC5-9EB4-492D-AD87-CEB41E72B2D2")]
-    public class CoRendarioFloatVectorControlItemFCLClass : IRendarioFloatVectorControlItem3, CoRendarioFloatVectorControlItemFCL, IRendarioFloatVectorControlItem3FCLEvents_Event, IRendarioControlItem3, IRendarioControlItemString
+    public partial class CoRendarioFloatVectorControlItemFCLClass : IRendarioFloatVectorControlItem3, CoRendarioFloatVectorControlItemFCL, IRendarioFloatVectorControlItem3FCLEvents_Event, IRendarioControlItem3, IRendarioControlItemString
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern double ExpectedChangeTime();

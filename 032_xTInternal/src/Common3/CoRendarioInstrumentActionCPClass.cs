@@ -9,7 +9,7 @@ namespace Common3
     /// which the ComSourceInterfaces string names. The trailing \0 ends that list and must stay.
     /// </summary>
     [ComImport, Guid("5348000B-5FF1-4F1E-A442-146293C7597D"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("Common3.IRendarioInstrumentActionCPEvents\0")]
-    public class CoRendarioInstrumentActionCPClass : IRendarioInstrumentAction, CoRendarioInstrumentActionCP, IRendarioInstrumentActionCPEvents_Event
+    public partial class CoRendarioInstrumentActionCPClass : IRendarioInstrumentAction, CoRendarioInstrumentActionCP, IRendarioInstrumentActionCPEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Cancel();

@@ -3,13 +3,14 @@ namespace Common3
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using xTInternal;
 
     /// <summary>
     /// Integer control item with connection-point events. Scalar GetLimits and GetValue replace the
     /// vector forms, so no size argument is involved.
     /// </summary>
     [ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("Common3.IRendarioIntegerControlItemCPEvents\0"), Guid("EE18DCDA-FAF7-4BA7-A0AA-50EA26BAF49C")]
-    public class CoRendarioIntegerControlItemCPClass : IRendarioIntegerControlItem3, CoRendarioIntegerControlItemCP, IRendarioIntegerControlItemCPEvents_Event, IRendarioControlItem3, IRendarioControlItemString
+    public partial class CoRendarioIntegerControlItemCPClass : IRendarioIntegerControlItem3, CoRendarioIntegerControlItemCP, IRendarioIntegerControlItemCPEvents_Event, IRendarioControlItem3, IRendarioControlItemString
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern double ExpectedChangeTime();

@@ -3,6 +3,7 @@ namespace Common3
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using xTInternal;
 
     /// <summary>
     /// Besides raising IRendarioControlItemCPEvents, this class also implements
@@ -10,7 +11,7 @@ namespace Common3
     /// the object can be handed in as a listener.
     /// </summary>
     [ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("Common3.IRendarioControlItemCPEvents\0"), Guid("57BCA339-BA9E-4373-8220-19B2CF7002B8")]
-    public class CoRendarioIntegerControlItemClass : IRendarioIntegerControlItem3, CoRendarioIntegerControlItem, IRendarioControlItemCPEvents_Event, IRendarioControlItem3, IRendarioControlItemString, IRendarioControlItemFCLEvents
+    public class CoRendarioIntegerControlItemClass : IRendarioIntegerControlItem3, CoRendarioIntegerControlItem, IRendarioControlItem3, IRendarioControlItemString, IRendarioControlItemFCLEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern double ExpectedChangeTime();

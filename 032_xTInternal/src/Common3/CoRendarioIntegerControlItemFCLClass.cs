@@ -3,6 +3,7 @@ namespace Common3
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using xTInternal;
 
     /// <summary>
     /// FCL variant of the integer item. Its events come through
@@ -10,7 +11,7 @@ namespace Common3
     /// sink methods of its own.
     /// </summary>
     [ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("Common3.IRendarioIntegerControlItem3FCLEvents\0"), Guid("765201E8-216E-45C9-B40E-63200FB0599F")]
-    public class CoRendarioIntegerControlItemFCLClass : IRendarioIntegerControlItem3, CoRendarioIntegerControlItemFCL, IRendarioIntegerControlItem3FCLEvents_Event, IRendarioControlItem3, IRendarioControlItemString
+    public partial class CoRendarioIntegerControlItemFCLClass : IRendarioIntegerControlItem3, CoRendarioIntegerControlItemFCL, IRendarioIntegerControlItem3FCLEvents_Event, IRendarioControlItem3, IRendarioControlItemString
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern double ExpectedChangeTime();

@@ -3,13 +3,14 @@ namespace Common3
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using xTInternal;
 
     /// <summary>
     /// Integer vector item with connection-point events. Every vector call takes nSize together
     /// with a reference to the first element of a caller-owned int buffer.
     /// </summary>
     [ComImport, ComSourceInterfaces("Common3.IRendarioIntegerVectorControlItemCPEvents\0"), Guid("7B925916-6765-4F82-B4EB-9BA8C3BE7F21"), ClassInterface(ClassInterfaceType.None)]
-    public class CoRendarioIntegerVectorControlItemCPClass : IRendarioIntegerVectorControlItem3, CoRendarioIntegerVectorControlItemCP, IRendarioIntegerVectorControlItemCPEvents_Event, IRendarioControlItem3, IRendarioControlItemString
+    public partial class CoRendarioIntegerVectorControlItemCPClass : IRendarioIntegerVectorControlItem3, CoRendarioIntegerVectorControlItemCP, IRendarioIntegerVectorControlItemCPEvents_Event, IRendarioControlItem3, IRendarioControlItemString
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern double ExpectedChangeTime();

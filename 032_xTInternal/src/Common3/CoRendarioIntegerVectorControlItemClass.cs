@@ -3,6 +3,7 @@ namespace Common3
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using xTInternal;
 
     /// <summary>
     /// Vector item that also acts as an IRendarioControlItemFCLEvents sink through the On...Changed
@@ -10,7 +11,7 @@ namespace Common3
     /// source.
     /// </summary>
     [ComImport, Guid("EEA1DEFA-289D-43BC-BEBC-176E7DB6E32C"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("Common3.IRendarioControlItemCPEvents\0")]
-    public class CoRendarioIntegerVectorControlItemClass : IRendarioIntegerVectorControlItem3, CoRendarioIntegerVectorControlItem, IRendarioControlItemCPEvents_Event, IRendarioControlItem3, IRendarioControlItemString, IRendarioControlItemFCLEvents
+    public class CoRendarioIntegerVectorControlItemClass : IRendarioIntegerVectorControlItem3, CoRendarioIntegerVectorControlItem, IRendarioControlItem3, IRendarioControlItemString, IRendarioControlItemFCLEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern double ExpectedChangeTime();

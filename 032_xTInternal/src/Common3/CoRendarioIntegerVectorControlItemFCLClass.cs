@@ -3,6 +3,7 @@ namespace Common3
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using xTInternal;
 
     /// <summary>
     /// FCL variant of the integer vector item, with events from
@@ -10,7 +11,7 @@ namespace Common3
     /// rules as the CP class.
     /// </summary>
     [ComImport, Guid("8E639C5C-E169-40ED-B303-CFE21F106027"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("Common3.IRendarioIntegerVectorControlItem3FCLEvents\0")]
-    public class CoRendarioIntegerVectorControlItemFCLClass : IRendarioIntegerVectorControlItem3, CoRendarioIntegerVectorControlItemFCL, IRendarioIntegerVectorControlItem3FCLEvents_Event, IRendarioControlItem3, IRendarioControlItemString
+    public partial class CoRendarioIntegerVectorControlItemFCLClass : IRendarioIntegerVectorControlItem3, CoRendarioIntegerVectorControlItemFCL, IRendarioIntegerVectorControlItem3FCLEvents_Event, IRendarioControlItem3, IRendarioControlItemString
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern double ExpectedChangeTime();

@@ -2,6 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
+using xTInternal;
 
 namespace Common3
 {
@@ -14,7 +15,7 @@ namespace Common3
 	[Guid("3EA7A652-998C-466C-8638-71253FE7B1EA")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("Common3.IRendarioObjectListControlItemCPEvents\0")]
-	public class CoRendarioObjectListControlItemCPClass : IRendarioObjectListControlItem3, CoRendarioObjectListControlItemCP, IRendarioObjectListControlItemCPEvents_Event, IRendarioControlItem3, IRendarioControlItemString
+	public partial class CoRendarioObjectListControlItemCPClass : IRendarioObjectListControlItem3, CoRendarioObjectListControlItemCP, IRendarioObjectListControlItemCPEvents_Event, IRendarioControlItem3, IRendarioControlItemString
 	{
 		// IRendarioObjectListControlItem methods
 		[MethodImpl(MethodImplOptions.InternalCall)]

@@ -2,6 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
+using xTInternal;
 
 namespace Common3
 {
@@ -13,7 +14,7 @@ namespace Common3
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("BDA229AD-3917-45C8-9D83-0C5EA78E8E8A")]
 	[ComSourceInterfaces("Common3.IRendarioControlItemCPEvents\0")]
-	public class CoRendarioObjectListControlItemClass : IRendarioObjectListControlItem3, CoRendarioObjectListControlItem, IRendarioControlItemCPEvents_Event, IRendarioControlItem3, IRendarioControlItemString, IRendarioControlItemFCLEvents
+	public class CoRendarioObjectListControlItemClass : IRendarioObjectListControlItem3, CoRendarioObjectListControlItem, IRendarioControlItem3, IRendarioControlItemString, IRendarioControlItemFCLEvents
 	{
 		// IRendarioObjectListControlItem methods
 		[MethodImpl(MethodImplOptions.InternalCall)]

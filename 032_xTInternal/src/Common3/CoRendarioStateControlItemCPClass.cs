@@ -2,6 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
+using xTInternal;
 
 namespace Common3
 {
@@ -13,7 +14,7 @@ namespace Common3
 	[Guid("69E02B5E-7D31-45F1-8925-E8B76B0142B5")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("Common3.IRendarioStateControlItemCPEvents\0")]
-	public class CoRendarioStateControlItemCPClass : IRendarioStateControlItem3, CoRendarioStateControlItemCP, IRendarioStateControlItemCPEvents_Event, IRendarioControlItem3, IRendarioControlItemString
+	public partial class CoRendarioStateControlItemCPClass : IRendarioStateControlItem3, CoRendarioStateControlItemCP, IRendarioStateControlItemCPEvents_Event, IRendarioControlItem3, IRendarioControlItemString
 	{
 		// IRendarioStateControlItem
 		

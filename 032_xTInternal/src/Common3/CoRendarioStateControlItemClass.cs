@@ -2,6 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
+using xTInternal;
 
 namespace Common3
 {
@@ -13,7 +14,7 @@ namespace Common3
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("E2ADC802-E4C5-4DE1-BDCA-36EBD404BFFE")]
 	[ComSourceInterfaces("Common3.IRendarioControlItemCPEvents\0")]
-	public class CoRendarioStateControlItemClass : IRendarioStateControlItem3, CoRendarioStateControlItem, IRendarioControlItemCPEvents_Event, IRendarioControlItem3, IRendarioControlItemString, IRendarioControlItemFCLEvents
+	public class CoRendarioStateControlItemClass : IRendarioStateControlItem3, CoRendarioStateControlItem, IRendarioControlItem3, IRendarioControlItemString, IRendarioControlItemFCLEvents
 	{
 		// IRendarioStateControlItem
 		[MethodImpl(MethodImplOptions.InternalCall)]

@@ -3,6 +3,7 @@ namespace Common3
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 	using imaging;
+	using xTInternal;
 
 	/// <summary>
 	/// The runtime supplies every method body through COM, so each extern here must match the
@@ -51,7 +52,7 @@ namespace Common3
 	/// BSTR, not int.
 	/// </summary>
 	[ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("Common3.IRendarioStringControlItemCPEvents\0"), Guid("DFA637FF-D2D6-4AD5-9856-3E0AEE2CE13D")]
-	public class CoRendarioStringControlItemCPClass : IRendarioStringControlItem3, CoRendarioStringControlItemCP, IRendarioStringControlItemCPEvents_Event, IRendarioControlItem3, IRendarioControlItemString
+	public partial class CoRendarioStringControlItemCPClass : IRendarioStringControlItem3, CoRendarioStringControlItemCP, IRendarioStringControlItemCPEvents_Event, IRendarioControlItem3, IRendarioControlItemString
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		public virtual extern void SetTargetValue([In] enumRendarioCISetStyle Style, [In, MarshalAs(UnmanagedType.BStr)] string Value);
@@ -80,7 +81,7 @@ namespace Common3
 	/// declared at the end of the class as well as the CP event source.
 	/// </summary>
 	[ComImport, Guid("BB2683D2-25D2-45CB-BC3C-7F4F7172ABD5"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("Common3.IRendarioControlItemCPEvents\0")]
-	public class CoRendarioStringControlItemClass : IRendarioStringControlItem3, CoRendarioStringControlItem, IRendarioControlItemCPEvents_Event, IRendarioControlItem3, IRendarioControlItemString, IRendarioControlItemFCLEvents
+	public class CoRendarioStringControlItemClass : IRendarioStringControlItem3, CoRendarioStringControlItem, IRendarioControlItem3, IRendarioControlItemString, IRendarioControlItemFCLEvents
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		public virtual extern void SetTargetValue([In] enumRendarioCISetStyle Style, [In, MarshalAs(UnmanagedType.BStr)] string Value);
@@ -121,7 +122,7 @@ namespace Common3
 	/// FCL source interface named in ComSourceInterfaces.
 	/// </summary>
 	[ComImport, Guid("310A7515-B046-4E1A-A71C-5A4BFC76589C"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("Common3.IRendarioStringControlItem3FCLEvents\0")]
-	public class CoRendarioStringControlItemFCLClass : IRendarioStringControlItem3, CoRendarioStringControlItemFCL, IRendarioStringControlItem3FCLEvents_Event, IRendarioControlItem3, IRendarioControlItemString
+	public partial class CoRendarioStringControlItemFCLClass : IRendarioStringControlItem3, CoRendarioStringControlItemFCL, IRendarioStringControlItem3FCLEvents_Event, IRendarioControlItem3, IRendarioControlItemString
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		public virtual extern void SetTargetValue([In] enumRendarioCISetStyle Style, [In, MarshalAs(UnmanagedType.BStr)] string Value);
@@ -150,7 +151,7 @@ namespace Common3
 	/// what native code receives.
 	/// </summary>
 	[ComImport, Guid("03974968-D384-4A6A-8093-DE7B87BDA102"), ComSourceInterfaces("Common3.IRendarioVariantControlItemCPEvents\0"), ClassInterface(ClassInterfaceType.None)]
-	public class CoRendarioVariantControlItemCPClass : IRendarioVariantControlItem3, CoRendarioVariantControlItemCP, IRendarioVariantControlItemCPEvents_Event, IRendarioControlItem3, IRendarioControlItemString
+	public partial class CoRendarioVariantControlItemCPClass : IRendarioVariantControlItem3, CoRendarioVariantControlItemCP, IRendarioVariantControlItemCPEvents_Event, IRendarioControlItem3, IRendarioControlItemString
 	{
 		/// <summary>
 		/// MarshalAs Struct sends the object as a VARIANT; the boxed type chosen here, for example
@@ -191,7 +192,7 @@ namespace Common3
 	/// FCL callbacks alongside its CP event source.
 	/// </summary>
 	[ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("Common3.IRendarioControlItemCPEvents\0"), Guid("A64E6E6C-C15E-41AB-B479-365E4E1CE160")]
-	public class CoRendarioVariantControlItemClass : IRendarioVariantControlItem3, CoRendarioVariantControlItem, IRendarioControlItemCPEvents_Event, IRendarioControlItem3, IRendarioControlItemString, IRendarioControlItemFCLEvents
+	public class CoRendarioVariantControlItemClass : IRendarioVariantControlItem3, CoRendarioVariantControlItem, IRendarioControlItem3, IRendarioControlItemString, IRendarioControlItemFCLEvents
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		public virtual extern void SetTargetValue([In] enumRendarioCISetStyle Style, [In, MarshalAs(UnmanagedType.Struct)] object Value);
@@ -232,7 +233,7 @@ namespace Common3
 	/// interface.
 	/// </summary>
 	[ComImport, Guid("19960025-7605-4552-8569-C9E568E8F460"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("Common3.IRendarioVariantControlItem3FCLEvents\0")]
-	public class CoRendarioVariantControlItemFCLClass : IRendarioVariantControlItem3, CoRendarioVariantControlItemFCL, IRendarioVariantControlItem3FCLEvents_Event, IRendarioControlItem3, IRendarioControlItemString
+	public partial class CoRendarioVariantControlItemFCLClass : IRendarioVariantControlItem3, CoRendarioVariantControlItemFCL, IRendarioVariantControlItem3FCLEvents_Event, IRendarioControlItem3, IRendarioControlItemString
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		public virtual extern void SetTargetValue([In] enumRendarioCISetStyle Style, [In, MarshalAs(UnmanagedType.Struct)] object Value);

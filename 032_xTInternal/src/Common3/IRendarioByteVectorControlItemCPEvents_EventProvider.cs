@@ -35,7 +35,7 @@ namespace Common3
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 
-		public void add_OnValueChanged(IRendarioByteVectorControlItemCPEvents_OnValueChangedEventHandler A_1)
+		public event IRendarioByteVectorControlItemCPEvents_OnValueChangedEventHandler OnValueChanged { add
 		{
 			// Locks on the provider itself so add, remove and lazy Init cannot interleave between
 			// threads.
@@ -52,7 +52,7 @@ namespace Common3
 				// list and the lock is still released by the finally block.
 				this.m_ConnectionPoint.Advise(RendarioByteVectorControlItemCPEvents_SinkHelper, out num);
 				RendarioByteVectorControlItemCPEvents_SinkHelper.m_dwCookie = num;
-				RendarioByteVectorControlItemCPEvents_SinkHelper.m_OnValueChangedDelegate = A_1;
+				RendarioByteVectorControlItemCPEvents_SinkHelper.m_OnValueChangedDelegate = value;
 				// Adding the same delegate twice registers two helpers with two cookies; each
 				// remove call drops only one of them.
 				this.m_aEventSinkHelpers.Add(RendarioByteVectorControlItemCPEvents_SinkHelper);
@@ -67,7 +67,7 @@ namespace Common3
 		/// Removes the first helper whose delegate for this event equals the given one; an unknown
 		/// or null handler leaves everything unchanged.
 		/// </summary>
-		public void remove_OnValueChanged(IRendarioByteVectorControlItemCPEvents_OnValueChangedEventHandler A_1)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -83,7 +83,7 @@ namespace Common3
 							IRendarioByteVectorControlItemCPEvents_SinkHelper RendarioByteVectorControlItemCPEvents_SinkHelper = (IRendarioByteVectorControlItemCPEvents_SinkHelper)this.m_aEventSinkHelpers[num];
 							// Helpers added for the other two events have a null delegate here and
 							// are skipped, so only same-kind handlers can match.
-							if (RendarioByteVectorControlItemCPEvents_SinkHelper.m_OnValueChangedDelegate != null && RendarioByteVectorControlItemCPEvents_SinkHelper.m_OnValueChangedDelegate.Equals(A_1))
+							if (RendarioByteVectorControlItemCPEvents_SinkHelper.m_OnValueChangedDelegate != null && RendarioByteVectorControlItemCPEvents_SinkHelper.m_OnValueChangedDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(num);
 								// The helper leaves the list before Unadvise, so a throwing
@@ -110,9 +110,9 @@ namespace Common3
 			{
 				Monitor.Exit(this);
 			}
-		}
+		} }
 
-		public void add_OnControllableChanged(IRendarioByteVectorControlItemCPEvents_OnControllableChangedEventHandler A_1)
+		public event IRendarioByteVectorControlItemCPEvents_OnControllableChangedEventHandler OnControllableChanged { add
 		{
 			Monitor.Enter(this);
 			try
@@ -125,7 +125,7 @@ namespace Common3
 				int num = 0;
 				this.m_ConnectionPoint.Advise(RendarioByteVectorControlItemCPEvents_SinkHelper, out num);
 				RendarioByteVectorControlItemCPEvents_SinkHelper.m_dwCookie = num;
-				RendarioByteVectorControlItemCPEvents_SinkHelper.m_OnControllableChangedDelegate = A_1;
+				RendarioByteVectorControlItemCPEvents_SinkHelper.m_OnControllableChangedDelegate = value;
 				this.m_aEventSinkHelpers.Add(RendarioByteVectorControlItemCPEvents_SinkHelper);
 			}
 			finally
@@ -134,7 +134,7 @@ namespace Common3
 			}
 		}
 
-		public void remove_OnControllableChanged(IRendarioByteVectorControlItemCPEvents_OnControllableChangedEventHandler A_1)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -148,7 +148,7 @@ namespace Common3
 						do
 						{
 							IRendarioByteVectorControlItemCPEvents_SinkHelper RendarioByteVectorControlItemCPEvents_SinkHelper = (IRendarioByteVectorControlItemCPEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-							if (RendarioByteVectorControlItemCPEvents_SinkHelper.m_OnControllableChangedDelegate != null && RendarioByteVectorControlItemCPEvents_SinkHelper.m_OnControllableChangedDelegate.Equals(A_1))
+							if (RendarioByteVectorControlItemCPEvents_SinkHelper.m_OnControllableChangedDelegate != null && RendarioByteVectorControlItemCPEvents_SinkHelper.m_OnControllableChangedDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(num);
 								this.m_ConnectionPoint.Unadvise(RendarioByteVectorControlItemCPEvents_SinkHelper.m_dwCookie);
@@ -170,9 +170,9 @@ namespace Common3
 			{
 				Monitor.Exit(this);
 			}
-		}
+		} }
 
-		public void add_OnLimitsChanged(IRendarioByteVectorControlItemCPEvents_OnLimitsChangedEventHandler A_1)
+		public event IRendarioByteVectorControlItemCPEvents_OnLimitsChangedEventHandler OnLimitsChanged { add
 		{
 			Monitor.Enter(this);
 			try
@@ -185,7 +185,7 @@ namespace Common3
 				int num = 0;
 				this.m_ConnectionPoint.Advise(RendarioByteVectorControlItemCPEvents_SinkHelper, out num);
 				RendarioByteVectorControlItemCPEvents_SinkHelper.m_dwCookie = num;
-				RendarioByteVectorControlItemCPEvents_SinkHelper.m_OnLimitsChangedDelegate = A_1;
+				RendarioByteVectorControlItemCPEvents_SinkHelper.m_OnLimitsChangedDelegate = value;
 				this.m_aEventSinkHelpers.Add(RendarioByteVectorControlItemCPEvents_SinkHelper);
 			}
 			finally
@@ -194,7 +194,7 @@ namespace Common3
 			}
 		}
 
-		public void remove_OnLimitsChanged(IRendarioByteVectorControlItemCPEvents_OnLimitsChangedEventHandler A_1)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -208,7 +208,7 @@ namespace Common3
 						do
 						{
 							IRendarioByteVectorControlItemCPEvents_SinkHelper RendarioByteVectorControlItemCPEvents_SinkHelper = (IRendarioByteVectorControlItemCPEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-							if (RendarioByteVectorControlItemCPEvents_SinkHelper.m_OnLimitsChangedDelegate != null && RendarioByteVectorControlItemCPEvents_SinkHelper.m_OnLimitsChangedDelegate.Equals(A_1))
+							if (RendarioByteVectorControlItemCPEvents_SinkHelper.m_OnLimitsChangedDelegate != null && RendarioByteVectorControlItemCPEvents_SinkHelper.m_OnLimitsChangedDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(num);
 								this.m_ConnectionPoint.Unadvise(RendarioByteVectorControlItemCPEvents_SinkHelper.m_dwCookie);
@@ -230,7 +230,7 @@ namespace Common3
 			{
 				Monitor.Exit(this);
 			}
-		}
+		} }
 
 		/// <summary>
 		/// Keeps the server object as a connection point container; no connection is made until a

@@ -4,7 +4,7 @@ namespace Common3
     /// Per-handler connection point sinks for the float-vector item, covering value,
     /// controllability and limits events.
     /// </summary>
-    internal sealed class IRendarioFloatVectorControlItem3FCLEvents_EventProvider : IRendarioFloatVectorControlItem3FCLEvents_Event, System.IDisposable
+    internal sealed partial class IRendarioFloatVectorControlItem3FCLEvents_EventProvider : IRendarioFloatVectorControlItem3FCLEvents_Event, System.IDisposable
     {
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
         private System.Collections.ArrayList m_aEventSinkHelpers;
@@ -47,7 +47,7 @@ namespace Common3
         /// <summary>
         /// Each call advises a new sink, so the server keeps one connection per handler.
         /// </summary>
-        public void add_OnValueChanged(IRendarioFloatVectorControlItem3FCLEvents_OnValueChangedEventHandler A_1)
+        public event IRendarioFloatVectorControlItem3FCLEvents_OnValueChangedEventHandler OnValueChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -58,7 +58,7 @@ namespace Common3
                 int pdwCookie = 0;
                 this.m_ConnectionPoint.Advise(iEventSinkHelper, out pdwCookie);
                 iEventSinkHelper.m_dwCookie = pdwCookie;
-                iEventSinkHelper.m_OnValueChangedDelegate = A_1;
+                iEventSinkHelper.m_OnValueChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(iEventSinkHelper);
             }
             finally
@@ -71,7 +71,7 @@ namespace Common3
         /// Detaches the first sink with an equal value delegate; repeat the call once for each time
         /// the handler was added.
         /// </summary>
-        public void remove_OnValueChanged(IRendarioFloatVectorControlItem3FCLEvents_OnValueChangedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -87,7 +87,7 @@ namespace Common3
                 while (true)
                 {
                     IRendarioFloatVectorControlItem3FCLEvents_SinkHelper iEventSinkHelper = (IRendarioFloatVectorControlItem3FCLEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                    if (iEventSinkHelper.m_OnValueChangedDelegate != null && iEventSinkHelper.m_OnValueChangedDelegate.Equals(A_1))
+                    if (iEventSinkHelper.m_OnValueChangedDelegate != null && iEventSinkHelper.m_OnValueChangedDelegate.Equals(value))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(iEventSinkHelper.m_dwCookie);
@@ -109,12 +109,12 @@ namespace Common3
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Handler goes into the controllability slot of a new sink with its own cookie.
         /// </summary>
-        public void add_OnControllableChanged(IRendarioFloatVectorControlItem3FCLEvents_OnControllableChangedEventHandler A_1)
+        public event IRendarioFloatVectorControlItem3FCLEvents_OnControllableChangedEventHandler OnControllableChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -125,7 +125,7 @@ namespace Common3
                 int pdwCookie = 0;
                 this.m_ConnectionPoint.Advise(iEventSinkHelper, out pdwCookie);
                 iEventSinkHelper.m_dwCookie = pdwCookie;
-                iEventSinkHelper.m_OnControllableChangedDelegate = A_1;
+                iEventSinkHelper.m_OnControllableChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(iEventSinkHelper);
             }
             finally
@@ -137,7 +137,7 @@ namespace Common3
         /// <summary>
         /// Matches only on controllability delegates; handlers for other events are left advised.
         /// </summary>
-        public void remove_OnControllableChanged(IRendarioFloatVectorControlItem3FCLEvents_OnControllableChangedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -151,7 +151,7 @@ namespace Common3
                 while (true)
                 {
                     IRendarioFloatVectorControlItem3FCLEvents_SinkHelper iEventSinkHelper = (IRendarioFloatVectorControlItem3FCLEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                    if (iEventSinkHelper.m_OnControllableChangedDelegate != null && iEventSinkHelper.m_OnControllableChangedDelegate.Equals(A_1))
+                    if (iEventSinkHelper.m_OnControllableChangedDelegate != null && iEventSinkHelper.m_OnControllableChangedDelegate.Equals(value))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(iEventSinkHelper.m_dwCookie);
@@ -171,12 +171,12 @@ namespace Common3
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Handler goes into the limits slot of a new sink with its own cookie.
         /// </summary>
-        public void add_OnLimitsChanged(IRendarioFloatVectorControlItem3FCLEvents_OnLimitsChangedEventHandler A_1)
+        public event IRendarioFloatVectorControlItem3FCLEvents_OnLimitsChangedEventHandler OnLimitsChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -187,7 +187,7 @@ namespace Common3
                 int pdwCookie = 0;
                 this.m_ConnectionPoint.Advise(iEventSinkHelper, out pdwCookie);
                 iEventSinkHelper.m_dwCookie = pdwCookie;
-                iEventSinkHelper.m_OnLimitsChangedDelegate = A_1;
+                iEventSinkHelper.m_OnLimitsChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(iEventSinkHelper);
             }
             finally
@@ -199,7 +199,7 @@ namespace Common3
         /// <summary>
         /// Matches only on limits delegates.
         /// </summary>
-        public void remove_OnLimitsChanged(IRendarioFloatVectorControlItem3FCLEvents_OnLimitsChangedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -213,7 +213,7 @@ namespace Common3
                 while (true)
                 {
                     IRendarioFloatVectorControlItem3FCLEvents_SinkHelper iEventSinkHelper = (IRendarioFloatVectorControlItem3FCLEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                    if (iEventSinkHelper.m_OnLimitsChangedDelegate != null && iEventSinkHelper.m_OnLimitsChangedDelegate.Equals(A_1))
+                    if (iEventSinkHelper.m_OnLimitsChangedDelegate != null && iEventSinkHelper.m_OnLimitsChangedDelegate.Equals(value))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(iEventSinkHelper.m_dwCookie);
@@ -233,7 +233,7 @@ namespace Common3
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// A_1 must implement IConnectionPointContainer, or the cast throws.

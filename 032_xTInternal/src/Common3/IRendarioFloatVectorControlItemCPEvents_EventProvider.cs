@@ -29,7 +29,7 @@ namespace Common3
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 
-		public void add_OnValueChanged(IRendarioFloatVectorControlItemCPEvents_OnValueChangedEventHandler A_1)
+		public event IRendarioFloatVectorControlItemCPEvents_OnValueChangedEventHandler OnValueChanged { add
 		{
 			// Lock on the provider keeps the list, the connection point and lazy Init consistent
 			// across threads.
@@ -45,7 +45,7 @@ namespace Common3
 				// Advise first, then record: a failing Advise adds nothing to the list.
 				this.m_ConnectionPoint.Advise(RendarioFloatVectorControlItemCPEvents_SinkHelper, out num);
 				RendarioFloatVectorControlItemCPEvents_SinkHelper.m_dwCookie = num;
-				RendarioFloatVectorControlItemCPEvents_SinkHelper.m_OnValueChangedDelegate = A_1;
+				RendarioFloatVectorControlItemCPEvents_SinkHelper.m_OnValueChangedDelegate = value;
 				this.m_aEventSinkHelpers.Add(RendarioFloatVectorControlItemCPEvents_SinkHelper);
 			}
 			finally
@@ -58,7 +58,7 @@ namespace Common3
 		/// Removes only the first helper whose delegate equals the argument; no match leaves state
 		/// as it was.
 		/// </summary>
-		public void remove_OnValueChanged(IRendarioFloatVectorControlItemCPEvents_OnValueChangedEventHandler A_1)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -74,7 +74,7 @@ namespace Common3
 							IRendarioFloatVectorControlItemCPEvents_SinkHelper RendarioFloatVectorControlItemCPEvents_SinkHelper = (IRendarioFloatVectorControlItemCPEvents_SinkHelper)this.m_aEventSinkHelpers[num];
 							// The null check skips helpers added for other events on the same
 							// connection point.
-							if (RendarioFloatVectorControlItemCPEvents_SinkHelper.m_OnValueChangedDelegate != null && RendarioFloatVectorControlItemCPEvents_SinkHelper.m_OnValueChangedDelegate.Equals(A_1))
+							if (RendarioFloatVectorControlItemCPEvents_SinkHelper.m_OnValueChangedDelegate != null && RendarioFloatVectorControlItemCPEvents_SinkHelper.m_OnValueChangedDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(num);
 								this.m_ConnectionPoint.Unadvise(RendarioFloatVectorControlItemCPEvents_SinkHelper.m_dwCookie);
@@ -99,9 +99,9 @@ namespace Common3
 			{
 				Monitor.Exit(this);
 			}
-		}
+		} }
 
-		public void add_OnControllableChanged(IRendarioFloatVectorControlItemCPEvents_OnControllableChangedEventHandler A_1)
+		public event IRendarioFloatVectorControlItemCPEvents_OnControllableChangedEventHandler OnControllableChanged { add
 		{
 			Monitor.Enter(this);
 			try
@@ -114,7 +114,7 @@ namespace Common3
 				int num = 0;
 				this.m_ConnectionPoint.Advise(RendarioFloatVectorControlItemCPEvents_SinkHelper, out num);
 				RendarioFloatVectorControlItemCPEvents_SinkHelper.m_dwCookie = num;
-				RendarioFloatVectorControlItemCPEvents_SinkHelper.m_OnControllableChangedDelegate = A_1;
+				RendarioFloatVectorControlItemCPEvents_SinkHelper.m_OnControllableChangedDelegate = value;
 				this.m_aEventSinkHelpers.Add(RendarioFloatVectorControlItemCPEvents_SinkHelper);
 			}
 			finally
@@ -123,7 +123,7 @@ namespace Common3
 			}
 		}
 
-		public void remove_OnControllableChanged(IRendarioFloatVectorControlItemCPEvents_OnControllableChangedEventHandler A_1)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -137,7 +137,7 @@ namespace Common3
 						do
 						{
 							IRendarioFloatVectorControlItemCPEvents_SinkHelper RendarioFloatVectorControlItemCPEvents_SinkHelper = (IRendarioFloatVectorControlItemCPEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-							if (RendarioFloatVectorControlItemCPEvents_SinkHelper.m_OnControllableChangedDelegate != null && RendarioFloatVectorControlItemCPEvents_SinkHelper.m_OnControllableChangedDelegate.Equals(A_1))
+							if (RendarioFloatVectorControlItemCPEvents_SinkHelper.m_OnControllableChangedDelegate != null && RendarioFloatVectorControlItemCPEvents_SinkHelper.m_OnControllableChangedDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(num);
 								this.m_ConnectionPoint.Unadvise(RendarioFloatVectorControlItemCPEvents_SinkHelper.m_dwCookie);
@@ -159,9 +159,9 @@ namespace Common3
 			{
 				Monitor.Exit(this);
 			}
-		}
+		} }
 
-		public void add_OnLimitsChanged(IRendarioFloatVectorControlItemCPEvents_OnLimitsChangedEventHandler A_1)
+		public event IRendarioFloatVectorControlItemCPEvents_OnLimitsChangedEventHandler OnLimitsChanged { add
 		{
 			Monitor.Enter(this);
 			try
@@ -174,7 +174,7 @@ namespace Common3
 				int num = 0;
 				this.m_ConnectionPoint.Advise(RendarioFloatVectorControlItemCPEvents_SinkHelper, out num);
 				RendarioFloatVectorControlItemCPEvents_SinkHelper.m_dwCookie = num;
-				RendarioFloatVectorControlItemCPEvents_SinkHelper.m_OnLimitsChangedDelegate = A_1;
+				RendarioFloatVectorControlItemCPEvents_SinkHelper.m_OnLimitsChangedDelegate = value;
 				this.m_aEventSinkHelpers.Add(RendarioFloatVectorControlItemCPEvents_SinkHelper);
 			}
 			finally
@@ -183,7 +183,7 @@ namespace Common3
 			}
 		}
 
-		public void remove_OnLimitsChanged(IRendarioFloatVectorControlItemCPEvents_OnLimitsChangedEventHandler A_1)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -197,7 +197,7 @@ namespace Common3
 						do
 						{
 							IRendarioFloatVectorControlItemCPEvents_SinkHelper RendarioFloatVectorControlItemCPEvents_SinkHelper = (IRendarioFloatVectorControlItemCPEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-							if (RendarioFloatVectorControlItemCPEvents_SinkHelper.m_OnLimitsChangedDelegate != null && RendarioFloatVectorControlItemCPEvents_SinkHelper.m_OnLimitsChangedDelegate.Equals(A_1))
+							if (RendarioFloatVectorControlItemCPEvents_SinkHelper.m_OnLimitsChangedDelegate != null && RendarioFloatVectorControlItemCPEvents_SinkHelper.m_OnLimitsChangedDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(num);
 								this.m_ConnectionPoint.Unadvise(RendarioFloatVectorControlItemCPEvents_SinkHelper.m_dwCookie);
@@ -219,7 +219,7 @@ namespace Common3
 			{
 				Monitor.Exit(this);
 			}
-		}
+		} }
 
 		/// <summary>
 		/// Casts the server object to a connection point container; a wrong type throws here,

@@ -4,7 +4,7 @@ namespace Common3
     /// Exposes the event source's connection point as .NET events; each added handler gets its own
     /// sink and its own Advise cookie, and all members serialize on a lock taken on this instance.
     /// </summary>
-    internal sealed class IRendarioIntegerVectorControlItemCPEvents_EventProvider : IRendarioIntegerVectorControlItemCPEvents_Event, System.IDisposable
+    internal sealed partial class IRendarioIntegerVectorControlItemCPEvents_EventProvider : IRendarioIntegerVectorControlItemCPEvents_Event, System.IDisposable
     {
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
         private System.Collections.ArrayList m_aEventSinkHelpers;
@@ -49,7 +49,7 @@ namespace Common3
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
-        public void add_OnValueChanged(IRendarioIntegerVectorControlItemCPEvents_OnValueChangedEventHandler A_1)
+        public event IRendarioIntegerVectorControlItemCPEvents_OnValueChangedEventHandler OnValueChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -64,7 +64,7 @@ namespace Common3
                 // sink before the sink goes into the list.
                 this.m_ConnectionPoint.Advise(iEventSinkHelper, out pdwCookie);
                 iEventSinkHelper.m_dwCookie = pdwCookie;
-                iEventSinkHelper.m_OnValueChangedDelegate = A_1;
+                iEventSinkHelper.m_OnValueChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(iEventSinkHelper);
             }
             finally
@@ -77,7 +77,7 @@ namespace Common3
         /// Detaches only the first sink whose delegate equals the handler; an unknown or null
         /// handler is ignored without error.
         /// </summary>
-        public void remove_OnValueChanged(IRendarioIntegerVectorControlItemCPEvents_OnValueChangedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -94,7 +94,7 @@ namespace Common3
                 while (true)
                 {
                     IRendarioIntegerVectorControlItemCPEvents_SinkHelper iEventSinkHelper = (IRendarioIntegerVectorControlItemCPEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                    if (iEventSinkHelper.m_OnValueChangedDelegate != null && iEventSinkHelper.m_OnValueChangedDelegate.Equals(A_1))
+                    if (iEventSinkHelper.m_OnValueChangedDelegate != null && iEventSinkHelper.m_OnValueChangedDelegate.Equals(value))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(iEventSinkHelper.m_dwCookie);
@@ -119,13 +119,13 @@ namespace Common3
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Same pattern as the value event, with the handler stored in the controllability slot of
         /// a fresh sink.
         /// </summary>
-        public void add_OnControllableChanged(IRendarioIntegerVectorControlItemCPEvents_OnControllableChangedEventHandler A_1)
+        public event IRendarioIntegerVectorControlItemCPEvents_OnControllableChangedEventHandler OnControllableChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -136,7 +136,7 @@ namespace Common3
                 int pdwCookie = 0;
                 this.m_ConnectionPoint.Advise(iEventSinkHelper, out pdwCookie);
                 iEventSinkHelper.m_dwCookie = pdwCookie;
-                iEventSinkHelper.m_OnControllableChangedDelegate = A_1;
+                iEventSinkHelper.m_OnControllableChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(iEventSinkHelper);
             }
             finally
@@ -149,7 +149,7 @@ namespace Common3
         /// Matches only on the controllability slot, so a handler that was added for another event
         /// is never detached here.
         /// </summary>
-        public void remove_OnControllableChanged(IRendarioIntegerVectorControlItemCPEvents_OnControllableChangedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -163,7 +163,7 @@ namespace Common3
                 while (true)
                 {
                     IRendarioIntegerVectorControlItemCPEvents_SinkHelper iEventSinkHelper = (IRendarioIntegerVectorControlItemCPEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                    if (iEventSinkHelper.m_OnControllableChangedDelegate != null && iEventSinkHelper.m_OnControllableChangedDelegate.Equals(A_1))
+                    if (iEventSinkHelper.m_OnControllableChangedDelegate != null && iEventSinkHelper.m_OnControllableChangedDelegate.Equals(value))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(iEventSinkHelper.m_dwCookie);
@@ -183,12 +183,12 @@ namespace Common3
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Same pattern as the value event, with the handler stored in the limits slot.
         /// </summary>
-        public void add_OnLimitsChanged(IRendarioIntegerVectorControlItemCPEvents_OnLimitsChangedEventHandler A_1)
+        public event IRendarioIntegerVectorControlItemCPEvents_OnLimitsChangedEventHandler OnLimitsChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -199,7 +199,7 @@ namespace Common3
                 int pdwCookie = 0;
                 this.m_ConnectionPoint.Advise(iEventSinkHelper, out pdwCookie);
                 iEventSinkHelper.m_dwCookie = pdwCookie;
-                iEventSinkHelper.m_OnLimitsChangedDelegate = A_1;
+                iEventSinkHelper.m_OnLimitsChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(iEventSinkHelper);
             }
             finally
@@ -212,7 +212,7 @@ namespace Common3
         /// Matches only on the limits slot; the other slots stay null on sinks that this method
         /// finds.
         /// </summary>
-        public void remove_OnLimitsChanged(IRendarioIntegerVectorControlItemCPEvents_OnLimitsChangedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -226,7 +226,7 @@ namespace Common3
                 while (true)
                 {
                     IRendarioIntegerVectorControlItemCPEvents_SinkHelper iEventSinkHelper = (IRendarioIntegerVectorControlItemCPEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                    if (iEventSinkHelper.m_OnLimitsChangedDelegate != null && iEventSinkHelper.m_OnLimitsChangedDelegate.Equals(A_1))
+                    if (iEventSinkHelper.m_OnLimitsChangedDelegate != null && iEventSinkHelper.m_OnLimitsChangedDelegate.Equals(value))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(iEventSinkHelper.m_dwCookie);
@@ -246,7 +246,7 @@ namespace Common3
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// The argument must implement IConnectionPointContainer, or the cast throws; no connection

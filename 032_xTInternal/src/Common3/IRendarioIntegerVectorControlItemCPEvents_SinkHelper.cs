@@ -1,3 +1,4 @@
+using xTInternal;
 namespace Common3
 {
 	/// <summary>

@@ -4,7 +4,7 @@ namespace Common3
     /// Same lazy, per-handler Advise scheme as the integer-vector provider, but with only value and
     /// controllability events.
     /// </summary>
-    internal sealed class IRendarioStringControlItemCPEvents_EventProvider : IRendarioStringControlItemCPEvents_Event, System.IDisposable
+    internal sealed partial class IRendarioStringControlItemCPEvents_EventProvider : IRendarioStringControlItemCPEvents_Event, System.IDisposable
     {
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
         private System.Collections.ArrayList m_aEventSinkHelpers;
@@ -42,7 +42,7 @@ namespace Common3
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
-        public void add_OnValueChanged(IRendarioStringControlItemCPEvents_OnValueChangedEventHandler A_1)
+        public event IRendarioStringControlItemCPEvents_OnValueChangedEventHandler OnValueChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -55,7 +55,7 @@ namespace Common3
                 // cookie.
                 this.m_ConnectionPoint.Advise(iEventSinkHelper, out pdwCookie);
                 iEventSinkHelper.m_dwCookie = pdwCookie;
-                iEventSinkHelper.m_OnValueChangedDelegate = A_1;
+                iEventSinkHelper.m_OnValueChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(iEventSinkHelper);
             }
             finally
@@ -68,7 +68,7 @@ namespace Common3
         /// Removes the first sink whose value delegate equals the handler, then unadvises its
         /// cookie.
         /// </summary>
-        public void remove_OnValueChanged(IRendarioStringControlItemCPEvents_OnValueChangedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -83,7 +83,7 @@ namespace Common3
                 while (true)
                 {
                     IRendarioStringControlItemCPEvents_SinkHelper iEventSinkHelper = (IRendarioStringControlItemCPEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                    if (iEventSinkHelper.m_OnValueChangedDelegate != null && iEventSinkHelper.m_OnValueChangedDelegate.Equals(A_1))
+                    if (iEventSinkHelper.m_OnValueChangedDelegate != null && iEventSinkHelper.m_OnValueChangedDelegate.Equals(value))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(iEventSinkHelper.m_dwCookie);
@@ -105,9 +105,9 @@ namespace Common3
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
-        public void add_OnControllableChanged(IRendarioStringControlItemCPEvents_OnControllableChangedEventHandler A_1)
+        public event IRendarioStringControlItemCPEvents_OnControllableChangedEventHandler OnControllableChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -118,7 +118,7 @@ namespace Common3
                 int pdwCookie = 0;
                 this.m_ConnectionPoint.Advise(iEventSinkHelper, out pdwCookie);
                 iEventSinkHelper.m_dwCookie = pdwCookie;
-                iEventSinkHelper.m_OnControllableChangedDelegate = A_1;
+                iEventSinkHelper.m_OnControllableChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(iEventSinkHelper);
             }
             finally
@@ -130,7 +130,7 @@ namespace Common3
         /// <summary>
         /// Looks only at the controllability slot; a value handler passed here is not matched.
         /// </summary>
-        public void remove_OnControllableChanged(IRendarioStringControlItemCPEvents_OnControllableChangedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -144,7 +144,7 @@ namespace Common3
                 while (true)
                 {
                     IRendarioStringControlItemCPEvents_SinkHelper iEventSinkHelper = (IRendarioStringControlItemCPEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                    if (iEventSinkHelper.m_OnControllableChangedDelegate != null && iEventSinkHelper.m_OnControllableChangedDelegate.Equals(A_1))
+                    if (iEventSinkHelper.m_OnControllableChangedDelegate != null && iEventSinkHelper.m_OnControllableChangedDelegate.Equals(value))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(iEventSinkHelper.m_dwCookie);
@@ -164,7 +164,7 @@ namespace Common3
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// The constructor only stores the container; Init runs on the first add.

@@ -29,7 +29,7 @@ namespace Common3
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 
-		public void add_OnValueChanged(IRendarioVariantControlItem3FCLEvents_OnValueChangedEventHandler A_1)
+		public event IRendarioVariantControlItem3FCLEvents_OnValueChangedEventHandler OnValueChanged { add
 		{
 			// The provider instance is the lock for all add, remove and Init steps.
 			Monitor.Enter(this);
@@ -45,7 +45,7 @@ namespace Common3
 				// leaves no stale entry.
 				this.m_ConnectionPoint.Advise(RendarioVariantControlItem3FCLEvents_SinkHelper, out num);
 				RendarioVariantControlItem3FCLEvents_SinkHelper.m_dwCookie = num;
-				RendarioVariantControlItem3FCLEvents_SinkHelper.m_OnValueChangedDelegate = A_1;
+				RendarioVariantControlItem3FCLEvents_SinkHelper.m_OnValueChangedDelegate = value;
 				this.m_aEventSinkHelpers.Add(RendarioVariantControlItem3FCLEvents_SinkHelper);
 			}
 			finally
@@ -57,7 +57,7 @@ namespace Common3
 		/// <summary>
 		/// Drops one matching helper per call; a handler added twice needs two removals.
 		/// </summary>
-		public void remove_OnValueChanged(IRendarioVariantControlItem3FCLEvents_OnValueChangedEventHandler A_1)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -73,7 +73,7 @@ namespace Common3
 							IRendarioVariantControlItem3FCLEvents_SinkHelper RendarioVariantControlItem3FCLEvents_SinkHelper = (IRendarioVariantControlItem3FCLEvents_SinkHelper)this.m_aEventSinkHelpers[num];
 							// Only helpers created for this same event have a non-null delegate of
 							// this kind.
-							if (RendarioVariantControlItem3FCLEvents_SinkHelper.m_OnValueChangedDelegate != null && RendarioVariantControlItem3FCLEvents_SinkHelper.m_OnValueChangedDelegate.Equals(A_1))
+							if (RendarioVariantControlItem3FCLEvents_SinkHelper.m_OnValueChangedDelegate != null && RendarioVariantControlItem3FCLEvents_SinkHelper.m_OnValueChangedDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(num);
 								this.m_ConnectionPoint.Unadvise(RendarioVariantControlItem3FCLEvents_SinkHelper.m_dwCookie);
@@ -98,9 +98,9 @@ namespace Common3
 			{
 				Monitor.Exit(this);
 			}
-		}
+		} }
 
-		public void add_OnControllableChanged(IRendarioVariantControlItem3FCLEvents_OnControllableChangedEventHandler A_1)
+		public event IRendarioVariantControlItem3FCLEvents_OnControllableChangedEventHandler OnControllableChanged { add
 		{
 			Monitor.Enter(this);
 			try
@@ -113,7 +113,7 @@ namespace Common3
 				int num = 0;
 				this.m_ConnectionPoint.Advise(RendarioVariantControlItem3FCLEvents_SinkHelper, out num);
 				RendarioVariantControlItem3FCLEvents_SinkHelper.m_dwCookie = num;
-				RendarioVariantControlItem3FCLEvents_SinkHelper.m_OnControllableChangedDelegate = A_1;
+				RendarioVariantControlItem3FCLEvents_SinkHelper.m_OnControllableChangedDelegate = value;
 				this.m_aEventSinkHelpers.Add(RendarioVariantControlItem3FCLEvents_SinkHelper);
 			}
 			finally
@@ -122,7 +122,7 @@ namespace Common3
 			}
 		}
 
-		public void remove_OnControllableChanged(IRendarioVariantControlItem3FCLEvents_OnControllableChangedEventHandler A_1)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -136,7 +136,7 @@ namespace Common3
 						do
 						{
 							IRendarioVariantControlItem3FCLEvents_SinkHelper RendarioVariantControlItem3FCLEvents_SinkHelper = (IRendarioVariantControlItem3FCLEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-							if (RendarioVariantControlItem3FCLEvents_SinkHelper.m_OnControllableChangedDelegate != null && RendarioVariantControlItem3FCLEvents_SinkHelper.m_OnControllableChangedDelegate.Equals(A_1))
+							if (RendarioVariantControlItem3FCLEvents_SinkHelper.m_OnControllableChangedDelegate != null && RendarioVariantControlItem3FCLEvents_SinkHelper.m_OnControllableChangedDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(num);
 								this.m_ConnectionPoint.Unadvise(RendarioVariantControlItem3FCLEvents_SinkHelper.m_dwCookie);
@@ -158,9 +158,9 @@ namespace Common3
 			{
 				Monitor.Exit(this);
 			}
-		}
+		} }
 
-		public void add_OnLimitsChanged(IRendarioVariantControlItem3FCLEvents_OnLimitsChangedEventHandler A_1)
+		public event IRendarioVariantControlItem3FCLEvents_OnLimitsChangedEventHandler OnLimitsChanged { add
 		{
 			Monitor.Enter(this);
 			try
@@ -173,7 +173,7 @@ namespace Common3
 				int num = 0;
 				this.m_ConnectionPoint.Advise(RendarioVariantControlItem3FCLEvents_SinkHelper, out num);
 				RendarioVariantControlItem3FCLEvents_SinkHelper.m_dwCookie = num;
-				RendarioVariantControlItem3FCLEvents_SinkHelper.m_OnLimitsChangedDelegate = A_1;
+				RendarioVariantControlItem3FCLEvents_SinkHelper.m_OnLimitsChangedDelegate = value;
 				this.m_aEventSinkHelpers.Add(RendarioVariantControlItem3FCLEvents_SinkHelper);
 			}
 			finally
@@ -182,7 +182,7 @@ namespace Common3
 			}
 		}
 
-		public void remove_OnLimitsChanged(IRendarioVariantControlItem3FCLEvents_OnLimitsChangedEventHandler A_1)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -196,7 +196,7 @@ namespace Common3
 						do
 						{
 							IRendarioVariantControlItem3FCLEvents_SinkHelper RendarioVariantControlItem3FCLEvents_SinkHelper = (IRendarioVariantControlItem3FCLEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-							if (RendarioVariantControlItem3FCLEvents_SinkHelper.m_OnLimitsChangedDelegate != null && RendarioVariantControlItem3FCLEvents_SinkHelper.m_OnLimitsChangedDelegate.Equals(A_1))
+							if (RendarioVariantControlItem3FCLEvents_SinkHelper.m_OnLimitsChangedDelegate != null && RendarioVariantControlItem3FCLEvents_SinkHelper.m_OnLimitsChangedDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(num);
 								this.m_ConnectionPoint.Unadvise(RendarioVariantControlItem3FCLEvents_SinkHelper.m_dwCookie);
@@ -218,7 +218,7 @@ namespace Common3
 			{
 				Monitor.Exit(this);
 			}
-		}
+		} }
 
 		/// <summary>
 		/// The argument must implement IConnectionPointContainer; the cast throws otherwise.

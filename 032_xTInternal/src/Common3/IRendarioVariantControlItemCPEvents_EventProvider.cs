@@ -38,7 +38,7 @@ namespace Common3
 		/// Creates one sink per handler, so adding the same delegate twice advises twice and needs
 		/// two removes.
 		/// </summary>
-		public void add_OnValueChanged(IRendarioVariantControlItemCPEvents_OnValueChangedEventHandler A_1)
+		public event IRendarioVariantControlItemCPEvents_OnValueChangedEventHandler OnValueChanged { add
 		{
             // Locks on the instance, so adds and removes for every event of this provider are
             // serialized together.
@@ -59,7 +59,7 @@ namespace Common3
                 eventSinkHelper.m_dwCookie = dwCookie;
                 // Only this event's delegate is set, so this sink forwards only this event and
                 // ignores the others on the interface.
-                eventSinkHelper.m_OnValueChangedDelegate = A_1;
+                eventSinkHelper.m_OnValueChangedDelegate = value;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally
@@ -72,7 +72,7 @@ namespace Common3
 		/// Removes the first sink whose delegate equals the handler. A handler that was never
 		/// added, or a call after the last remove, does nothing.
 		/// </summary>
-		public void remove_OnValueChanged(IRendarioVariantControlItemCPEvents_OnValueChangedEventHandler A_1)
+		remove
 		{
 		    Monitor.Enter(this);
 
@@ -89,7 +89,7 @@ namespace Common3
                         // A sink made for another event on this interface has a null delegate for
                         // this one, so it is skipped.
                         if ((null != eventSinkHelper.m_OnValueChangedDelegate)
-                            && (eventSinkHelper.m_OnValueChangedDelegate.Equals(A_1)))
+                            && (eventSinkHelper.m_OnValueChangedDelegate.Equals(value)))
                         {
                             // Breaking right after RemoveAt keeps the loop safe even though it is
                             // bounded by the count taken before the removal.
@@ -117,12 +117,12 @@ namespace Common3
             {
                 Monitor.Exit(this);
             }
-		}
+		} }
 		/// <summary>
 		/// Same pattern as add_OnValueChanged, but this sink carries only the controllable-changed
 		/// delegate.
 		/// </summary>
-		public void add_OnControllableChanged(IRendarioVariantControlItemCPEvents_OnControllableChangedEventHandler A_1)
+		public event IRendarioVariantControlItemCPEvents_OnControllableChangedEventHandler OnControllableChanged { add
 		{
             Monitor.Enter(this);
 
@@ -137,7 +137,7 @@ namespace Common3
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(eventSinkHelper, out dwCookie);
                 eventSinkHelper.m_dwCookie = dwCookie;
-                eventSinkHelper.m_OnControllableChangedDelegate = A_1;
+                eventSinkHelper.m_OnControllableChangedDelegate = value;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally
@@ -150,7 +150,7 @@ namespace Common3
 		/// Same matching and teardown as remove_OnValueChanged. The last sink of any event releases
 		/// the shared connection point.
 		/// </summary>
-		public void remove_OnControllableChanged(IRendarioVariantControlItemCPEvents_OnControllableChangedEventHandler A_1)
+		remove
 		{
 		    Monitor.Enter(this);
 
@@ -164,7 +164,7 @@ namespace Common3
                     {
                         IRendarioVariantControlItemCPEvents_SinkHelper eventSinkHelper = (IRendarioVariantControlItemCPEvents_SinkHelper)m_aEventSinkHelpers[i];
                         if ((null != eventSinkHelper.m_OnControllableChangedDelegate)
-                            && (eventSinkHelper.m_OnControllableChangedDelegate.Equals(A_1)))
+                            && (eventSinkHelper.m_OnControllableChangedDelegate.Equals(value)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -185,11 +185,11 @@ namespace Common3
             {
                 Monitor.Exit(this);
             }
-		}
+		} }
 		/// <summary>
 		/// Same pattern as add_OnValueChanged, for limit changes.
 		/// </summary>
-		public void add_OnLimitsChanged(IRendarioVariantControlItemCPEvents_OnLimitsChangedEventHandler A_1)
+		public event IRendarioVariantControlItemCPEvents_OnLimitsChangedEventHandler OnLimitsChanged { add
 		{
 		    Monitor.Enter(this);
 
@@ -204,7 +204,7 @@ namespace Common3
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(eventSinkHelper, out dwCookie);
                 eventSinkHelper.m_dwCookie = dwCookie;
-                eventSinkHelper.m_OnLimitsChangedDelegate = A_1;
+                eventSinkHelper.m_OnLimitsChangedDelegate = value;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally
@@ -216,7 +216,7 @@ namespace Common3
 		/// <summary>
 		/// Same as remove_OnValueChanged, matching on the limits delegate.
 		/// </summary>
-		public void remove_OnLimitsChanged(IRendarioVariantControlItemCPEvents_OnLimitsChangedEventHandler A_1)
+		remove
 		{
  		    Monitor.Enter(this);
 
@@ -230,7 +230,7 @@ namespace Common3
                     {
                         IRendarioVariantControlItemCPEvents_SinkHelper eventSinkHelper = (IRendarioVariantControlItemCPEvents_SinkHelper)m_aEventSinkHelpers[i];
                         if ((null != eventSinkHelper.m_OnLimitsChangedDelegate)
-                            && (eventSinkHelper.m_OnLimitsChangedDelegate.Equals(A_1)))
+                            && (eventSinkHelper.m_OnLimitsChangedDelegate.Equals(value)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -251,7 +251,7 @@ namespace Common3
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
 		/// <summary>
 		/// The cast throws InvalidCastException if the object is not a connection point container.

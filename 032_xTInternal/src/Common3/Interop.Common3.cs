@@ -162,7 +162,7 @@ namespace Common3
 		/// <param name="A_1">
 		/// .NET delegate of type Common3.IRendarioIntegerVectorControlItem3FCLEvents_OnValueChangedEventHandler.
 		/// </param>
-		public void add_OnValueChanged( Common3.IRendarioIntegerVectorControlItem3FCLEvents_OnValueChangedEventHandler A_1)
+		public event Common3.IRendarioIntegerVectorControlItem3FCLEvents_OnValueChangedEventHandler OnValueChanged { add
 		{			
 			// One lock on the provider serialises all add and remove methods, because they share
 			// the connection point and the list.
@@ -189,7 +189,7 @@ namespace Common3
 				pSinkHelper.m_dwCookie = nCookie;
 				// Set after Advise. A callback arriving in between is ignored because the delegate
 				// is still null.
-				pSinkHelper.m_OnValueChangedDelegate = A_1;
+				pSinkHelper.m_OnValueChangedDelegate = value;
 				// Keep track of the sink helpers
 				m_aEventSinkHelpers.Add( pSinkHelper);
 			}
@@ -206,7 +206,7 @@ namespace Common3
         /// <param name="A_1">
         /// .NET delegate of type Common3.IRendarioIntegerVectorControlItem3FCLEvents_OnValueChangedEventHandler.
         /// </param>
-		public void remove_OnValueChanged( Common3.IRendarioIntegerVectorControlItem3FCLEvents_OnValueChangedEventHandler A_1)
+		remove
 		{			
 			// Same lock as the add methods.
 			System.Threading.Monitor.Enter(this);
@@ -225,7 +225,7 @@ namespace Common3
 						// it.
 						Common3.IRendarioIntegerVectorControlItem3FCLEvents_SinkHelper pSinkHelper = (Common3.IRendarioIntegerVectorControlItem3FCLEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
 						// There may be more than one subscription using the same delegate.
-						if (pSinkHelper.m_OnValueChangedDelegate != null && pSinkHelper.m_OnValueChangedDelegate.Equals( A_1))
+						if (pSinkHelper.m_OnValueChangedDelegate != null && pSinkHelper.m_OnValueChangedDelegate.Equals( value))
 						{
 							// It is essential that the helper object is removed from the collection.
 							// This will decrease the reference count and will enable it to be garbage
@@ -257,7 +257,7 @@ namespace Common3
 				// Released on every path, including the early return.
 				System.Threading.Monitor.Exit(this);
 			}
-		}										
+		} }										
 
 		/// <summary>
 		/// Starts the delivery of OnControllableChanged events to the given delegate.
@@ -265,7 +265,7 @@ namespace Common3
 		/// <param name="A_1">
 		/// .NET delegate of type Common3.IRendarioIntegerVectorControlItem3FCLEvents_OnControllableChangedEventHandler.
 		/// </param>
-		public void add_OnControllableChanged( Common3.IRendarioIntegerVectorControlItem3FCLEvents_OnControllableChangedEventHandler A_1)
+		public event Common3.IRendarioIntegerVectorControlItem3FCLEvents_OnControllableChangedEventHandler OnControllableChanged { add
 		{			
 			// Shared lock.
 			System.Threading.Monitor.Enter(this);
@@ -290,7 +290,7 @@ namespace Common3
 				// Kept for Unadvise.
 				pSinkHelper.m_dwCookie = nCookie;
 				// Only OnControllableChanged is forwarded by this helper.
-				pSinkHelper.m_OnControllableChangedDelegate = A_1;
+				pSinkHelper.m_OnControllableChangedDelegate = value;
 				// Keep track of the sink helpers
 				m_aEventSinkHelpers.Add( pSinkHelper);
 			}
@@ -307,7 +307,7 @@ namespace Common3
         /// <param name="A_1">
         /// .NET delegate of type Common3.IRendarioIntegerVectorControlItem3FCLEvents_OnControllableChangedEventHandler.
         /// </param>
-		public void remove_OnControllableChanged( Common3.IRendarioIntegerVectorControlItem3FCLEvents_OnControllableChangedEventHandler A_1)
+		remove
 		{			
 			// Same lock.
 			System.Threading.Monitor.Enter(this);
@@ -324,7 +324,7 @@ namespace Common3
 						// Helpers for other event kinds fail the null-delegate test below.
 						Common3.IRendarioIntegerVectorControlItem3FCLEvents_SinkHelper pSinkHelper = (Common3.IRendarioIntegerVectorControlItem3FCLEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
 						// There may be more than one subscription using the same delegate.
-						if (pSinkHelper.m_OnControllableChangedDelegate != null && pSinkHelper.m_OnControllableChangedDelegate.Equals( A_1))
+						if (pSinkHelper.m_OnControllableChangedDelegate != null && pSinkHelper.m_OnControllableChangedDelegate.Equals( value))
 						{
 							// It is essential that the helper object is removed from the collection.
 							// This will decrease the reference count and will enable it to be garbage
@@ -355,7 +355,7 @@ namespace Common3
 				// Released on all paths.
 				System.Threading.Monitor.Exit(this);
 			}
-		}										
+		} }										
 
 		/// <summary>
 		/// Starts the delivery of OnLimitsChanged events to the given delegate.
@@ -363,7 +363,7 @@ namespace Common3
 		/// <param name="A_1">
 		/// .NET delegate of type Common3.IRendarioIntegerVectorControlItem3FCLEvents_OnLimitsChangedEventHandler.
 		/// </param>
-		public void add_OnLimitsChanged( Common3.IRendarioIntegerVectorControlItem3FCLEvents_OnLimitsChangedEventHandler A_1)
+		public event Common3.IRendarioIntegerVectorControlItem3FCLEvents_OnLimitsChangedEventHandler OnLimitsChanged { add
 		{			
 			// Shared lock.
 			System.Threading.Monitor.Enter(this);
@@ -388,7 +388,7 @@ namespace Common3
 				// Kept for Unadvise.
 				pSinkHelper.m_dwCookie = nCookie;
 				// Only OnLimitsChanged is forwarded.
-				pSinkHelper.m_OnLimitsChangedDelegate = A_1;
+				pSinkHelper.m_OnLimitsChangedDelegate = value;
 				// Keep track of the sink helpers
 				m_aEventSinkHelpers.Add( pSinkHelper);
 			}
@@ -405,7 +405,7 @@ namespace Common3
         /// <param name="A_1">
         /// .NET delegate of type Common3.IRendarioIntegerVectorControlItem3FCLEvents_OnLimitsChangedEventHandler.
         /// </param>
-		public void remove_OnLimitsChanged( Common3.IRendarioIntegerVectorControlItem3FCLEvents_OnLimitsChangedEventHandler A_1)
+		remove
 		{			
 			// Same lock.
 			System.Threading.Monitor.Enter(this);
@@ -423,7 +423,7 @@ namespace Common3
 						// twice needs two removes.
 						Common3.IRendarioIntegerVectorControlItem3FCLEvents_SinkHelper pSinkHelper = (Common3.IRendarioIntegerVectorControlItem3FCLEvents_SinkHelper)m_aEventSinkHelpers[nIndex];
 						// There may be more than one subscription using the same delegate.
-						if (pSinkHelper.m_OnLimitsChangedDelegate != null && pSinkHelper.m_OnLimitsChangedDelegate.Equals( A_1))
+						if (pSinkHelper.m_OnLimitsChangedDelegate != null && pSinkHelper.m_OnLimitsChangedDelegate.Equals( value))
 						{
 							// It is essential that the helper object is removed from the collection.
 							// This will decrease the reference count and will enable it to be garbage
@@ -454,7 +454,7 @@ namespace Common3
 				// Released on all paths.
 				System.Threading.Monitor.Exit(this);
 			}
-		}										
+		} }										
 
 		/// <summary>
 		///Release resources 
@@ -497,7 +497,7 @@ namespace Common3
 		/// <summary>
 		/// Called by native code.
 		/// </summary>
-		public void OnValueChanged( Common3.enumRendarioCIValue A_1,  int A_2)
+		public void OnValueChanged( xTInternal.enumRendarioCIValue A_1,  int A_2)
 		{
 			// Every advised helper receives every event. Only the helper whose delegate is set
 			// forwards it.

@@ -4,6 +4,7 @@ namespace Common3
 {
     using System;
     using System.Runtime.InteropServices;
+    using xTInternal;
     
     
     internal sealed partial class IRendarioStateControlItemCPEvents_EventProvider : IRendarioStateControlItemCPEvents_Event, System.IDisposable
@@ -64,7 +65,7 @@ namespace Common3
         /// Every add advises a new sink, even for a handler already added. Adding the same delegate
         /// twice gives two server callbacks per event, and it then takes two removes to stop them.
         /// </summary>
-        public void add_OnValueChanged(IRendarioStateControlItemCPEvents_OnValueChangedEventHandler A_1)
+        public event IRendarioStateControlItemCPEvents_OnValueChangedEventHandler OnValueChanged { add
         {
             // lock(this) serializes all add and remove calls on this provider. Lazy init, Advise
             // and list updates therefore cannot interleave.
@@ -84,7 +85,7 @@ namespace Common3
                 SinkHelper.m_dwCookie = dwCookie;
                 // Each helper carries exactly one delegate. The others stay null, so this sink
                 // ignores the events of other kinds that the server also sends it.
-                SinkHelper.m_OnValueChangedDelegate = A_1;
+                SinkHelper.m_OnValueChangedDelegate = value;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
         }
@@ -93,7 +94,7 @@ namespace Common3
         /// Removes only the first helper whose value-changed delegate equals A_1. A handler that
         /// was never added, or a list that is null, makes this a no-op.
         /// </summary>
-        public void remove_OnValueChanged(IRendarioStateControlItemCPEvents_OnValueChangedEventHandler A_1)
+        remove
         {
             lock (this)
             {
@@ -108,7 +109,7 @@ namespace Common3
                         // Delegate Equals matches on the same target and method. A different
                         // delegate instance wrapping the same method still matches.
                         if (((SinkHelper.m_OnValueChangedDelegate != null) 
-                                    && SinkHelper.m_OnValueChangedDelegate.Equals(A_1)))
+                                    && SinkHelper.m_OnValueChangedDelegate.Equals(value)))
                         {
                             // The helper is removed from the list before Unadvise. If Unadvise
                             // throws, the helper is already forgotten and will not be matched
@@ -133,12 +134,12 @@ namespace Common3
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Same pattern as add_OnValueChanged. This sink forwards only controllable-changed events.
         /// </summary>
-        public void add_OnControllableChanged(IRendarioStateControlItemCPEvents_OnControllableChangedEventHandler A_1)
+        public event IRendarioStateControlItemCPEvents_OnControllableChangedEventHandler OnControllableChanged { add
         {
             lock (this)
             {
@@ -150,7 +151,7 @@ namespace Common3
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
                 SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_OnControllableChangedDelegate = A_1;
+                SinkHelper.m_OnControllableChangedDelegate = value;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
         }
@@ -159,7 +160,7 @@ namespace Common3
         /// Tearing down after removing this handler also drops the shared connection point used by
         /// the other event kinds. That only happens when no helper of any kind is left.
         /// </summary>
-        public void remove_OnControllableChanged(IRendarioStateControlItemCPEvents_OnControllableChangedEventHandler A_1)
+        remove
         {
             lock (this)
             {
@@ -170,7 +171,7 @@ namespace Common3
                     {
                         IRendarioStateControlItemCPEvents_SinkHelper SinkHelper = ((IRendarioStateControlItemCPEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((SinkHelper.m_OnControllableChangedDelegate != null) 
-                                    && SinkHelper.m_OnControllableChangedDelegate.Equals(A_1)))
+                                    && SinkHelper.m_OnControllableChangedDelegate.Equals(value)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
@@ -189,13 +190,13 @@ namespace Common3
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Separate Advise per handler. Limits events reach only helpers whose limits delegate is
         /// set.
         /// </summary>
-        public void add_OnLimitsChanged(IRendarioStateControlItemCPEvents_OnLimitsChangedEventHandler A_1)
+        public event IRendarioStateControlItemCPEvents_OnLimitsChangedEventHandler OnLimitsChanged { add
         {
             lock (this)
             {
@@ -207,7 +208,7 @@ namespace Common3
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
                 SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_OnLimitsChangedDelegate = A_1;
+                SinkHelper.m_OnLimitsChangedDelegate = value;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
         }
@@ -215,7 +216,7 @@ namespace Common3
         /// <summary>
         /// Only the first matching limits helper is removed per call.
         /// </summary>
-        public void remove_OnLimitsChanged(IRendarioStateControlItemCPEvents_OnLimitsChangedEventHandler A_1)
+        remove
         {
             lock (this)
             {
@@ -226,7 +227,7 @@ namespace Common3
                     {
                         IRendarioStateControlItemCPEvents_SinkHelper SinkHelper = ((IRendarioStateControlItemCPEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((SinkHelper.m_OnLimitsChangedDelegate != null) 
-                                    && SinkHelper.m_OnLimitsChangedDelegate.Equals(A_1)))
+                                    && SinkHelper.m_OnLimitsChangedDelegate.Equals(value)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
@@ -242,13 +243,13 @@ namespace Common3
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Adds a state-status handler through its own advised sink. That sink's cookie is kept for
         /// the matching remove.
         /// </summary>
-        public void add_OnStateStatusChanged(IRendarioStateControlItemCPEvents_OnStateStatusChangedEventHandler A_1)
+        public event IRendarioStateControlItemCPEvents_OnStateStatusChangedEventHandler OnStateStatusChanged { add
         {
             lock (this)
             {
@@ -260,7 +261,7 @@ namespace Common3
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
                 SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_OnStateStatusChangedDelegate = A_1;
+                SinkHelper.m_OnStateStatusChangedDelegate = value;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
         }
@@ -269,7 +270,7 @@ namespace Common3
         /// The last matching remove releases the connection point exactly as in the other remove
         /// methods.
         /// </summary>
-        public void remove_OnStateStatusChanged(IRendarioStateControlItemCPEvents_OnStateStatusChangedEventHandler A_1)
+        remove
         {
             lock (this)
             {
@@ -280,7 +281,7 @@ namespace Common3
                     {
                         IRendarioStateControlItemCPEvents_SinkHelper SinkHelper = ((IRendarioStateControlItemCPEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((SinkHelper.m_OnStateStatusChangedDelegate != null) 
-                                    && SinkHelper.m_OnStateStatusChangedDelegate.Equals(A_1)))
+                                    && SinkHelper.m_OnStateStatusChangedDelegate.Equals(value)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
@@ -296,7 +297,7 @@ namespace Common3
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         ///Class IRendarioStateControlItemCPEvents_EventProvider constructor</summary>
@@ -364,7 +365,7 @@ namespace Common3
         /// <summary>
         /// New sink per call. Duplicate adds produce duplicate callbacks.
         /// </summary>
-        public void add_OnValueChanged(IRendarioControlItemCPEvents_OnValueChangedEventHandler A_1)
+        public event IRendarioControlItemCPEvents_OnValueChangedEventHandler OnValueChanged { add
         {
             lock (this)
             {
@@ -376,7 +377,7 @@ namespace Common3
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
                 SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_OnValueChangedDelegate = A_1;
+                SinkHelper.m_OnValueChangedDelegate = value;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
         }
@@ -385,7 +386,7 @@ namespace Common3
         /// A remove with no matching helper leaves both the list and the connection point
         /// untouched.
         /// </summary>
-        public void remove_OnValueChanged(IRendarioControlItemCPEvents_OnValueChangedEventHandler A_1)
+        remove
         {
             lock (this)
             {
@@ -396,7 +397,7 @@ namespace Common3
                     {
                         IRendarioControlItemCPEvents_SinkHelper SinkHelper = ((IRendarioControlItemCPEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((SinkHelper.m_OnValueChangedDelegate != null) 
-                                    && SinkHelper.m_OnValueChangedDelegate.Equals(A_1)))
+                                    && SinkHelper.m_OnValueChangedDelegate.Equals(value)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
@@ -416,9 +417,9 @@ namespace Common3
                     }
                 }
             }
-        }
+        } }
         
-        public void add_OnControllableChanged(IRendarioControlItemCPEvents_OnControllableChangedEventHandler A_1)
+        public event IRendarioControlItemCPEvents_OnControllableChangedEventHandler OnControllableChanged { add
         {
             lock (this)
             {
@@ -430,12 +431,12 @@ namespace Common3
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
                 SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_OnControllableChangedDelegate = A_1;
+                SinkHelper.m_OnControllableChangedDelegate = value;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
         }
         
-        public void remove_OnControllableChanged(IRendarioControlItemCPEvents_OnControllableChangedEventHandler A_1)
+        remove
         {
             lock (this)
             {
@@ -446,7 +447,7 @@ namespace Common3
                     {
                         IRendarioControlItemCPEvents_SinkHelper SinkHelper = ((IRendarioControlItemCPEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((SinkHelper.m_OnControllableChangedDelegate != null) 
-                                    && SinkHelper.m_OnControllableChangedDelegate.Equals(A_1)))
+                                    && SinkHelper.m_OnControllableChangedDelegate.Equals(value)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
@@ -462,9 +463,9 @@ namespace Common3
                     }
                 }
             }
-        }
+        } }
         
-        public void add_OnLimitsChanged(IRendarioControlItemCPEvents_OnLimitsChangedEventHandler A_1)
+        public event IRendarioControlItemCPEvents_OnLimitsChangedEventHandler OnLimitsChanged { add
         {
             lock (this)
             {
@@ -476,12 +477,12 @@ namespace Common3
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
                 SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_OnLimitsChangedDelegate = A_1;
+                SinkHelper.m_OnLimitsChangedDelegate = value;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
         }
         
-        public void remove_OnLimitsChanged(IRendarioControlItemCPEvents_OnLimitsChangedEventHandler A_1)
+        remove
         {
             lock (this)
             {
@@ -492,7 +493,7 @@ namespace Common3
                     {
                         IRendarioControlItemCPEvents_SinkHelper SinkHelper = ((IRendarioControlItemCPEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((SinkHelper.m_OnLimitsChangedDelegate != null) 
-                                    && SinkHelper.m_OnLimitsChangedDelegate.Equals(A_1)))
+                                    && SinkHelper.m_OnLimitsChangedDelegate.Equals(value)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
@@ -508,13 +509,13 @@ namespace Common3
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Sensitivity events go only to helpers whose sensitivity delegate is set. Other helpers
         /// on the same connection point ignore them.
         /// </summary>
-        public void add_OnSensitivityChanged(IRendarioControlItemCPEvents_OnSensitivityChangedEventHandler A_1)
+        public event IRendarioControlItemCPEvents_OnSensitivityChangedEventHandler OnSensitivityChanged { add
         {
             lock (this)
             {
@@ -526,7 +527,7 @@ namespace Common3
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
                 SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_OnSensitivityChangedDelegate = A_1;
+                SinkHelper.m_OnSensitivityChangedDelegate = value;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
         }
@@ -535,7 +536,7 @@ namespace Common3
         /// Same teardown rule: the connection point is released only when the removed helper was
         /// the last one of any kind.
         /// </summary>
-        public void remove_OnSensitivityChanged(IRendarioControlItemCPEvents_OnSensitivityChangedEventHandler A_1)
+        remove
         {
             lock (this)
             {
@@ -546,7 +547,7 @@ namespace Common3
                     {
                         IRendarioControlItemCPEvents_SinkHelper SinkHelper = ((IRendarioControlItemCPEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((SinkHelper.m_OnSensitivityChangedDelegate != null) 
-                                    && SinkHelper.m_OnSensitivityChangedDelegate.Equals(A_1)))
+                                    && SinkHelper.m_OnSensitivityChangedDelegate.Equals(value)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
@@ -562,7 +563,7 @@ namespace Common3
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         ///Class IRendarioControlItemCPEvents_EventProvider constructor</summary>
@@ -699,7 +700,7 @@ namespace Common3
         /// <summary>
         /// Each add advises a separate sink. The int arguments reach the handler unchanged.
         /// </summary>
-        public void add_OnValueChanged(IRendarioBooleanControlItem3FCLEvents_OnValueChangedEventHandler A_1)
+        public event IRendarioBooleanControlItem3FCLEvents_OnValueChangedEventHandler OnValueChanged { add
         {
             lock (this)
             {
@@ -711,7 +712,7 @@ namespace Common3
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
                 SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_OnValueChangedDelegate = A_1;
+                SinkHelper.m_OnValueChangedDelegate = value;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
         }
@@ -720,7 +721,7 @@ namespace Common3
         /// Only the first equal delegate is removed. Call once per earlier add to fully
         /// unsubscribe.
         /// </summary>
-        public void remove_OnValueChanged(IRendarioBooleanControlItem3FCLEvents_OnValueChangedEventHandler A_1)
+        remove
         {
             lock (this)
             {
@@ -731,7 +732,7 @@ namespace Common3
                     {
                         IRendarioBooleanControlItem3FCLEvents_SinkHelper SinkHelper = ((IRendarioBooleanControlItem3FCLEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((SinkHelper.m_OnValueChangedDelegate != null) 
-                                    && SinkHelper.m_OnValueChangedDelegate.Equals(A_1)))
+                                    && SinkHelper.m_OnValueChangedDelegate.Equals(value)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
@@ -751,9 +752,9 @@ namespace Common3
                     }
                 }
             }
-        }
+        } }
         
-        public void add_OnControllableChanged(IRendarioBooleanControlItem3FCLEvents_OnControllableChangedEventHandler A_1)
+        public event IRendarioBooleanControlItem3FCLEvents_OnControllableChangedEventHandler OnControllableChanged { add
         {
             lock (this)
             {
@@ -765,7 +766,7 @@ namespace Common3
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(SinkHelper, out dwCookie);
                 SinkHelper.m_dwCookie = dwCookie;
-                SinkHelper.m_OnControllableChangedDelegate = A_1;
+                SinkHelper.m_OnControllableChangedDelegate = value;
                 m_aEventSinkHelpers.Add(SinkHelper);
             }
         }
@@ -774,7 +775,7 @@ namespace Common3
         /// Removing the last controllable handler also ends value-changed delivery only if no value
         /// helper remains. Otherwise the connection stays.
         /// </summary>
-        public void remove_OnControllableChanged(IRendarioBooleanControlItem3FCLEvents_OnControllableChangedEventHandler A_1)
+        remove
         {
             lock (this)
             {
@@ -785,7 +786,7 @@ namespace Common3
                     {
                         IRendarioBooleanControlItem3FCLEvents_SinkHelper SinkHelper = ((IRendarioBooleanControlItem3FCLEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((SinkHelper.m_OnControllableChangedDelegate != null) 
-                                    && SinkHelper.m_OnControllableChangedDelegate.Equals(A_1)))
+                                    && SinkHelper.m_OnControllableChangedDelegate.Equals(value)))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
@@ -801,7 +802,7 @@ namespace Common3
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         ///Class IRendarioBooleanControlItem3FCLEvents_EventProvider constructor</summary>

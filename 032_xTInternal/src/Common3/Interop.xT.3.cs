@@ -1,5 +1,6 @@
 namespace Common3 {
     using System.Runtime.CompilerServices;
+    using xTInternal;
     
     
     /// <summary>
@@ -13,7 +14,7 @@ namespace Common3 {
     [System.Runtime.InteropServices.GuidAttribute("0DAD0FB2-D03A-11D4-A7D3-00C04F9D47EF")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("Common3.IRendarioControlItemCPEvents\0")]
-    public class CoRendarioFloatControlItemCPClass : IRendarioFloatControlItem3, CoRendarioFloatControlItemCP, IRendarioControlItemCPEvents_Event, IRendarioControlItem3, IRendarioControlItemString {
+    public partial class CoRendarioFloatControlItemCPClass : IRendarioFloatControlItem3, CoRendarioFloatControlItemCP, IRendarioControlItemCPEvents_Event, IRendarioControlItem3, IRendarioControlItemString {
         
         /// <summary>
         /// Sets the value with the given style. Failures come back as COM HRESULTs, which the
@@ -91,7 +92,7 @@ namespace Common3 {
     [System.Runtime.InteropServices.GuidAttribute("FB75FC22-D032-11D4-A7D3-00C04F9D47EF")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("Common3.IRendarioControlItemCPEvents\0")]
-    public class CoRendarioFloatControlItemClass : IRendarioFloatControlItem3, CoRendarioFloatControlItem, IRendarioControlItemCPEvents_Event, IRendarioControlItem3, IRendarioControlItemString, IRendarioControlItemFCLEvents {
+    public class CoRendarioFloatControlItemClass : IRendarioFloatControlItem3, CoRendarioFloatControlItem, IRendarioControlItem3, IRendarioControlItemString, IRendarioControlItemFCLEvents {
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern  void SetTargetValue([System.Runtime.InteropServices.In()] enumRendarioCISetStyle Style, [System.Runtime.InteropServices.In()] double Value) ;
@@ -164,7 +165,7 @@ namespace Common3 {
     [System.Runtime.InteropServices.GuidAttribute("FB75FC26-D032-11D4-A7D3-00C04F9D47EF")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("Common3.IRendarioControlItemFCLEvents\0")]
-    public class CoRendarioFloatControlItemFCLClass : IRendarioFloatControlItem3, CoRendarioFloatControlItemFCL, IRendarioControlItemFCLEvents_Event, IRendarioControlItem3, IRendarioControlItemString {
+    public partial class CoRendarioFloatControlItemFCLClass : IRendarioFloatControlItem3, CoRendarioFloatControlItemFCL, IRendarioControlItemFCLEvents_Event, IRendarioControlItem3, IRendarioControlItemString {
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern  void SetTargetValue([System.Runtime.InteropServices.In()] enumRendarioCISetStyle Style, [System.Runtime.InteropServices.In()] double Value) ;
@@ -211,7 +212,7 @@ namespace Common3 {
     [System.Runtime.InteropServices.GuidAttribute("E16B1DF4-CCC3-4D6D-B6BA-9DCC36BEA41D")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("Common3.IRendarioControlItemCPEvents\0")]
-    public class CoRendarioFloatVectorControlItemClass : IRendarioFloatVectorControlItem3, CoRendarioFloatVectorControlItem, IRendarioControlItemCPEvents_Event, IRendarioControlItem3, IRendarioControlItemString, IRendarioControlItemFCLEvents {
+    public class CoRendarioFloatVectorControlItemClass : IRendarioFloatVectorControlItem3, CoRendarioFloatVectorControlItem, IRendarioControlItem3, IRendarioControlItemString, IRendarioControlItemFCLEvents {
         
         /// <summary>
         /// Element count for the buffers below. Size arrays from this before calling
@@ -291,7 +292,7 @@ namespace Common3 {
     [System.Runtime.InteropServices.GuidAttribute("79AF8326-07AB-41A2-89B1-53F5FDFE0F48")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("Common3.IRendarioFloatVectorControlItemCPEvents\0")]
-    public class CoRendarioFloatVectorControlItemCPClass : IRendarioFloatVectorControlItem3, CoRendarioFloatVectorControlItemCP, IRendarioFloatVectorControlItemCPEvents_Event, IRendarioControlItem3, IRendarioControlItemString {
+    public partial class CoRendarioFloatVectorControlItemCPClass : IRendarioFloatVectorControlItem3, CoRendarioFloatVectorControlItemCP, IRendarioFloatVectorControlItemCPEvents_Event, IRendarioControlItem3, IRendarioControlItemString {
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern  int GetNumberOfIndexes() ;
@@ -341,7 +342,7 @@ namespace Common3 {
     [System.Runtime.InteropServices.GuidAttribute("29A14FFF-3A0B-4887-96E5-6E7FEEE3FA65")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("Common3.IRendarioControlItemCPEvents\0")]
-    public class CoRendarioByteVectorControlItemClass : IRendarioByteVectorControlItem3, CoRendarioByteVectorControlItem, IRendarioControlItemCPEvents_Event, IRendarioControlItem3, IRendarioControlItemString, IRendarioControlItemFCLEvents {
+    public class CoRendarioByteVectorControlItemClass : IRendarioByteVectorControlItem3, CoRendarioByteVectorControlItem, IRendarioControlItem3, IRendarioControlItemString, IRendarioControlItemFCLEvents {
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern  int GetNumberOfIndexes() ;
@@ -413,7 +414,7 @@ namespace Common3 {
     [System.Runtime.InteropServices.GuidAttribute("00E392C7-A68E-4769-9B6B-43D22400A53E")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("Common3.IRendarioByteVectorControlItem3FCLEvents\0")]
-    public class CoRendarioByteVectorControlItemFCLClass : IRendarioByteVectorControlItem3, CoRendarioByteVectorControlItemFCL, IRendarioByteVectorControlItem3FCLEvents_Event, IRendarioControlItem3, IRendarioControlItemString {
+    public partial class CoRendarioByteVectorControlItemFCLClass : IRendarioByteVectorControlItem3, CoRendarioByteVectorControlItemFCL, IRendarioByteVectorControlItem3FCLEvents_Event, IRendarioControlItem3, IRendarioControlItemString {
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern  int GetNumberOfIndexes() ;

@@ -43,7 +43,7 @@ namespace Common3
         /// Each add makes its own sink and its own Advise call, so one handler maps to one cookie.
         /// Adding the same handler twice gives two sinks, and it is raised twice per event.
         /// </summary>
-        public void add_OnValueChanged(IRendarioBooleanControlItemCPEvents_OnValueChangedEventHandler A_1)
+        public event IRendarioBooleanControlItemCPEvents_OnValueChangedEventHandler OnValueChanged { add
         {
             // Locking on this serializes every add and remove on this provider. Init, Advise and
             // the list update happen together, so two threads can never both call Init.
@@ -63,7 +63,7 @@ namespace Common3
                 ifeiBooleanControlItemCPEvents_SinkHelper.m_dwCookie = dwCookie;
                 // Only this one delegate field is set. The sink gets every event of the interface,
                 // but its other handlers stay null and those calls do nothing.
-                ifeiBooleanControlItemCPEvents_SinkHelper.m_OnValueChangedDelegate = A_1;
+                ifeiBooleanControlItemCPEvents_SinkHelper.m_OnValueChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(ifeiBooleanControlItemCPEvents_SinkHelper);
             }
             finally
@@ -77,7 +77,7 @@ namespace Common3
         /// equality compares target and method, so a new delegate built from the same method also
         /// matches. With no subscriptions the list is null and the call does nothing.
         /// </summary>
-        public void remove_OnValueChanged(IRendarioBooleanControlItemCPEvents_OnValueChangedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -94,7 +94,7 @@ namespace Common3
                         // Sinks made for other events of this interface hold null here and are
                         // skipped. An unsubscribe therefore never detaches another event's
                         // handler.
-                        if (ifeiBooleanControlItemCPEvents_SinkHelper.m_OnValueChangedDelegate != null && ifeiBooleanControlItemCPEvents_SinkHelper.m_OnValueChangedDelegate.Equals(A_1))
+                        if (ifeiBooleanControlItemCPEvents_SinkHelper.m_OnValueChangedDelegate != null && ifeiBooleanControlItemCPEvents_SinkHelper.m_OnValueChangedDelegate.Equals(value))
                         {
                             // The sink leaves the list before Unadvise. If Unadvise throws, the
                             // list no longer points at that cookie.
@@ -125,9 +125,9 @@ namespace Common3
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
-        public void add_OnControllableChanged(IRendarioBooleanControlItemCPEvents_OnControllableChangedEventHandler A_1)
+        public event IRendarioBooleanControlItemCPEvents_OnControllableChangedEventHandler OnControllableChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -140,7 +140,7 @@ namespace Common3
                 int dwCookie = 0;
                 this.m_ConnectionPoint.Advise(ifeiBooleanControlItemCPEvents_SinkHelper, out dwCookie);
                 ifeiBooleanControlItemCPEvents_SinkHelper.m_dwCookie = dwCookie;
-                ifeiBooleanControlItemCPEvents_SinkHelper.m_OnControllableChangedDelegate = A_1;
+                ifeiBooleanControlItemCPEvents_SinkHelper.m_OnControllableChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(ifeiBooleanControlItemCPEvents_SinkHelper);
             }
             finally
@@ -149,7 +149,7 @@ namespace Common3
             }
         }
 
-        public void remove_OnControllableChanged(IRendarioBooleanControlItemCPEvents_OnControllableChangedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -161,7 +161,7 @@ namespace Common3
                     while (num < count)
                     {
                         IRendarioBooleanControlItemCPEvents_SinkHelper ifeiBooleanControlItemCPEvents_SinkHelper = (IRendarioBooleanControlItemCPEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (ifeiBooleanControlItemCPEvents_SinkHelper.m_OnControllableChangedDelegate != null && ifeiBooleanControlItemCPEvents_SinkHelper.m_OnControllableChangedDelegate.Equals(A_1))
+                        if (ifeiBooleanControlItemCPEvents_SinkHelper.m_OnControllableChangedDelegate != null && ifeiBooleanControlItemCPEvents_SinkHelper.m_OnControllableChangedDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
                             this.m_ConnectionPoint.Unadvise(ifeiBooleanControlItemCPEvents_SinkHelper.m_dwCookie);
@@ -185,7 +185,7 @@ namespace Common3
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Throws InvalidCastException unless the object supports IConnectionPointContainer. No
@@ -317,7 +317,7 @@ namespace Common3
         /// One sink and one Advise per handler, done under the lock. The connection point is looked
         /// up lazily on the first add.
         /// </summary>
-        public void add_OnValueChanged(IRendarioIntegerControlItem3FCLEvents_OnValueChangedEventHandler A_1)
+        public event IRendarioIntegerControlItem3FCLEvents_OnValueChangedEventHandler OnValueChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -330,7 +330,7 @@ namespace Common3
                 int dwCookie = 0;
                 this.m_ConnectionPoint.Advise(ifeiIntegerControlItem3FCLEvents_SinkHelper, out dwCookie);
                 ifeiIntegerControlItem3FCLEvents_SinkHelper.m_dwCookie = dwCookie;
-                ifeiIntegerControlItem3FCLEvents_SinkHelper.m_OnValueChangedDelegate = A_1;
+                ifeiIntegerControlItem3FCLEvents_SinkHelper.m_OnValueChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(ifeiIntegerControlItem3FCLEvents_SinkHelper);
             }
             finally
@@ -343,7 +343,7 @@ namespace Common3
         /// Detaches one matching sink. When it was the last one, the connection point is released
         /// and the list is cleared so a later add starts over.
         /// </summary>
-        public void remove_OnValueChanged(IRendarioIntegerControlItem3FCLEvents_OnValueChangedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -355,7 +355,7 @@ namespace Common3
                     while (num < count)
                     {
                         IRendarioIntegerControlItem3FCLEvents_SinkHelper ifeiIntegerControlItem3FCLEvents_SinkHelper = (IRendarioIntegerControlItem3FCLEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (ifeiIntegerControlItem3FCLEvents_SinkHelper.m_OnValueChangedDelegate != null && ifeiIntegerControlItem3FCLEvents_SinkHelper.m_OnValueChangedDelegate.Equals(A_1))
+                        if (ifeiIntegerControlItem3FCLEvents_SinkHelper.m_OnValueChangedDelegate != null && ifeiIntegerControlItem3FCLEvents_SinkHelper.m_OnValueChangedDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
                             this.m_ConnectionPoint.Unadvise(ifeiIntegerControlItem3FCLEvents_SinkHelper.m_dwCookie);
@@ -381,9 +381,9 @@ namespace Common3
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
-        public void add_OnControllableChanged(IRendarioIntegerControlItem3FCLEvents_OnControllableChangedEventHandler A_1)
+        public event IRendarioIntegerControlItem3FCLEvents_OnControllableChangedEventHandler OnControllableChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -396,7 +396,7 @@ namespace Common3
                 int dwCookie = 0;
                 this.m_ConnectionPoint.Advise(ifeiIntegerControlItem3FCLEvents_SinkHelper, out dwCookie);
                 ifeiIntegerControlItem3FCLEvents_SinkHelper.m_dwCookie = dwCookie;
-                ifeiIntegerControlItem3FCLEvents_SinkHelper.m_OnControllableChangedDelegate = A_1;
+                ifeiIntegerControlItem3FCLEvents_SinkHelper.m_OnControllableChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(ifeiIntegerControlItem3FCLEvents_SinkHelper);
             }
             finally
@@ -405,7 +405,7 @@ namespace Common3
             }
         }
 
-        public void remove_OnControllableChanged(IRendarioIntegerControlItem3FCLEvents_OnControllableChangedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -417,7 +417,7 @@ namespace Common3
                     while (num < count)
                     {
                         IRendarioIntegerControlItem3FCLEvents_SinkHelper ifeiIntegerControlItem3FCLEvents_SinkHelper = (IRendarioIntegerControlItem3FCLEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (ifeiIntegerControlItem3FCLEvents_SinkHelper.m_OnControllableChangedDelegate != null && ifeiIntegerControlItem3FCLEvents_SinkHelper.m_OnControllableChangedDelegate.Equals(A_1))
+                        if (ifeiIntegerControlItem3FCLEvents_SinkHelper.m_OnControllableChangedDelegate != null && ifeiIntegerControlItem3FCLEvents_SinkHelper.m_OnControllableChangedDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
                             this.m_ConnectionPoint.Unadvise(ifeiIntegerControlItem3FCLEvents_SinkHelper.m_dwCookie);
@@ -441,13 +441,13 @@ namespace Common3
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Limits handlers get their own sink. Value or controllable events reaching that sink do
         /// nothing because those delegates are null.
         /// </summary>
-        public void add_OnLimitsChanged(IRendarioIntegerControlItem3FCLEvents_OnLimitsChangedEventHandler A_1)
+        public event IRendarioIntegerControlItem3FCLEvents_OnLimitsChangedEventHandler OnLimitsChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -460,7 +460,7 @@ namespace Common3
                 int dwCookie = 0;
                 this.m_ConnectionPoint.Advise(ifeiIntegerControlItem3FCLEvents_SinkHelper, out dwCookie);
                 ifeiIntegerControlItem3FCLEvents_SinkHelper.m_dwCookie = dwCookie;
-                ifeiIntegerControlItem3FCLEvents_SinkHelper.m_OnLimitsChangedDelegate = A_1;
+                ifeiIntegerControlItem3FCLEvents_SinkHelper.m_OnLimitsChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(ifeiIntegerControlItem3FCLEvents_SinkHelper);
             }
             finally
@@ -473,7 +473,7 @@ namespace Common3
         /// Matching looks only at the limits delegate, so a value handler equal to A_1 is never
         /// removed here.
         /// </summary>
-        public void remove_OnLimitsChanged(IRendarioIntegerControlItem3FCLEvents_OnLimitsChangedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -485,7 +485,7 @@ namespace Common3
                     while (num < count)
                     {
                         IRendarioIntegerControlItem3FCLEvents_SinkHelper ifeiIntegerControlItem3FCLEvents_SinkHelper = (IRendarioIntegerControlItem3FCLEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (ifeiIntegerControlItem3FCLEvents_SinkHelper.m_OnLimitsChangedDelegate != null && ifeiIntegerControlItem3FCLEvents_SinkHelper.m_OnLimitsChangedDelegate.Equals(A_1))
+                        if (ifeiIntegerControlItem3FCLEvents_SinkHelper.m_OnLimitsChangedDelegate != null && ifeiIntegerControlItem3FCLEvents_SinkHelper.m_OnLimitsChangedDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
                             this.m_ConnectionPoint.Unadvise(ifeiIntegerControlItem3FCLEvents_SinkHelper.m_dwCookie);
@@ -509,7 +509,7 @@ namespace Common3
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// The argument must be the server object that exposes the connection point container. A
@@ -635,7 +635,7 @@ namespace Common3
         /// Subscribes one progress handler through its own sink and cookie. Adding it twice means
         /// two callbacks per event.
         /// </summary>
-        public void add_OnProgress(IRendarioInstrumentActionCPEvents_OnProgressEventHandler A_1)
+        public event IRendarioInstrumentActionCPEvents_OnProgressEventHandler OnProgress { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -648,7 +648,7 @@ namespace Common3
                 int dwCookie = 0;
                 this.m_ConnectionPoint.Advise(ifeiInstrumentActionCPEvents_SinkHelper, out dwCookie);
                 ifeiInstrumentActionCPEvents_SinkHelper.m_dwCookie = dwCookie;
-                ifeiInstrumentActionCPEvents_SinkHelper.m_OnProgressDelegate = A_1;
+                ifeiInstrumentActionCPEvents_SinkHelper.m_OnProgressDelegate = value;
                 this.m_aEventSinkHelpers.Add(ifeiInstrumentActionCPEvents_SinkHelper);
             }
             finally
@@ -661,7 +661,7 @@ namespace Common3
         /// Removes one subscription per call. Releasing the connection point happens only when the
         /// list held a single sink before this removal.
         /// </summary>
-        public void remove_OnProgress(IRendarioInstrumentActionCPEvents_OnProgressEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -673,7 +673,7 @@ namespace Common3
                     while (num < count)
                     {
                         IRendarioInstrumentActionCPEvents_SinkHelper ifeiInstrumentActionCPEvents_SinkHelper = (IRendarioInstrumentActionCPEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (ifeiInstrumentActionCPEvents_SinkHelper.m_OnProgressDelegate != null && ifeiInstrumentActionCPEvents_SinkHelper.m_OnProgressDelegate.Equals(A_1))
+                        if (ifeiInstrumentActionCPEvents_SinkHelper.m_OnProgressDelegate != null && ifeiInstrumentActionCPEvents_SinkHelper.m_OnProgressDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
                             // Uses the cookie Advise gave this sink. A cookie from another
@@ -701,9 +701,9 @@ namespace Common3
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
-        public void add_OnControllableChanged(IRendarioInstrumentActionCPEvents_OnControllableChangedEventHandler A_1)
+        public event IRendarioInstrumentActionCPEvents_OnControllableChangedEventHandler OnControllableChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -716,7 +716,7 @@ namespace Common3
                 int dwCookie = 0;
                 this.m_ConnectionPoint.Advise(ifeiInstrumentActionCPEvents_SinkHelper, out dwCookie);
                 ifeiInstrumentActionCPEvents_SinkHelper.m_dwCookie = dwCookie;
-                ifeiInstrumentActionCPEvents_SinkHelper.m_OnControllableChangedDelegate = A_1;
+                ifeiInstrumentActionCPEvents_SinkHelper.m_OnControllableChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(ifeiInstrumentActionCPEvents_SinkHelper);
             }
             finally
@@ -725,7 +725,7 @@ namespace Common3
             }
         }
 
-        public void remove_OnControllableChanged(IRendarioInstrumentActionCPEvents_OnControllableChangedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -737,7 +737,7 @@ namespace Common3
                     while (num < count)
                     {
                         IRendarioInstrumentActionCPEvents_SinkHelper ifeiInstrumentActionCPEvents_SinkHelper = (IRendarioInstrumentActionCPEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (ifeiInstrumentActionCPEvents_SinkHelper.m_OnControllableChangedDelegate != null && ifeiInstrumentActionCPEvents_SinkHelper.m_OnControllableChangedDelegate.Equals(A_1))
+                        if (ifeiInstrumentActionCPEvents_SinkHelper.m_OnControllableChangedDelegate != null && ifeiInstrumentActionCPEvents_SinkHelper.m_OnControllableChangedDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
                             this.m_ConnectionPoint.Unadvise(ifeiInstrumentActionCPEvents_SinkHelper.m_dwCookie);
@@ -761,13 +761,13 @@ namespace Common3
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Like the other add methods, an exception from Init or Advise leaves the list as it was,
         /// and the lock is released in the finally block.
         /// </summary>
-        public void add_OnExecutingChanged(IRendarioInstrumentActionCPEvents_OnExecutingChangedEventHandler A_1)
+        public event IRendarioInstrumentActionCPEvents_OnExecutingChangedEventHandler OnExecutingChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -780,7 +780,7 @@ namespace Common3
                 int dwCookie = 0;
                 this.m_ConnectionPoint.Advise(ifeiInstrumentActionCPEvents_SinkHelper, out dwCookie);
                 ifeiInstrumentActionCPEvents_SinkHelper.m_dwCookie = dwCookie;
-                ifeiInstrumentActionCPEvents_SinkHelper.m_OnExecutingChangedDelegate = A_1;
+                ifeiInstrumentActionCPEvents_SinkHelper.m_OnExecutingChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(ifeiInstrumentActionCPEvents_SinkHelper);
             }
             finally
@@ -793,7 +793,7 @@ namespace Common3
         /// The search looks only at executing-changed delegates, so progress and controllable
         /// subscriptions are untouched.
         /// </summary>
-        public void remove_OnExecutingChanged(IRendarioInstrumentActionCPEvents_OnExecutingChangedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -805,7 +805,7 @@ namespace Common3
                     while (num < count)
                     {
                         IRendarioInstrumentActionCPEvents_SinkHelper ifeiInstrumentActionCPEvents_SinkHelper = (IRendarioInstrumentActionCPEvents_SinkHelper)this.m_aEventSinkHelpers[num];
-                        if (ifeiInstrumentActionCPEvents_SinkHelper.m_OnExecutingChangedDelegate != null && ifeiInstrumentActionCPEvents_SinkHelper.m_OnExecutingChangedDelegate.Equals(A_1))
+                        if (ifeiInstrumentActionCPEvents_SinkHelper.m_OnExecutingChangedDelegate != null && ifeiInstrumentActionCPEvents_SinkHelper.m_OnExecutingChangedDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(num);
                             this.m_ConnectionPoint.Unadvise(ifeiInstrumentActionCPEvents_SinkHelper.m_dwCookie);
@@ -829,7 +829,7 @@ namespace Common3
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Only stores the container. The cast fails here if the object does not support

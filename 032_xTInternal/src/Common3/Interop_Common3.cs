@@ -3,6 +3,7 @@ namespace Common3
 	using System;
 	using System.Runtime.InteropServices;
 
+#if false // Left out: a repeat of IRendarioControlItemFCLEvents_SinkHelper, built from Interop.xT.cs.
 	/// <summary>
 	/// Sink the component calls through the connection point; each callback forwards to its
 	/// delegate only when that delegate is set, so an unset event is ignored.
@@ -60,6 +61,7 @@ namespace Common3
 		}
 
 	}
+#endif
 
 	internal sealed partial class IRendarioControlItemFCLEvents_EventProvider : IRendarioControlItemFCLEvents_Event, IDisposable
 	{
@@ -84,7 +86,7 @@ namespace Common3
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
-		public void add_OnValueChanged(IRendarioControlItemFCLEvents_OnValueChangedEventHandler A_1)
+		public event IRendarioControlItemFCLEvents_OnValueChangedEventHandler OnValueChanged { add
 		{
 			// Adds and removes on one provider are serialized on the instance itself, so Init, the
 			// list and the connection point change together.
@@ -107,12 +109,12 @@ namespace Common3
 				// The cookie is kept on the helper because Unadvise needs it to drop this one
 				// connection.
 				tmp.m_dwCookie = pdwCookie;
-				tmp.m_OnValueChangedDelegate = A_1;
+				tmp.m_OnValueChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 		}
 
-		public void remove_OnValueChanged(IRendarioControlItemFCLEvents_OnValueChangedEventHandler A_1)
+		remove
 		{
 			lock(this)
 			{
@@ -133,7 +135,7 @@ namespace Common3
 							// a handler added twice needs two removes. A null handler never
 							// matches, because each delegate is null-checked and Equals(null) is
 							// false.
-							if (tmp.m_OnValueChangedDelegate != null && (tmp.m_OnValueChangedDelegate.Equals(A_1) != false))
+							if (tmp.m_OnValueChangedDelegate != null && (tmp.m_OnValueChangedDelegate.Equals(value) != false))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								// The helper is already out of the list here, so if Unadvise
@@ -160,9 +162,9 @@ namespace Common3
 					}
 				}
 			}
-		}
+		} }
 
-		public void add_OnControllableChanged(IRendarioControlItemFCLEvents_OnControllableChangedEventHandler A_1)
+		public event IRendarioControlItemFCLEvents_OnControllableChangedEventHandler OnControllableChanged { add
 		{
 			lock(this)
 			{
@@ -174,12 +176,12 @@ namespace Common3
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(tmp, out pdwCookie);
 				tmp.m_dwCookie = pdwCookie;
-				tmp.m_OnControllableChangedDelegate = A_1;
+				tmp.m_OnControllableChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 		}
 
-		public void remove_OnControllableChanged(IRendarioControlItemFCLEvents_OnControllableChangedEventHandler A_1)
+		remove
 		{
 			lock(this)
 			{
@@ -192,7 +194,7 @@ namespace Common3
 						while (true)
 						{
 							IRendarioControlItemFCLEvents_SinkHelper tmp = (IRendarioControlItemFCLEvents_SinkHelper) m_aEventSinkHelpers[i];
-							if (tmp.m_OnControllableChangedDelegate != null && (tmp.m_OnControllableChangedDelegate.Equals(A_1) != false))
+							if (tmp.m_OnControllableChangedDelegate != null && (tmp.m_OnControllableChangedDelegate.Equals(value) != false))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -212,9 +214,9 @@ namespace Common3
 					}
 				}
 			}
-		}
+		} }
 
-		public void add_OnLimitsChanged(IRendarioControlItemFCLEvents_OnLimitsChangedEventHandler A_1)
+		public event IRendarioControlItemFCLEvents_OnLimitsChangedEventHandler OnLimitsChanged { add
 		{
 			lock(this)
 			{
@@ -226,12 +228,12 @@ namespace Common3
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(tmp, out pdwCookie);
 				tmp.m_dwCookie = pdwCookie;
-				tmp.m_OnLimitsChangedDelegate = A_1;
+				tmp.m_OnLimitsChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 		}
 
-		public void remove_OnLimitsChanged(IRendarioControlItemFCLEvents_OnLimitsChangedEventHandler A_1)
+		remove
 		{
 			lock(this)
 			{
@@ -244,7 +246,7 @@ namespace Common3
 						while (true)
 						{
 							IRendarioControlItemFCLEvents_SinkHelper tmp = (IRendarioControlItemFCLEvents_SinkHelper) m_aEventSinkHelpers[i];
-							if (tmp.m_OnLimitsChangedDelegate != null && (tmp.m_OnLimitsChangedDelegate.Equals(A_1) != false))
+							if (tmp.m_OnLimitsChangedDelegate != null && (tmp.m_OnLimitsChangedDelegate.Equals(value) != false))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -264,9 +266,9 @@ namespace Common3
 					}
 				}
 			}
-		}
+		} }
 
-		public void add_OnSensitivityChanged(IRendarioControlItemFCLEvents_OnSensitivityChangedEventHandler A_1)
+		public event IRendarioControlItemFCLEvents_OnSensitivityChangedEventHandler OnSensitivityChanged { add
 		{
 			lock(this)
 			{
@@ -278,12 +280,12 @@ namespace Common3
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(tmp, out pdwCookie);
 				tmp.m_dwCookie = pdwCookie;
-				tmp.m_OnSensitivityChangedDelegate = A_1;
+				tmp.m_OnSensitivityChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 		}
 
-		public void remove_OnSensitivityChanged(IRendarioControlItemFCLEvents_OnSensitivityChangedEventHandler A_1)
+		remove
 		{
 			lock(this)
 			{
@@ -296,7 +298,7 @@ namespace Common3
 						while (true)
 						{
 							IRendarioControlItemFCLEvents_SinkHelper tmp = (IRendarioControlItemFCLEvents_SinkHelper) m_aEventSinkHelpers[i];
-							if (tmp.m_OnSensitivityChangedDelegate != null && (tmp.m_OnSensitivityChangedDelegate.Equals(A_1) != false))
+							if (tmp.m_OnSensitivityChangedDelegate != null && (tmp.m_OnSensitivityChangedDelegate.Equals(value) != false))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -316,7 +318,7 @@ namespace Common3
 					}
 				}
 			}
-		}
+		} }
 
 		public IRendarioControlItemFCLEvents_EventProvider(object A_1)
 		{
@@ -388,7 +390,7 @@ namespace Common3
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
-		public void add_OnListChanged(IRendarioObjectListControlItemCPEvents_OnListChangedEventHandler A_1)
+		public event IRendarioObjectListControlItemCPEvents_OnListChangedEventHandler OnListChanged { add
 		{
 			lock(this)
 			{
@@ -403,12 +405,12 @@ namespace Common3
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(tmp, out pdwCookie);
 				tmp.m_dwCookie = pdwCookie;
-				tmp.m_OnListChangedDelegate = A_1;
+				tmp.m_OnListChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 		}
 
-		public void remove_OnListChanged(IRendarioObjectListControlItemCPEvents_OnListChangedEventHandler A_1)
+		remove
 		{
 			lock(this)
 			{
@@ -421,7 +423,7 @@ namespace Common3
 						while (true)
 						{
 							IRendarioObjectListControlItemCPEvents_SinkHelper tmp = (IRendarioObjectListControlItemCPEvents_SinkHelper) m_aEventSinkHelpers[i];
-							if (tmp.m_OnListChangedDelegate != null && (tmp.m_OnListChangedDelegate.Equals(A_1) != false))
+							if (tmp.m_OnListChangedDelegate != null && (tmp.m_OnListChangedDelegate.Equals(value) != false))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -443,9 +445,9 @@ namespace Common3
 					}
 				}
 			}
-		}
+		} }
 
-		public void add_OnControllableChanged(IRendarioObjectListControlItemCPEvents_OnControllableChangedEventHandler A_1)
+		public event IRendarioObjectListControlItemCPEvents_OnControllableChangedEventHandler OnControllableChanged { add
 		{
 			lock(this)
 			{
@@ -457,12 +459,12 @@ namespace Common3
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(tmp, out pdwCookie);
 				tmp.m_dwCookie = pdwCookie;
-				tmp.m_OnControllableChangedDelegate = A_1;
+				tmp.m_OnControllableChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 		}
 
-		public void remove_OnControllableChanged(IRendarioObjectListControlItemCPEvents_OnControllableChangedEventHandler A_1)
+		remove
 		{
 			lock(this)
 			{
@@ -475,7 +477,7 @@ namespace Common3
 						while (true)
 						{
 							IRendarioObjectListControlItemCPEvents_SinkHelper tmp = (IRendarioObjectListControlItemCPEvents_SinkHelper) m_aEventSinkHelpers[i];
-							if (tmp.m_OnControllableChangedDelegate != null && (tmp.m_OnControllableChangedDelegate.Equals(A_1) != false))
+							if (tmp.m_OnControllableChangedDelegate != null && (tmp.m_OnControllableChangedDelegate.Equals(value) != false))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -497,7 +499,7 @@ namespace Common3
 					}
 				}
 			}
-		}
+		} }
 
 		public IRendarioObjectListControlItemCPEvents_EventProvider(object A_1)
 		{
@@ -562,7 +564,7 @@ namespace Common3
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
-		public void add_OnValueChanged(IRendarioStringControlItem3FCLEvents_OnValueChangedEventHandler A_1)
+		public event IRendarioStringControlItem3FCLEvents_OnValueChangedEventHandler OnValueChanged { add
 		{
 			lock(this)
 			{
@@ -576,12 +578,12 @@ namespace Common3
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(tmp, out pdwCookie);
 				tmp.m_dwCookie = pdwCookie;
-				tmp.m_OnValueChangedDelegate = A_1;
+				tmp.m_OnValueChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 		}
 
-		public void remove_OnValueChanged(IRendarioStringControlItem3FCLEvents_OnValueChangedEventHandler A_1)
+		remove
 		{
 			lock(this)
 			{
@@ -594,7 +596,7 @@ namespace Common3
 						while (true)
 						{
 							IRendarioStringControlItem3FCLEvents_SinkHelper tmp = (IRendarioStringControlItem3FCLEvents_SinkHelper) m_aEventSinkHelpers[i];
-							if (tmp.m_OnValueChangedDelegate != null && (tmp.m_OnValueChangedDelegate.Equals(A_1) != false))
+							if (tmp.m_OnValueChangedDelegate != null && (tmp.m_OnValueChangedDelegate.Equals(value) != false))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -616,9 +618,9 @@ namespace Common3
 					}
 				}
 			}
-		}
+		} }
 
-		public void add_OnControllableChanged(IRendarioStringControlItem3FCLEvents_OnControllableChangedEventHandler A_1)
+		public event IRendarioStringControlItem3FCLEvents_OnControllableChangedEventHandler OnControllableChanged { add
 		{
 			lock(this)
 			{
@@ -630,12 +632,12 @@ namespace Common3
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(tmp, out pdwCookie);
 				tmp.m_dwCookie = pdwCookie;
-				tmp.m_OnControllableChangedDelegate = A_1;
+				tmp.m_OnControllableChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 		}
 
-		public void remove_OnControllableChanged(IRendarioStringControlItem3FCLEvents_OnControllableChangedEventHandler A_1)
+		remove
 		{
 			lock(this)
 			{
@@ -648,7 +650,7 @@ namespace Common3
 						while (true)
 						{
 							IRendarioStringControlItem3FCLEvents_SinkHelper tmp = (IRendarioStringControlItem3FCLEvents_SinkHelper) m_aEventSinkHelpers[i];
-							if (tmp.m_OnControllableChangedDelegate != null && (tmp.m_OnControllableChangedDelegate.Equals(A_1) != false))
+							if (tmp.m_OnControllableChangedDelegate != null && (tmp.m_OnControllableChangedDelegate.Equals(value) != false))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -670,7 +672,7 @@ namespace Common3
 					}
 				}
 			}
-		}
+		} }
 
 		public IRendarioStringControlItem3FCLEvents_EventProvider(object A_1)
 		{
@@ -743,7 +745,7 @@ namespace Common3
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
-		public void add_OnValueChanged(IRendarioByteVectorControlItem3FCLEvents_OnValueChangedEventHandler A_1)
+		public event IRendarioByteVectorControlItem3FCLEvents_OnValueChangedEventHandler OnValueChanged { add
 		{
 			lock(this)
 			{
@@ -756,12 +758,12 @@ namespace Common3
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(tmp, out pdwCookie);
 				tmp.m_dwCookie = pdwCookie;
-				tmp.m_OnValueChangedDelegate = A_1;
+				tmp.m_OnValueChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 		}
 
-		public void remove_OnValueChanged(IRendarioByteVectorControlItem3FCLEvents_OnValueChangedEventHandler A_1)
+		remove
 		{
 			lock(this)
 			{
@@ -774,7 +776,7 @@ namespace Common3
 						while (true)
 						{
 							IRendarioByteVectorControlItem3FCLEvents_SinkHelper tmp = (IRendarioByteVectorControlItem3FCLEvents_SinkHelper) m_aEventSinkHelpers[i];
-							if (tmp.m_OnValueChangedDelegate != null && (tmp.m_OnValueChangedDelegate.Equals(A_1) != false))
+							if (tmp.m_OnValueChangedDelegate != null && (tmp.m_OnValueChangedDelegate.Equals(value) != false))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -796,9 +798,9 @@ namespace Common3
 					}
 				}
 			}
-		}
+		} }
 
-		public void add_OnControllableChanged(IRendarioByteVectorControlItem3FCLEvents_OnControllableChangedEventHandler A_1)
+		public event IRendarioByteVectorControlItem3FCLEvents_OnControllableChangedEventHandler OnControllableChanged { add
 		{
 			lock(this)
 			{
@@ -810,12 +812,12 @@ namespace Common3
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(tmp, out pdwCookie);
 				tmp.m_dwCookie = pdwCookie;
-				tmp.m_OnControllableChangedDelegate = A_1;
+				tmp.m_OnControllableChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 		}
 
-		public void remove_OnControllableChanged(IRendarioByteVectorControlItem3FCLEvents_OnControllableChangedEventHandler A_1)
+		remove
 		{
 			lock(this)
 			{
@@ -828,7 +830,7 @@ namespace Common3
 						while (true)
 						{
 							IRendarioByteVectorControlItem3FCLEvents_SinkHelper tmp = (IRendarioByteVectorControlItem3FCLEvents_SinkHelper) m_aEventSinkHelpers[i];
-							if (tmp.m_OnControllableChangedDelegate != null && (tmp.m_OnControllableChangedDelegate.Equals(A_1) != false))
+							if (tmp.m_OnControllableChangedDelegate != null && (tmp.m_OnControllableChangedDelegate.Equals(value) != false))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -850,9 +852,9 @@ namespace Common3
 					}
 				}
 			}
-		}
+		} }
 
-		public void add_OnLimitsChanged(IRendarioByteVectorControlItem3FCLEvents_OnLimitsChangedEventHandler A_1)
+		public event IRendarioByteVectorControlItem3FCLEvents_OnLimitsChangedEventHandler OnLimitsChanged { add
 		{
 			lock(this)
 			{
@@ -864,12 +866,12 @@ namespace Common3
 				int pdwCookie = 0;
 				m_ConnectionPoint.Advise(tmp, out pdwCookie);
 				tmp.m_dwCookie = pdwCookie;
-				tmp.m_OnLimitsChangedDelegate = A_1;
+				tmp.m_OnLimitsChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 		}
 
-		public void remove_OnLimitsChanged(IRendarioByteVectorControlItem3FCLEvents_OnLimitsChangedEventHandler A_1)
+		remove
 		{
 			lock(this)
 			{
@@ -882,7 +884,7 @@ namespace Common3
 						while (true)
 						{
 							IRendarioByteVectorControlItem3FCLEvents_SinkHelper tmp = (IRendarioByteVectorControlItem3FCLEvents_SinkHelper) m_aEventSinkHelpers[i];
-							if (tmp.m_OnLimitsChangedDelegate != null && (tmp.m_OnLimitsChangedDelegate.Equals(A_1) != false))
+							if (tmp.m_OnLimitsChangedDelegate != null && (tmp.m_OnLimitsChangedDelegate.Equals(value) != false))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -904,7 +906,7 @@ namespace Common3
 					}
 				}
 			}
-		}
+		} }
 
 		public IRendarioByteVectorControlItem3FCLEvents_EventProvider(object A_1)
 		{

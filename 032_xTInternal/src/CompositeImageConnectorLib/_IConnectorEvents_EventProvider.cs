@@ -45,7 +45,7 @@ namespace CompositeImageConnectorLib
         /// handler twice therefore creates two independent subscriptions, and each one needs a
         /// matching remove.
         /// </summary>
-        public void add_OnImageChanged (_IConnectorEvents_OnImageChangedEventHandler A_1) 
+        public event _IConnectorEvents_OnImageChangedEventHandler OnImageChanged { add
         {
 		    // The add and remove methods all lock the provider instance itself. This keeps Init,
 		    // Advise and changes to the list from interleaving across threads.
@@ -66,7 +66,7 @@ namespace CompositeImageConnectorLib
 			    m_ConnectionPoint.Advise(_IConnectorEvents_SinkHelper, out cookie);
 			   // The cookie is kept on the helper so that remove can pass it back to Unadvise.
 			   _IConnectorEvents_SinkHelper.m_dwCookie = cookie;
-			    _IConnectorEvents_SinkHelper.m_OnImageChangedDelegate = A_1;
+			    _IConnectorEvents_SinkHelper.m_OnImageChangedDelegate = value;
 			    m_aEventSinkHelpers.Add(_IConnectorEvents_SinkHelper);
 		    }
 		    finally {
@@ -77,7 +77,7 @@ namespace CompositeImageConnectorLib
         /// Only the first helper whose delegate equals the given handler is removed. If no helper
         /// matches, the call does nothing.
         /// </summary>
-        public void remove_OnImageChanged (_IConnectorEvents_OnImageChangedEventHandler  A_1) 
+        remove
         {
 		    System.Threading.Monitor.Enter(this);
 		    try {
@@ -96,7 +96,7 @@ namespace CompositeImageConnectorLib
 						    m_aEventSinkHelpers[index];
 					    // A helper that was registered for the other event has a null delegate for
 					    // this one and is skipped.
-					    if ((_IConnectorEvents_SinkHelper.m_OnImageChangedDelegate != null) && (_IConnectorEvents_SinkHelper.m_OnImageChangedDelegate.Equals(A_1)))
+					    if ((_IConnectorEvents_SinkHelper.m_OnImageChangedDelegate != null) && (_IConnectorEvents_SinkHelper.m_OnImageChangedDelegate.Equals(value)))
 					    {
 						    // The helper is removed by index and the loop then breaks, so the
 						    // stale count is never used again after the list shrinks.
@@ -119,12 +119,12 @@ namespace CompositeImageConnectorLib
 		    finally {
 			    System.Threading.Monitor.Exit(this);
 		    }
-	    }
+	    } }
         /// <summary>
         /// This mirrors add_OnImageChanged, except that it stores the handler in the
         /// full-frame-mode delegate slot of a new helper.
         /// </summary>
-        public void add_FullFrameModeChanged (_IConnectorEvents_FullFrameModeChangedEventHandler A_1) 
+        public event _IConnectorEvents_FullFrameModeChangedEventHandler FullFrameModeChanged { add
         {
 		    System.Threading.Monitor.Enter(this);
 		    try {
@@ -138,7 +138,7 @@ namespace CompositeImageConnectorLib
 				    cookie;
 			    m_ConnectionPoint.Advise(_IConnectorEvents_SinkHelper, out cookie);
 			   _IConnectorEvents_SinkHelper.m_dwCookie = cookie;
-			    _IConnectorEvents_SinkHelper.m_FullFrameModeChangedDelegate = A_1;
+			    _IConnectorEvents_SinkHelper.m_FullFrameModeChangedDelegate = value;
 			    m_aEventSinkHelpers.Add(_IConnectorEvents_SinkHelper);
 		    }
 		    finally {
@@ -149,7 +149,7 @@ namespace CompositeImageConnectorLib
         /// This mirrors remove_OnImageChanged, matching on the full-frame-mode delegate slot
         /// instead.
         /// </summary>
-        public void remove_FullFrameModeChanged (_IConnectorEvents_FullFrameModeChangedEventHandler  A_1) 
+        remove
         {
 		    System.Threading.Monitor.Enter(this);
 		    try {
@@ -164,7 +164,7 @@ namespace CompositeImageConnectorLib
 					    _IConnectorEvents_SinkHelper
 						    _IConnectorEvents_SinkHelper = (_IConnectorEvents_SinkHelper)
 						    m_aEventSinkHelpers[index];
-					    if ((_IConnectorEvents_SinkHelper.m_FullFrameModeChangedDelegate != null) && (_IConnectorEvents_SinkHelper.m_FullFrameModeChangedDelegate.Equals(A_1)))
+					    if ((_IConnectorEvents_SinkHelper.m_FullFrameModeChangedDelegate != null) && (_IConnectorEvents_SinkHelper.m_FullFrameModeChangedDelegate.Equals(value)))
 					    {
 						    m_aEventSinkHelpers.RemoveAt(index);
 						    m_ConnectionPoint.Unadvise(_IConnectorEvents_SinkHelper.m_dwCookie);
@@ -184,7 +184,7 @@ namespace CompositeImageConnectorLib
 		    finally {
 			    System.Threading.Monitor.Exit(this);
 		    }
-	    }
+	    } }
         /// <summary>
         /// The container is cast at construction, so an object that is not a connection point
         /// container fails here rather than on the first add.

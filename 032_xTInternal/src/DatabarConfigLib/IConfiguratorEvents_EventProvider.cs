@@ -31,7 +31,7 @@ namespace DatabarConfigLib
 		/// <summary>
 		/// Each handler gets its own sink and cookie. Adding the same handler twice advises twice.
 		/// </summary>
-		public void add_OnConfigurationChanged(IConfiguratorEvents_OnConfigurationChangedEventHandler A_1)
+		public event IConfiguratorEvents_OnConfigurationChangedEventHandler OnConfigurationChanged { add
 		{
 		    Monitor.Enter(this);
 
@@ -47,7 +47,7 @@ namespace DatabarConfigLib
 		        // Advise runs before the list Add, so a failed Advise leaves no stale entry.
 		        m_ConnectionPoint.Advise(eventSinkHelper, out dwCookie);
 		        eventSinkHelper.m_dwCookie = dwCookie;
-		        eventSinkHelper.m_OnConfigurationChangedDelegate = A_1;
+		        eventSinkHelper.m_OnConfigurationChangedDelegate = value;
 		        m_aEventSinkHelpers.Add(eventSinkHelper);
 		    }
 		    finally
@@ -60,7 +60,7 @@ namespace DatabarConfigLib
 		/// Removes the first sink whose delegate equals the handler. It is safe to call when
 		/// nothing is subscribed.
 		/// </summary>
-		public void remove_OnConfigurationChanged(IConfiguratorEvents_OnConfigurationChangedEventHandler A_1)
+		remove
 		{
 		    Monitor.Enter(this);
 
@@ -74,7 +74,7 @@ namespace DatabarConfigLib
 		            {
 		                IConfiguratorEvents_SinkHelper eventSinkHelper = (IConfiguratorEvents_SinkHelper)m_aEventSinkHelpers[i];
 		                if ((null != eventSinkHelper.m_OnConfigurationChangedDelegate)
-		                    && (eventSinkHelper.m_OnConfigurationChangedDelegate.Equals(A_1)))
+		                    && (eventSinkHelper.m_OnConfigurationChangedDelegate.Equals(value)))
 		                {
 		                    m_aEventSinkHelpers.RemoveAt(i);
 		                    m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -97,7 +97,7 @@ namespace DatabarConfigLib
 		    {
 		        Monitor.Exit(this);
 		    }
-		}
+		} }
 
 		public IConfiguratorEvents_EventProvider(Object A_1)
 		{

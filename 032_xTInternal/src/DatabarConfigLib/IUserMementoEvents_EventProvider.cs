@@ -30,7 +30,7 @@ namespace DatabarConfigLib
 		/// <summary>
 		/// One sink and one Advise per handler, so duplicate handlers need matching removes.
 		/// </summary>
-		public void add_OnUserMementoChanged(IUserMementoEvents_OnUserMementoChangedEventHandler A_1)
+		public event IUserMementoEvents_OnUserMementoChangedEventHandler OnUserMementoChanged { add
 		{
 		    Monitor.Enter(this);
 
@@ -46,7 +46,7 @@ namespace DatabarConfigLib
 		        // Advise runs before the sink is stored. If it throws, nothing is recorded.
 		        m_ConnectionPoint.Advise(eventSinkHelper, out dwCookie);
 		        eventSinkHelper.m_dwCookie = dwCookie;
-		        eventSinkHelper.m_OnUserMementoChangedDelegate = A_1;
+		        eventSinkHelper.m_OnUserMementoChangedDelegate = value;
 		        m_aEventSinkHelpers.Add(eventSinkHelper);
 		    }
 		    finally
@@ -59,7 +59,7 @@ namespace DatabarConfigLib
 		/// Removes the first matching sink. Unknown handlers, or calls with no subscriptions, do
 		/// nothing.
 		/// </summary>
-		public void remove_OnUserMementoChanged(IUserMementoEvents_OnUserMementoChangedEventHandler A_1)
+		remove
 		{
 		    Monitor.Enter(this);
 
@@ -73,7 +73,7 @@ namespace DatabarConfigLib
 		            {
 		                IUserMementoEvents_SinkHelper eventSinkHelper = (IUserMementoEvents_SinkHelper)m_aEventSinkHelpers[i];
 		                if ((null != eventSinkHelper.m_OnUserMementoChangedDelegate)
-		                    && (eventSinkHelper.m_OnUserMementoChangedDelegate.Equals(A_1)))
+		                    && (eventSinkHelper.m_OnUserMementoChangedDelegate.Equals(value)))
 		                {
 		                    m_aEventSinkHelpers.RemoveAt(i);
 		                    m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -96,7 +96,7 @@ namespace DatabarConfigLib
 		    {
 		        Monitor.Exit(this);
 		    }
-		}
+		} }
 
 		public IUserMementoEvents_EventProvider(Object A_1)
 		{

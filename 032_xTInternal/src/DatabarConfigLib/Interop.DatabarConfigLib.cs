@@ -261,7 +261,7 @@ namespace DatabarConfigLib {
     [GuidAttribute("2DE6D67D-9194-4AAE-8FEE-101C4EE0327E")]
     [ComSourceInterfacesAttribute("DatabarConfigLib.IConfiguratorEvents\0")]
     [TypeLibTypeAttribute(((System.Int16)(2)))]
-    public class ConfiguratorClass : IConfigurator, Configurator, IConfiguratorEvents_Event {
+    public partial class ConfiguratorClass : IConfigurator, Configurator, IConfiguratorEvents_Event {
         /// <summary>
         /// Each DispId here must match the one on IConfigurator, or dispatch callers reach the
         /// wrong member.
@@ -394,7 +394,7 @@ namespace DatabarConfigLib {
     [GuidAttribute("DC0BA20B-C872-4A24-88DE-7755C3A77370")]
     [ComSourceInterfacesAttribute("DatabarConfigLib.IUserMementoEvents\0")]
     [TypeLibTypeAttribute(((System.Int16)(2)))]
-    public class UserMementoClass : IUserMemento, UserMemento, IUserMementoEvents_Event {
+    public partial class UserMementoClass : IUserMemento, UserMemento, IUserMementoEvents_Event {
         [DispIdAttribute(3)]
         [SpecialNameAttribute()]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]

@@ -1074,6 +1074,7 @@ using System.Runtime.InteropServices;
     enIntegration_Status__COUNT	// must be the last element of the enum
   }
 
+#if false // Left out: repeats of Scan_Mode, Source_Mode, Source_Status, Source_ActualStatus, Videoscope_Mode, VideoscopeWidth_Mode and Videoscope_Status, built from assembly.virtual.cs (fuller).
   /// <summary>
   /// These enums have no explicit values, so members count up from zero in declaration order; the
   /// native side matches on those numbers, so new members go at the end only.
@@ -1089,6 +1090,7 @@ using System.Runtime.InteropServices;
   public enum Source_ActualStatus {enSource_ActualStatus_Stopped, enSource_ActualStatus_Scanning, enSource_ActualStatus_Finishing, enSource_ActualStatus_Transitioning}
   public enum Videoscope_Mode  { enVideoscope_Mode_Undefined, enVideoscope_Mode_Line, enVideoscope_Mode_Map }
   public enum Videoscope_Status { enVideoscope_Status_Stopped, enVideoscope_Status_Running }
+#endif
 
 
   /// <summary>

@@ -36,7 +36,7 @@ namespace SDBPATTERNEXLIBLib
 		/// <summary>
 		/// One helper and one Advise per call, so duplicate adds deliver the event twice.
 		/// </summary>
-		public void add_OnError(IPatternCircleExEvents_OnErrorEventHandler A_1)
+		public event IPatternCircleExEvents_OnErrorEventHandler OnError { add
 		{
 			// Locks on this instance to serialize subscription changes.
 			Monitor.Enter(this);
@@ -49,7 +49,7 @@ namespace SDBPATTERNEXLIBLib
 				// subscriptions.
 				m_ConnectionPoint.Advise(__sinkHelper, out __dwCookie);
 				__sinkHelper.m_dwCookie = __dwCookie;
-				__sinkHelper.m_OnErrorDelegate = A_1;
+				__sinkHelper.m_OnErrorDelegate = value;
 				m_aEventSinkHelpers.Add(__sinkHelper);
 			}
 			finally
@@ -61,7 +61,7 @@ namespace SDBPATTERNEXLIBLib
 		/// Detaches only the first matching OnError helper. Removing a handler that was never
 		/// added, or removing before any add, does nothing.
 		/// </summary>
-		public void remove_OnError(IPatternCircleExEvents_OnErrorEventHandler A_1)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -76,7 +76,7 @@ namespace SDBPATTERNEXLIBLib
 					while (i < count)
 					{
 						__sinkHelper = (IPatternCircleExEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if ((__sinkHelper.m_OnErrorDelegate != null) && ((__sinkHelper.m_OnErrorDelegate.Equals(A_1)) == true))
+						if ((__sinkHelper.m_OnErrorDelegate != null) && ((__sinkHelper.m_OnErrorDelegate.Equals(value)) == true))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							__cookie = __sinkHelper.m_dwCookie;
@@ -99,11 +99,11 @@ namespace SDBPATTERNEXLIBLib
 			{
 				Monitor.Exit(this);
 			}
-		}
+		} }
 		/// <summary>
 		/// As add_OnError, but the helper carries only the application-changed delegate.
 		/// </summary>
-		public void add_OnApplicationChanged(IPatternCircleExEvents_OnApplicationChangedEventHandler A_1)
+		public event IPatternCircleExEvents_OnApplicationChangedEventHandler OnApplicationChanged { add
 		{
 			Monitor.Enter(this);
 			try
@@ -113,7 +113,7 @@ namespace SDBPATTERNEXLIBLib
 				int __dwCookie = 0;
 				m_ConnectionPoint.Advise(__sinkHelper, out __dwCookie);
 				__sinkHelper.m_dwCookie = __dwCookie;
-				__sinkHelper.m_OnApplicationChangedDelegate = A_1;
+				__sinkHelper.m_OnApplicationChangedDelegate = value;
 				m_aEventSinkHelpers.Add(__sinkHelper);
 			}
 			finally
@@ -125,7 +125,7 @@ namespace SDBPATTERNEXLIBLib
 		/// As remove_OnError, matching application-changed delegates. Helpers for other events have
 		/// null here and are skipped.
 		/// </summary>
-		public void remove_OnApplicationChanged(IPatternCircleExEvents_OnApplicationChangedEventHandler A_1)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -138,7 +138,7 @@ namespace SDBPATTERNEXLIBLib
 					while (i < count)
 					{
 						__sinkHelper = (IPatternCircleExEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if ((__sinkHelper.m_OnApplicationChangedDelegate != null) && ((__sinkHelper.m_OnApplicationChangedDelegate.Equals(A_1)) == true))
+						if ((__sinkHelper.m_OnApplicationChangedDelegate != null) && ((__sinkHelper.m_OnApplicationChangedDelegate.Equals(value)) == true))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							__cookie = __sinkHelper.m_dwCookie;
@@ -159,11 +159,11 @@ namespace SDBPATTERNEXLIBLib
 			{
 				Monitor.Exit(this);
 			}
-		}
+		} }
 		/// <summary>
 		/// As add_OnError, but the helper carries only the state-changed delegate.
 		/// </summary>
-		public void add_OnStateChanged(IPatternCircleExEvents_OnStateChangedEventHandler A_1)
+		public event IPatternCircleExEvents_OnStateChangedEventHandler OnStateChanged { add
 		{
 			Monitor.Enter(this);
 			try
@@ -173,7 +173,7 @@ namespace SDBPATTERNEXLIBLib
 				int __dwCookie = 0;
 				m_ConnectionPoint.Advise(__sinkHelper, out __dwCookie);
 				__sinkHelper.m_dwCookie = __dwCookie;
-				__sinkHelper.m_OnStateChangedDelegate = A_1;
+				__sinkHelper.m_OnStateChangedDelegate = value;
 				m_aEventSinkHelpers.Add(__sinkHelper);
 			}
 			finally
@@ -184,7 +184,7 @@ namespace SDBPATTERNEXLIBLib
 		/// <summary>
 		/// As remove_OnError, matching state-changed delegates.
 		/// </summary>
-		public void remove_OnStateChanged(IPatternCircleExEvents_OnStateChangedEventHandler A_1)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -197,7 +197,7 @@ namespace SDBPATTERNEXLIBLib
 					while (i < count)
 					{
 						__sinkHelper = (IPatternCircleExEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if ((__sinkHelper.m_OnStateChangedDelegate != null) && ((__sinkHelper.m_OnStateChangedDelegate.Equals(A_1)) == true))
+						if ((__sinkHelper.m_OnStateChangedDelegate != null) && ((__sinkHelper.m_OnStateChangedDelegate.Equals(value)) == true))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							__cookie = __sinkHelper.m_dwCookie;
@@ -218,7 +218,7 @@ namespace SDBPATTERNEXLIBLib
 			{
 				Monitor.Exit(this);
 			}
-		}
+		} }
 
 		/// <summary>
 		/// The cast throws if the object is not a connection point container. The lookup itself

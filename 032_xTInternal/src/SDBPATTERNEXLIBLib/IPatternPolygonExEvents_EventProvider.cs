@@ -31,7 +31,7 @@ namespace SDBPATTERNEXLIBLib
 		/// <summary>
 		/// Adds for all three events share one lock, one connection point and one sink list.
 		/// </summary>
-		public void add_OnError(IPatternPolygonExEvents_OnErrorEventHandler A_1)
+		public event IPatternPolygonExEvents_OnErrorEventHandler OnError { add
 		{
 		    Monitor.Enter(this);
 
@@ -47,7 +47,7 @@ namespace SDBPATTERNEXLIBLib
 		        // Advise runs before the sink is stored, so a failed Advise records nothing.
 		        m_ConnectionPoint.Advise(eventSinkHelper, out dwCookie);
 		        eventSinkHelper.m_dwCookie = dwCookie;
-		        eventSinkHelper.m_OnErrorDelegate = A_1;
+		        eventSinkHelper.m_OnErrorDelegate = value;
 		        m_aEventSinkHelpers.Add(eventSinkHelper);
 		    }
 		    finally
@@ -59,7 +59,7 @@ namespace SDBPATTERNEXLIBLib
 		/// <summary>
 		/// Matches on the error delegate only, so sinks for the other two events are skipped.
 		/// </summary>
-		public void remove_OnError(IPatternPolygonExEvents_OnErrorEventHandler A_1)
+		remove
 		{
 		    Monitor.Enter(this);
 
@@ -73,7 +73,7 @@ namespace SDBPATTERNEXLIBLib
 		            {
 		                IPatternPolygonExEvents_SinkHelper eventSinkHelper = (IPatternPolygonExEvents_SinkHelper)m_aEventSinkHelpers[i];
 		                if ((null != eventSinkHelper.m_OnErrorDelegate)
-		                    && (eventSinkHelper.m_OnErrorDelegate.Equals(A_1)))
+		                    && (eventSinkHelper.m_OnErrorDelegate.Equals(value)))
 		                {
 		                    m_aEventSinkHelpers.RemoveAt(i);
 		                    m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -96,11 +96,11 @@ namespace SDBPATTERNEXLIBLib
 		    {
 		        Monitor.Exit(this);
 		    }
-		}
+		} }
 		/// <summary>
 		/// Same pattern as add_OnError, for application changes.
 		/// </summary>
-		public void add_OnApplicationChanged(IPatternPolygonExEvents_OnApplicationChangedEventHandler A_1)
+		public event IPatternPolygonExEvents_OnApplicationChangedEventHandler OnApplicationChanged { add
 		{
 		    Monitor.Enter(this);
 
@@ -115,7 +115,7 @@ namespace SDBPATTERNEXLIBLib
 		        int dwCookie = 0;
 		        m_ConnectionPoint.Advise(eventSinkHelper, out dwCookie);
 		        eventSinkHelper.m_dwCookie = dwCookie;
-		        eventSinkHelper.m_OnApplicationChangedDelegate = A_1;
+		        eventSinkHelper.m_OnApplicationChangedDelegate = value;
 		        m_aEventSinkHelpers.Add(eventSinkHelper);
 		    }
 		    finally
@@ -127,7 +127,7 @@ namespace SDBPATTERNEXLIBLib
 		/// <summary>
 		/// Same as remove_OnError, matching the application delegate.
 		/// </summary>
-		public void remove_OnApplicationChanged(IPatternPolygonExEvents_OnApplicationChangedEventHandler A_1)
+		remove
 		{
 		    Monitor.Enter(this);
 
@@ -141,7 +141,7 @@ namespace SDBPATTERNEXLIBLib
 		            {
 		                IPatternPolygonExEvents_SinkHelper eventSinkHelper = (IPatternPolygonExEvents_SinkHelper)m_aEventSinkHelpers[i];
 		                if ((null != eventSinkHelper.m_OnApplicationChangedDelegate)
-		                    && (eventSinkHelper.m_OnApplicationChangedDelegate.Equals(A_1)))
+		                    && (eventSinkHelper.m_OnApplicationChangedDelegate.Equals(value)))
 		                {
 		                    m_aEventSinkHelpers.RemoveAt(i);
 		                    m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -162,11 +162,11 @@ namespace SDBPATTERNEXLIBLib
 		    {
 		        Monitor.Exit(this);
 		    }
-		}
+		} }
 		/// <summary>
 		/// Same pattern as add_OnError, for state changes.
 		/// </summary>
-		public void add_OnStateChanged(IPatternPolygonExEvents_OnStateChangedEventHandler A_1)
+		public event IPatternPolygonExEvents_OnStateChangedEventHandler OnStateChanged { add
 		{
 		    Monitor.Enter(this);
 
@@ -181,7 +181,7 @@ namespace SDBPATTERNEXLIBLib
 		        int dwCookie = 0;
 		        m_ConnectionPoint.Advise(eventSinkHelper, out dwCookie);
 		        eventSinkHelper.m_dwCookie = dwCookie;
-		        eventSinkHelper.m_OnStateChangedDelegate = A_1;
+		        eventSinkHelper.m_OnStateChangedDelegate = value;
 		        m_aEventSinkHelpers.Add(eventSinkHelper);
 		    }
 		    finally
@@ -193,7 +193,7 @@ namespace SDBPATTERNEXLIBLib
 		/// <summary>
 		/// Same as remove_OnError, matching the state delegate.
 		/// </summary>
-		public void remove_OnStateChanged(IPatternPolygonExEvents_OnStateChangedEventHandler A_1)
+		remove
 		{
 		    Monitor.Enter(this);
 
@@ -207,7 +207,7 @@ namespace SDBPATTERNEXLIBLib
 		            {
 		                IPatternPolygonExEvents_SinkHelper eventSinkHelper = (IPatternPolygonExEvents_SinkHelper)m_aEventSinkHelpers[i];
 		                if ((null != eventSinkHelper.m_OnStateChangedDelegate)
-		                    && (eventSinkHelper.m_OnStateChangedDelegate.Equals(A_1)))
+		                    && (eventSinkHelper.m_OnStateChangedDelegate.Equals(value)))
 		                {
 		                    m_aEventSinkHelpers.RemoveAt(i);
 		                    m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -228,7 +228,7 @@ namespace SDBPATTERNEXLIBLib
 		    {
 		        Monitor.Exit(this);
 		    }
-		}
+		} }
 
 		/// <summary>
 		/// No connection is made here. The first add finds the connection point.

@@ -34,7 +34,7 @@ namespace SDBPATTERNEXLIBLib
 		/// <summary>
 		/// Each call advises a separate helper, so a handler added twice fires twice.
 		/// </summary>
-		public void add_OnError(IPatternRegularCrossSectionExEvents_OnErrorEventHandler A_1)
+		public event IPatternRegularCrossSectionExEvents_OnErrorEventHandler OnError { add
 		{
 			Monitor.Enter(this);
 			try
@@ -45,7 +45,7 @@ namespace SDBPATTERNEXLIBLib
 				// Advise runs before the list add, so a failed Advise leaves no stale entry.
 				m_ConnectionPoint.Advise(__sinkHelper, out __dwCookie);
 				__sinkHelper.m_dwCookie = __dwCookie;
-				__sinkHelper.m_OnErrorDelegate = A_1;
+				__sinkHelper.m_OnErrorDelegate = value;
 				m_aEventSinkHelpers.Add(__sinkHelper);
 			}
 			finally
@@ -57,7 +57,7 @@ namespace SDBPATTERNEXLIBLib
 		/// Removes only the first helper whose OnError delegate equals the handler. It does nothing
 		/// when nothing matches or nothing was added.
 		/// </summary>
-		public void remove_OnError(IPatternRegularCrossSectionExEvents_OnErrorEventHandler A_1)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -71,7 +71,7 @@ namespace SDBPATTERNEXLIBLib
 					while (i < count)
 					{
 						__sinkHelper = (IPatternRegularCrossSectionExEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if ((__sinkHelper.m_OnErrorDelegate != null) && ((__sinkHelper.m_OnErrorDelegate.Equals(A_1)) == true))
+						if ((__sinkHelper.m_OnErrorDelegate != null) && ((__sinkHelper.m_OnErrorDelegate.Equals(value)) == true))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							__cookie = __sinkHelper.m_dwCookie;
@@ -94,11 +94,11 @@ namespace SDBPATTERNEXLIBLib
 			{
 				Monitor.Exit(this);
 			}
-		}
+		} }
 		/// <summary>
 		/// As add_OnError, for the application-changed delegate.
 		/// </summary>
-		public void add_OnApplicationChanged(IPatternRegularCrossSectionExEvents_OnApplicationChangedEventHandler A_1)
+		public event IPatternRegularCrossSectionExEvents_OnApplicationChangedEventHandler OnApplicationChanged { add
 		{
 			Monitor.Enter(this);
 			try
@@ -108,7 +108,7 @@ namespace SDBPATTERNEXLIBLib
 				int __dwCookie = 0;
 				m_ConnectionPoint.Advise(__sinkHelper, out __dwCookie);
 				__sinkHelper.m_dwCookie = __dwCookie;
-				__sinkHelper.m_OnApplicationChangedDelegate = A_1;
+				__sinkHelper.m_OnApplicationChangedDelegate = value;
 				m_aEventSinkHelpers.Add(__sinkHelper);
 			}
 			finally
@@ -119,7 +119,7 @@ namespace SDBPATTERNEXLIBLib
 		/// <summary>
 		/// As remove_OnError, matching application-changed delegates only.
 		/// </summary>
-		public void remove_OnApplicationChanged(IPatternRegularCrossSectionExEvents_OnApplicationChangedEventHandler A_1)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -132,7 +132,7 @@ namespace SDBPATTERNEXLIBLib
 					while (i < count)
 					{
 						__sinkHelper = (IPatternRegularCrossSectionExEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if ((__sinkHelper.m_OnApplicationChangedDelegate != null) && ((__sinkHelper.m_OnApplicationChangedDelegate.Equals(A_1)) == true))
+						if ((__sinkHelper.m_OnApplicationChangedDelegate != null) && ((__sinkHelper.m_OnApplicationChangedDelegate.Equals(value)) == true))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							__cookie = __sinkHelper.m_dwCookie;
@@ -153,11 +153,11 @@ namespace SDBPATTERNEXLIBLib
 			{
 				Monitor.Exit(this);
 			}
-		}
+		} }
 		/// <summary>
 		/// As add_OnError, for the state-changed delegate.
 		/// </summary>
-		public void add_OnStateChanged(IPatternRegularCrossSectionExEvents_OnStateChangedEventHandler A_1)
+		public event IPatternRegularCrossSectionExEvents_OnStateChangedEventHandler OnStateChanged { add
 		{
 			Monitor.Enter(this);
 			try
@@ -167,7 +167,7 @@ namespace SDBPATTERNEXLIBLib
 				int __dwCookie = 0;
 				m_ConnectionPoint.Advise(__sinkHelper, out __dwCookie);
 				__sinkHelper.m_dwCookie = __dwCookie;
-				__sinkHelper.m_OnStateChangedDelegate = A_1;
+				__sinkHelper.m_OnStateChangedDelegate = value;
 				m_aEventSinkHelpers.Add(__sinkHelper);
 			}
 			finally
@@ -178,7 +178,7 @@ namespace SDBPATTERNEXLIBLib
 		/// <summary>
 		/// As remove_OnError, matching state-changed delegates only.
 		/// </summary>
-		public void remove_OnStateChanged(IPatternRegularCrossSectionExEvents_OnStateChangedEventHandler A_1)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -191,7 +191,7 @@ namespace SDBPATTERNEXLIBLib
 					while (i < count)
 					{
 						__sinkHelper = (IPatternRegularCrossSectionExEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if ((__sinkHelper.m_OnStateChangedDelegate != null) && ((__sinkHelper.m_OnStateChangedDelegate.Equals(A_1)) == true))
+						if ((__sinkHelper.m_OnStateChangedDelegate != null) && ((__sinkHelper.m_OnStateChangedDelegate.Equals(value)) == true))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							__cookie = __sinkHelper.m_dwCookie;
@@ -212,7 +212,7 @@ namespace SDBPATTERNEXLIBLib
 			{
 				Monitor.Exit(this);
 			}
-		}
+		} }
 
 		/// <summary>
 		/// Casts at once, so a non-container object fails here rather than at the first add.

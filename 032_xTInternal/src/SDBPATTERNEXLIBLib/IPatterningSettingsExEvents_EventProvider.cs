@@ -30,7 +30,7 @@ namespace SDBPATTERNEXLIBLib
 		/// <summary>
 		/// Creates one sink per handler under the instance lock. Duplicates need one remove each.
 		/// </summary>
-		public void add_OnUsedIonBeamCurrentTypeChanged(IPatterningSettingsExEvents_OnUsedIonBeamCurrentTypeChangedEventHandler A_1)
+		public event IPatterningSettingsExEvents_OnUsedIonBeamCurrentTypeChangedEventHandler OnUsedIonBeamCurrentTypeChanged { add
 		{
 		    Monitor.Enter(this);
 
@@ -46,7 +46,7 @@ namespace SDBPATTERNEXLIBLib
 		        // Advise runs before the sink is stored, so a failure leaves the list unchanged.
 		        m_ConnectionPoint.Advise(eventSinkHelper, out dwCookie);
 		        eventSinkHelper.m_dwCookie = dwCookie;
-		        eventSinkHelper.m_OnUsedIonBeamCurrentTypeChangedDelegate = A_1;
+		        eventSinkHelper.m_OnUsedIonBeamCurrentTypeChangedDelegate = value;
 		        m_aEventSinkHelpers.Add(eventSinkHelper);
 		    }
 		    finally
@@ -59,7 +59,7 @@ namespace SDBPATTERNEXLIBLib
 		/// Only the first matching sink is removed. Unknown handlers, or calls after full teardown,
 		/// do nothing.
 		/// </summary>
-		public void remove_OnUsedIonBeamCurrentTypeChanged(IPatterningSettingsExEvents_OnUsedIonBeamCurrentTypeChangedEventHandler A_1)
+		remove
 		{
 		    Monitor.Enter(this);
 
@@ -73,7 +73,7 @@ namespace SDBPATTERNEXLIBLib
 		            {
 		                IPatterningSettingsExEvents_SinkHelper eventSinkHelper = (IPatterningSettingsExEvents_SinkHelper)m_aEventSinkHelpers[i];
 		                if ((null != eventSinkHelper.m_OnUsedIonBeamCurrentTypeChangedDelegate)
-		                    && (eventSinkHelper.m_OnUsedIonBeamCurrentTypeChangedDelegate.Equals(A_1)))
+		                    && (eventSinkHelper.m_OnUsedIonBeamCurrentTypeChangedDelegate.Equals(value)))
 		                {
 		                    m_aEventSinkHelpers.RemoveAt(i);
 		                    m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -96,7 +96,7 @@ namespace SDBPATTERNEXLIBLib
 		    {
 		        Monitor.Exit(this);
 		    }
-		}
+		} }
 
 		public IPatterningSettingsExEvents_EventProvider(Object A_1)
 		{

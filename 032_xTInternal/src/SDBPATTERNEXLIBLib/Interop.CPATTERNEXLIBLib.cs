@@ -12,7 +12,7 @@ namespace SDBPATTERNEXLIBLib
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("B8F71759-AE07-4855-B188-6A96F9F7E5BC")]
-    public class PatternRectangleExClass : IPatternRectangleEx, PatternRectangleEx, IPatternRectangleExEvents_Event, IPatternShapeEx, IPatternShapeInternal, IPatternRectangleBaseEx, Common.IXMLPersist {
+    public partial class PatternRectangleExClass : IPatternRectangleEx, PatternRectangleEx, IPatternRectangleExEvents_Event, IPatternShapeEx, IPatternShapeInternal, IPatternRectangleBaseEx, Common.IXMLPersist {
         
         /// <summary>
         /// This public Clone is the one callers reach on the class itself. IPatternShapeEx.Clone

@@ -296,6 +296,7 @@ namespace SDBPATTERNEXLIBLib
     [ComVisible(false)]
     public delegate void IPatternLineExEvents_OnStateChangedEventHandler([In] enPatternState State);
 
+#if false // Left out: second copies of PatternBitmapExClass, PatternCircleExClass, PatternCleaningCrossSectionExClass, PatternGroupExClass, PatternLineExClass and PatternFactoryExClass; the fuller copies in their own files (PatternLineExClass in SDBPatternExLIB.cs) are built.
     /// <summary>
     /// Unlike the other shape classes, this one carries no ClassInterface(None) attribute. Its
     /// members map to COM by the interfaces it implements.
@@ -320,7 +321,6 @@ namespace SDBPATTERNEXLIBLib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int Start(int FrameNo, int SliceNo);
     }
-
     [TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces(typeof(IPatternCircleExEvents)), ClassInterface(ClassInterfaceType.None), Guid("4A1CEB66-040C-4EF6-843E-08E3245EEE5B"), ProgId("SDBPATTERNEXLIB.PatternCircleEx.1")]
     public class PatternCircleExClass : IPatternCircleEx, PatternCircleEx
     {
@@ -337,7 +337,6 @@ namespace SDBPATTERNEXLIBLib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int Start(int FrameNo, int SliceNo);
     }
-
     [Guid("98437FDF-A65E-49EA-BE05-6AD2AD527E84"), ProgId("SDBPATTERNEXLIB.PatternCleaningCrossSectionEx.1"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces(typeof(IPatternCleaningCrossSectionExEvents)), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class PatternCleaningCrossSectionExClass : IPatternCleaningCrossSectionEx, PatternCleaningCrossSectionEx
     {
@@ -354,7 +353,6 @@ namespace SDBPATTERNEXLIBLib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int Start(int FrameNo, int SliceNo);
     }
-
     /// <summary>
     /// The designer attributes hide this class from the toolbox and the design surface, so it is
     /// created only in code.
@@ -383,7 +381,6 @@ namespace SDBPATTERNEXLIBLib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Ungroup();
     }
-
     [TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces(typeof(IPatternLineExEvents)), Guid("54D7C1A9-C685-4B9A-9CDC-26ABD9402F71"), ClassInterface(ClassInterfaceType.None), ProgId("SDBPATTERNEXLIB.PatternLineEx.1")]
     public class PatternLineExClass : IPatternLineEx, PatternLineEx
     {
@@ -400,7 +397,6 @@ namespace SDBPATTERNEXLIBLib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int Start(int FrameNo, int SliceNo);
     }
-
     /// <summary>
     /// The factory is also creatable by its ProgId. Its methods return the coclass interface types,
     /// not the I-prefixed ones.
@@ -429,4 +425,5 @@ namespace SDBPATTERNEXLIBLib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern PatternStreamFileEx CreateStreamFile();
     }
+#endif
 }

@@ -6,7 +6,7 @@ namespace SDBPATTERNEXLIBLib
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("SDBPATTERNEXLIBLib.IPatternPolygonExEvents\0")]
     [System.Runtime.InteropServices.Guid("C8AA410A-280D-4E4F-8B1D-85080CCB820F")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public class PatternPolygonExClass : IPatternPolygonEx, PatternPolygonEx, IPatternPolygonExEvents_Event, IPatternShapeEx, IPatternShapeInternal, Common.IXMLPersist
+    public partial class PatternPolygonExClass : IPatternPolygonEx, PatternPolygonEx, IPatternPolygonExEvents_Event, IPatternShapeEx, IPatternShapeInternal, Common.IXMLPersist
     {
         /// <summary>
         /// DispId 0x12 binds this public Clone to the dispatch slot that late-bound callers invoke,

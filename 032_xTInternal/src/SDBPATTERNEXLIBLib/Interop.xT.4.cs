@@ -95,7 +95,7 @@ namespace SDBPATTERNEXLIBLib
     [System.Runtime.InteropServices.GuidAttribute("aeee115c-480a-44a0-be14-2987667506ab")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("SDBPATTERNEXLIBLib.IPatternStreamFileExEvents\0")]
-    public class PatternStreamFileExClass : IPatternStreamFileEx, PatternStreamFileEx,
+    public partial class PatternStreamFileExClass : IPatternStreamFileEx, PatternStreamFileEx,
                                                     IPatternStreamFileExEvents_Event, IPatternShapeEx,
                                                     IPatternShapeInternal, Common.IXMLPersist
     {

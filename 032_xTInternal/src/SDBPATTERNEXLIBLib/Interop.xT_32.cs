@@ -7,7 +7,7 @@ namespace SDBPATTERNEXLIBLib {
     [System.Runtime.InteropServices.GuidAttribute("4F9ADD20-A190-47B9-B1D4-A77BC9990DC7")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("SDBPATTERNEXLIBLib.IPatternRegularCrossSectionExEvents\0")]
-    public class PatternRegularCrossSectionExClass : IPatternRegularCrossSectionEx, PatternRegularCrossSectionEx, IPatternRegularCrossSectionExEvents_Event, IPatternShapeEx, IPatternShapeInternal, IPatternRectangleBaseEx, Common.IXMLPersist {
+    public partial class PatternRegularCrossSectionExClass : IPatternRegularCrossSectionEx, PatternRegularCrossSectionEx, IPatternRegularCrossSectionExEvents_Event, IPatternShapeEx, IPatternShapeInternal, IPatternRectangleBaseEx, Common.IXMLPersist {
         /// <summary>
         /// InternalCall hands the call to the runtime's COM layer. A failing HRESULT from the
         /// native shape is raised as a COMException rather than returned, and that holds for every

@@ -10,7 +10,7 @@ namespace SDBPATTERNEXLIBLib {
     [System.Runtime.InteropServices.GuidAttribute("FCDA8D01-C149-4CCE-9700-B2A881F15054")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("SDBPATTERNEXLIBLib.IPatternBitmapExEvents\0")]
-    public class PatternBitmapExClass : IPatternBitmapEx, PatternBitmapEx, IPatternBitmapExEvents_Event, IPatternShapeEx, IPatternShapeInternal, IPatternRectangleBaseEx, Common.IXMLPersist {
+    public partial class PatternBitmapExClass : IPatternBitmapEx, PatternBitmapEx, IPatternBitmapExEvents_Event, IPatternShapeEx, IPatternShapeInternal, IPatternRectangleBaseEx, Common.IXMLPersist {
         
         /// <summary>
         /// This public Clone is the one reached through the class or through PatternBitmapEx.

@@ -19,7 +19,7 @@ namespace SDBPATTERNEXLIBLib
     [Guid("30A4F7C2-77C5-4356-BD4D-3A91A7C03AFE")]
     [ClassInterface((short) 0)]
     [ComSourceInterfaces("SDBPATTERNEXLIBLib.IPatternCircleExEvents\0")]
-    public class PatternCircleExClass : IPatternCircleEx, PatternCircleEx, IPatternCircleExEvents_Event, IPatternShapeEx, IPatternShapeInternal, Common.IXMLPersist
+    public partial class PatternCircleExClass : IPatternCircleEx, PatternCircleEx, IPatternCircleExEvents_Event, IPatternShapeEx, IPatternShapeInternal, Common.IXMLPersist
     {
         /// <summary>
         /// Returns the copy through the base IPatternShape interface, so callers must cast to reach

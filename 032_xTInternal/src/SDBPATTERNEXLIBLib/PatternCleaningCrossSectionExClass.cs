@@ -13,7 +13,7 @@ namespace SDBPATTERNEXLIBLib
     /// add/remove handlers to the COM connection point.
     /// </summary>
     [ComImport, Guid("6D4E9A4B-51BD-4109-8199-0EEE593C3384"), ComSourceInterfaces("SDBPATTERNEXLIBLib.IPatternCleaningCrossSectionExEvents\0"), ClassInterface(ClassInterfaceType.None)]
-    public class PatternCleaningCrossSectionExClass : IPatternCleaningCrossSectionEx, PatternCleaningCrossSectionEx, IPatternCleaningCrossSectionExEvents_Event, IPatternShapeEx, IPatternShapeInternal, IPatternRectangleBaseEx, Common.IXMLPersist
+    public partial class PatternCleaningCrossSectionExClass : IPatternCleaningCrossSectionEx, PatternCleaningCrossSectionEx, IPatternCleaningCrossSectionExEvents_Event, IPatternShapeEx, IPatternShapeInternal, IPatternRectangleBaseEx, Common.IXMLPersist
     {
         /// <summary>
         /// Clone is public here and also declared again below as an explicit IPatternShapeEx and

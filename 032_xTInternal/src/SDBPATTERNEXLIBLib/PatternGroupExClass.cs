@@ -14,7 +14,7 @@ namespace SDBPATTERNEXLIBLib
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("SDBPATTERNEXLIBLib.IPatternGroupExEvents\0")]
 	[ComImport]
-	public class PatternGroupExClass : IPatternGroupEx, PatternGroupEx, IPatternGroupExEvents_Event, IPatternShapeEx,
+	public partial class PatternGroupExClass : IPatternGroupEx, PatternGroupEx, IPatternGroupExEvents_Event, IPatternShapeEx,
 		IPatternShapeInternal, Common.IXMLPersist, IEnumerable
 	{
 		/// <summary>

@@ -41,7 +41,7 @@ namespace SDBPATTERNEXLIBLib
 		/// Each handler gets its own sink helper and its own Advise call, so adding the same
 		/// handler twice gives two cookies and two callbacks per event.
 		/// </summary>
-		public void add_OnError(IPatternLineExEvents_OnErrorEventHandler A_1)
+		public event IPatternLineExEvents_OnErrorEventHandler OnError { add
 		{
 			// Locks on this instance, so adds and removes on one provider run one at a time.
 			Monitor.Enter(this);
@@ -56,7 +56,7 @@ namespace SDBPATTERNEXLIBLib
 				// The cookie is kept on the helper because Unadvise needs it to detach this exact
 				// subscription.
 				__sinkHelper.m_dwCookie = __dwCookie;
-				__sinkHelper.m_OnErrorDelegate = A_1;
+				__sinkHelper.m_OnErrorDelegate = value;
 				m_aEventSinkHelpers.Add(__sinkHelper);
 			}
 			finally
@@ -69,7 +69,7 @@ namespace SDBPATTERNEXLIBLib
 		/// twice needs two removes. An unknown handler, or any remove before the first add, does
 		/// nothing.
 		/// </summary>
-		public void remove_OnError(IPatternLineExEvents_OnErrorEventHandler A_1)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -85,7 +85,7 @@ namespace SDBPATTERNEXLIBLib
 					{
 						__sinkHelper = (IPatternLineExEvents_SinkHelper)this.m_aEventSinkHelpers[i];
 						// Helpers created for other events hold null here and are skipped.
-						if ((__sinkHelper.m_OnErrorDelegate != null) && ((__sinkHelper.m_OnErrorDelegate.Equals(A_1)) == true))
+						if ((__sinkHelper.m_OnErrorDelegate != null) && ((__sinkHelper.m_OnErrorDelegate.Equals(value)) == true))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							__cookie = __sinkHelper.m_dwCookie;
@@ -108,12 +108,12 @@ namespace SDBPATTERNEXLIBLib
 			{
 				Monitor.Exit(this);
 			}
-		}
+		} }
 		/// <summary>
 		/// Same pattern as add_OnError, with the helper carrying only the application-changed
 		/// delegate.
 		/// </summary>
-		public void add_OnApplicationChanged(IPatternLineExEvents_OnApplicationChangedEventHandler A_1)
+		public event IPatternLineExEvents_OnApplicationChangedEventHandler OnApplicationChanged { add
 		{
 			Monitor.Enter(this);
 			try
@@ -123,7 +123,7 @@ namespace SDBPATTERNEXLIBLib
 				int __dwCookie = 0;
 				m_ConnectionPoint.Advise(__sinkHelper, out __dwCookie);
 				__sinkHelper.m_dwCookie = __dwCookie;
-				__sinkHelper.m_OnApplicationChangedDelegate = A_1;
+				__sinkHelper.m_OnApplicationChangedDelegate = value;
 				m_aEventSinkHelpers.Add(__sinkHelper);
 			}
 			finally
@@ -134,7 +134,7 @@ namespace SDBPATTERNEXLIBLib
 		/// <summary>
 		/// Same matching rules as remove_OnError, applied to application-changed delegates.
 		/// </summary>
-		public void remove_OnApplicationChanged(IPatternLineExEvents_OnApplicationChangedEventHandler A_1)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -147,7 +147,7 @@ namespace SDBPATTERNEXLIBLib
 					while (i < count)
 					{
 						__sinkHelper = (IPatternLineExEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if ((__sinkHelper.m_OnApplicationChangedDelegate != null) && ((__sinkHelper.m_OnApplicationChangedDelegate.Equals(A_1)) == true))
+						if ((__sinkHelper.m_OnApplicationChangedDelegate != null) && ((__sinkHelper.m_OnApplicationChangedDelegate.Equals(value)) == true))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							__cookie = __sinkHelper.m_dwCookie;
@@ -168,11 +168,11 @@ namespace SDBPATTERNEXLIBLib
 			{
 				Monitor.Exit(this);
 			}
-		}
+		} }
 		/// <summary>
 		/// Same pattern as add_OnError, with the helper carrying only the state-changed delegate.
 		/// </summary>
-		public void add_OnStateChanged(IPatternLineExEvents_OnStateChangedEventHandler A_1)
+		public event IPatternLineExEvents_OnStateChangedEventHandler OnStateChanged { add
 		{
 			Monitor.Enter(this);
 			try
@@ -182,7 +182,7 @@ namespace SDBPATTERNEXLIBLib
 				int __dwCookie = 0;
 				m_ConnectionPoint.Advise(__sinkHelper, out __dwCookie);
 				__sinkHelper.m_dwCookie = __dwCookie;
-				__sinkHelper.m_OnStateChangedDelegate = A_1;
+				__sinkHelper.m_OnStateChangedDelegate = value;
 				m_aEventSinkHelpers.Add(__sinkHelper);
 			}
 			finally
@@ -193,7 +193,7 @@ namespace SDBPATTERNEXLIBLib
 		/// <summary>
 		/// Same matching rules as remove_OnError, applied to state-changed delegates.
 		/// </summary>
-		public void remove_OnStateChanged(IPatternLineExEvents_OnStateChangedEventHandler A_1)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -206,7 +206,7 @@ namespace SDBPATTERNEXLIBLib
 					while (i < count)
 					{
 						__sinkHelper = (IPatternLineExEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if ((__sinkHelper.m_OnStateChangedDelegate != null) && ((__sinkHelper.m_OnStateChangedDelegate.Equals(A_1)) == true))
+						if ((__sinkHelper.m_OnStateChangedDelegate != null) && ((__sinkHelper.m_OnStateChangedDelegate.Equals(value)) == true))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							__cookie = __sinkHelper.m_dwCookie;
@@ -227,7 +227,7 @@ namespace SDBPATTERNEXLIBLib
 			{
 				Monitor.Exit(this);
 			}
-		}
+		} }
 
 		/// <summary>
 		/// The cast fails at once if the object does not implement IConnectionPointContainer. No

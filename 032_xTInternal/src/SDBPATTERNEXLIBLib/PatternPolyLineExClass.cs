@@ -10,7 +10,7 @@ namespace SDBPATTERNEXLIBLib {
     [System.Runtime.InteropServices.Guid("B7A2FB33-0BEE-421B-A738-07E14789A6BA")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces("SDBPATTERNEXLIBLib.IPatternPolyLineExEvents\0")]
-    public class PatternPolyLineExClass : IPatternPolyLineEx, PatternPolyLineEx, IPatternPolyLineExEvents_Event, IPatternShapeEx, IPatternShapeInternal, Common.IXMLPersist {
+    public partial class PatternPolyLineExClass : IPatternPolyLineEx, PatternPolyLineEx, IPatternPolyLineExEvents_Event, IPatternShapeEx, IPatternShapeInternal, Common.IXMLPersist {
 
         /// <summary>
         /// Every member is extern with InternalCall, so the runtime forwards each call to the

@@ -9,7 +9,7 @@ namespace SDBPATTERNEXLIBLib
     [System.Runtime.InteropServices.ClassInterface((short)0)]
     [System.Runtime.InteropServices.Guid("72C3FDD6-9DF3-4408-9C6E-C2AEEAD98E77")]
     [System.Runtime.InteropServices.ComSourceInterfaces("SDBPATTERNEXLIBLib.IPatternLineExEvents\0")]
-    public class PatternLineExClass : IPatternLineEx, PatternLineEx, IPatternLineExEvents_Event, Common.IXMLPersist, IPatternShapeEx, IPatternShapeInternal
+    public partial class PatternLineExClass : IPatternLineEx, PatternLineEx, IPatternLineExEvents_Event, Common.IXMLPersist, IPatternShapeEx, IPatternShapeInternal
     { 
 
         /// <summary>
@@ -390,7 +390,7 @@ namespace SDBPATTERNEXLIBLib
     [System.Runtime.InteropServices.TypeLibType((short)2)]
     [System.Runtime.InteropServices.ComSourceInterfaces("SDBPATTERNEXLIBLib.IPatternListExEvents\0")]
     [System.Runtime.InteropServices.ClassInterface((short)0)]
-    public class PatternListExClass : IPatternListEx, SDBPATTERNEXLIBLib.PatternListEx, SDBPATTERNEXLIBLib.IPatternListExEvents_Event, Common.IXMLPersist, IConnection, IPatternListInternal, System.Collections.IEnumerable
+    public partial class PatternListExClass : IPatternListEx, SDBPATTERNEXLIBLib.PatternListEx, SDBPATTERNEXLIBLib.IPatternListExEvents_Event, Common.IXMLPersist, IConnection, IPatternListInternal, System.Collections.IEnumerable
     {
  
         /// <summary>

@@ -10,7 +10,7 @@ namespace ViewServerLib
     /// </summary>
     [ClassInterface(ClassInterfaceType.None), Guid("B859E3BC-C753-4A18-8F2C-F97917A3F580"), ComSourceInterfaces("ViewServerLib.IBeam3Events\0")]
     [ComImport]
-    public class Beam3Class : IBeam3, Beam3, IBeam3Events_Event
+    public partial class Beam3Class : IBeam3, Beam3, IBeam3Events_Event
     {
         /// <summary>
         /// Takes a process id. Pair each call with ExitLegacyMode using the same id.

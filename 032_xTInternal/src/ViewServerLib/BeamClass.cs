@@ -9,7 +9,7 @@ namespace ViewServerLib
     /// </summary>
     [ClassInterface(ClassInterfaceType.None), Guid("BD53CDAC-9BC3-471D-A3C1-A63C254937DC"), ComSourceInterfaces("ViewServerLib.IBeamEvents\0")]
     [ComImport]
-    public class BeamClass : IBeam, Beam, IBeamEvents_Event
+    public partial class BeamClass : IBeam, Beam, IBeamEvents_Event
     {
         /// <summary>
         /// DispId 10 must match IBeam.GetBeam3, or late-bound calls resolve to another member.

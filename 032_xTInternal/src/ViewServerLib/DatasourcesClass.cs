@@ -10,7 +10,7 @@ namespace ViewServerLib
     /// standard COM enumerator id.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("ViewServerLib.IDataSourcesEvents\0"), Guid("F39FDE50-D827-436B-9D08-48C7C07C6204"), ComImport]
-    public class DatasourcesClass : IDataSources, Datasources, IDataSourcesEvents_Event, IEnumerable
+    public partial class DatasourcesClass : IDataSources, Datasources, IDataSourcesEvents_Event, IEnumerable
     {
         /// <summary>
         /// Removal is by name. IDataSourcesEvents reports the removed item by name.

@@ -9,7 +9,7 @@ namespace ViewServerLib
     /// Coclass for IDetectorMode, with events sourced from IDetectorModeEvents.
     /// </summary>
     [ComSourceInterfaces("ViewServerLib.IDetectorModeEvents\0"), Guid("2D24946A-E253-4B3E-8F7B-BE2258197438"), ClassInterface(ClassInterfaceType.None), ComImport]
-    public class DetectorModeClass : IDetectorMode, DetectorMode, IDetectorModeEvents_Event
+    public partial class DetectorModeClass : IDetectorMode, DetectorMode, IDetectorModeEvents_Event
     {
         /// <summary>
         /// The path comes back as a BSTR out parameter, converted by the marshaler to a managed

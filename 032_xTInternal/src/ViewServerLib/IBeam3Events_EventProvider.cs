@@ -26,7 +26,7 @@ namespace ViewServerLib
             m_aEventSinkHelpers = new ArrayList();
         }
 
-        public void add_OnIsInLegacyModeChanged(IBeam3Events_OnIsInLegacyModeChangedEventHandler A_1)
+        public event IBeam3Events_OnIsInLegacyModeChangedEventHandler OnIsInLegacyModeChanged { add
         {
             // Locks on this instance so that Init, Advise and the sink list stay consistent across
             // threads.
@@ -47,7 +47,7 @@ namespace ViewServerLib
                 // dropped.
                 m_ConnectionPoint.Advise(wH, out cookie);
                 wH.m_dwCookie = cookie;
-                wH.m_OnIsInLegacyModeChangedDelegate = A_1;
+                wH.m_OnIsInLegacyModeChangedDelegate = value;
 
                 m_aEventSinkHelpers.Add(wH);
             }
@@ -61,7 +61,7 @@ namespace ViewServerLib
         /// Detaches only the first sink whose delegate equals the given one. An unknown handler, or
         /// a call before any add, does nothing.
         /// </summary>
-        public void remove_OnIsInLegacyModeChanged(IBeam3Events_OnIsInLegacyModeChangedEventHandler A_1)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -72,7 +72,7 @@ namespace ViewServerLib
                     for (int CPIndex = 0; (CPIndex < cpCount); CPIndex++)
                     {
                         IBeam3Events_SinkHelper wH = (IBeam3Events_SinkHelper)(m_aEventSinkHelpers[CPIndex]);
-                        if (((wH.m_OnIsInLegacyModeChangedDelegate != null) && wH.m_OnIsInLegacyModeChangedDelegate.Equals(A_1)))
+                        if (((wH.m_OnIsInLegacyModeChangedDelegate != null) && wH.m_OnIsInLegacyModeChangedDelegate.Equals(value)))
                         {
                             // The loop breaks right after RemoveAt, so the count read earlier is
                             // never used to index the shrunk list.
@@ -97,7 +97,7 @@ namespace ViewServerLib
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         public IBeam3Events_EventProvider(object A_1)
         {

@@ -26,7 +26,7 @@ namespace ViewServerLib
             m_aEventSinkHelpers = new ArrayList();
         }
 
-        public void add_OnItemRemoved(IDataSourcesEvents_OnItemRemovedEventHandler A_1)
+        public event IDataSourcesEvents_OnItemRemovedEventHandler OnItemRemoved { add
         {
             // Locks on this instance so that Init, Advise and the sink list stay consistent across
             // threads.
@@ -47,7 +47,7 @@ namespace ViewServerLib
                 // null delegate and is dropped.
                 m_ConnectionPoint.Advise(wH, out cookie);
                 wH.m_dwCookie = cookie;
-                wH.m_OnItemRemovedDelegate = A_1;
+                wH.m_OnItemRemovedDelegate = value;
 
                 m_aEventSinkHelpers.Add(wH);
             }
@@ -61,7 +61,7 @@ namespace ViewServerLib
         /// Detaches the first sink holding an equal delegate. A handler that was never added, or a
         /// call before any add, changes nothing.
         /// </summary>
-        public void remove_OnItemRemoved(IDataSourcesEvents_OnItemRemovedEventHandler A_1)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -72,7 +72,7 @@ namespace ViewServerLib
                     for (int CPIndex = 0; (CPIndex < cpCount); CPIndex++)
                     {
                         IDataSourcesEvents_SinkHelper wH = (IDataSourcesEvents_SinkHelper)(m_aEventSinkHelpers[CPIndex]);
-                        if (((wH.m_OnItemRemovedDelegate != null) && wH.m_OnItemRemovedDelegate.Equals(A_1)))
+                        if (((wH.m_OnItemRemovedDelegate != null) && wH.m_OnItemRemovedDelegate.Equals(value)))
                         {
                             // The loop breaks right after RemoveAt, so using cpCount from before
                             // the removal never indexes past the end.
@@ -97,7 +97,7 @@ namespace ViewServerLib
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         public IDataSourcesEvents_EventProvider(object A_1)
         {

@@ -26,7 +26,7 @@ namespace ViewServerLib
             m_aEventSinkHelpers = new ArrayList();
         }
 
-        public void add_OnActiveDetectorChanged(IDetectorModeEvents_OnActiveDetectorChangedEventHandler A_1)
+        public event IDetectorModeEvents_OnActiveDetectorChangedEventHandler OnActiveDetectorChanged { add
         {
             // Locks on this instance so that Init, Advise and the sink list change together when
             // handlers are added or removed from several threads.
@@ -48,7 +48,7 @@ namespace ViewServerLib
                 m_ConnectionPoint.Advise(wH, out cookie);
                 // Unadvise needs this cookie later to detach exactly this sink.
                 wH.m_dwCookie = cookie;
-                wH.m_OnActiveDetectorChangedDelegate = A_1;
+                wH.m_OnActiveDetectorChangedDelegate = value;
 
                 m_aEventSinkHelpers.Add(wH);
             }
@@ -62,7 +62,7 @@ namespace ViewServerLib
         /// Detaches only the first sink whose delegate equals the given one. An unknown handler, or
         /// a call before any add, does nothing.
         /// </summary>
-        public void remove_OnActiveDetectorChanged(IDetectorModeEvents_OnActiveDetectorChangedEventHandler A_1)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -73,7 +73,7 @@ namespace ViewServerLib
                     for (int CPIndex = 0; (CPIndex < cpCount); CPIndex++)
                     {
                         IDetectorModeEvents_SinkHelper wH = (IDetectorModeEvents_SinkHelper)(m_aEventSinkHelpers[CPIndex]);
-                        if (((wH.m_OnActiveDetectorChangedDelegate != null) && wH.m_OnActiveDetectorChangedDelegate.Equals(A_1)))
+                        if (((wH.m_OnActiveDetectorChangedDelegate != null) && wH.m_OnActiveDetectorChangedDelegate.Equals(value)))
                         {
                             // cpCount was read before the removal. The loop breaks right after, so
                             // the shifted list is never indexed again.
@@ -98,7 +98,7 @@ namespace ViewServerLib
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         public IDetectorModeEvents_EventProvider(object A_1)
         {

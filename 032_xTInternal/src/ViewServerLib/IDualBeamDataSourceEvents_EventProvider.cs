@@ -35,7 +35,7 @@ namespace ViewServerLib
 		/// Every call advises a new helper, so the same handler added twice is called twice per
 		/// beam change.
 		/// </summary>
-		public void add_OnActiveBeamChanged(IDualBeamDataSourceEvents_OnActiveBeamChangedEventHandler A_1)
+		public event IDualBeamDataSourceEvents_OnActiveBeamChangedEventHandler OnActiveBeamChanged { add
 		{
 			// Serializes add and remove on this provider instance.
 			System.Threading.Monitor.Enter(this);
@@ -48,7 +48,7 @@ namespace ViewServerLib
 				// unchanged.
 				m_ConnectionPoint.Advise(__sinkHelper, out __dwCookie);
 				__sinkHelper.m_dwCookie = __dwCookie;
-				__sinkHelper.m_OnActiveBeamChangedDelegate = A_1;
+				__sinkHelper.m_OnActiveBeamChangedDelegate = value;
 				m_aEventSinkHelpers.Add(__sinkHelper);
 			}
 			finally
@@ -60,7 +60,7 @@ namespace ViewServerLib
 		/// Removes only the first helper holding an equal delegate. A handler never added, or a
 		/// remove before any add, is a no-op.
 		/// </summary>
-		public void remove_OnActiveBeamChanged(IDualBeamDataSourceEvents_OnActiveBeamChangedEventHandler A_1)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -74,7 +74,7 @@ namespace ViewServerLib
 					while (i < count)
 					{
 						__sinkHelper = (IDualBeamDataSourceEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if ((__sinkHelper.m_OnActiveBeamChangedDelegate != null) && ((__sinkHelper.m_OnActiveBeamChangedDelegate.Equals(A_1)) == true))
+						if ((__sinkHelper.m_OnActiveBeamChangedDelegate != null) && ((__sinkHelper.m_OnActiveBeamChangedDelegate.Equals(value)) == true))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
 							__cookie = __sinkHelper.m_dwCookie;
@@ -97,7 +97,7 @@ namespace ViewServerLib
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 		/// <summary>
 		/// The cast throws at once if the object is not a connection point container.

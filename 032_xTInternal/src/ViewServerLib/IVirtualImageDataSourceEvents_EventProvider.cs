@@ -31,7 +31,7 @@ namespace ViewServerLib
         /// Each event subscription advises its own sink, so one sink gets every source call but
         /// forwards only this event.
         /// </summary>
-        public void add_OnConnectedChanged(IVirtualImageDataSourceEvents_OnConnectedChangedEventHandler A_1)
+        public event IVirtualImageDataSourceEvents_OnConnectedChangedEventHandler OnConnectedChanged { add
         {
             // Locks on this instance so that Init, Advise and the shared sink list change together
             // across all three event kinds.
@@ -50,7 +50,7 @@ namespace ViewServerLib
                 // delegate and is dropped.
                 m_ConnectionPoint.Advise(wH, out cookie);
                 wH.m_dwCookie = cookie;
-                wH.m_OnConnectedChangedDelegate = A_1;
+                wH.m_OnConnectedChangedDelegate = value;
 
                 m_aEventSinkHelpers.Add(wH);
             }
@@ -64,7 +64,7 @@ namespace ViewServerLib
         /// Finds the first sink whose connected-changed delegate equals the handler. Sinks for the
         /// other two events have this delegate null and are skipped.
         /// </summary>
-        public void remove_OnConnectedChanged(IVirtualImageDataSourceEvents_OnConnectedChangedEventHandler A_1)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -75,7 +75,7 @@ namespace ViewServerLib
                     for (int CPIndex = 0; (CPIndex < cpCount); CPIndex++)
                     {
                         IVirtualImageDataSourceEvents_SinkHelper wH = (IVirtualImageDataSourceEvents_SinkHelper)(m_aEventSinkHelpers[CPIndex]);
-                        if (((wH.m_OnConnectedChangedDelegate != null) && wH.m_OnConnectedChangedDelegate.Equals(A_1)))
+                        if (((wH.m_OnConnectedChangedDelegate != null) && wH.m_OnConnectedChangedDelegate.Equals(value)))
                         {
                             // The loop breaks right after RemoveAt, so the count read before the
                             // removal never indexes past the shrunk list.
@@ -100,13 +100,13 @@ namespace ViewServerLib
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Adds a separate sink and cookie for each handler. Adding the same delegate twice needs
         /// two removes.
         /// </summary>
-        public void add_OnPausedImageChanged(IVirtualImageDataSourceEvents_OnPausedImageChangedEventHandler A_1)
+        public event IVirtualImageDataSourceEvents_OnPausedImageChangedEventHandler OnPausedImageChanged { add
         {
             Monitor.Enter(this);
             try
@@ -123,7 +123,7 @@ namespace ViewServerLib
                 // ignored.
                 m_ConnectionPoint.Advise(wH, out cookie);
                 wH.m_dwCookie = cookie;
-                wH.m_OnPausedImageChangedDelegate = A_1;
+                wH.m_OnPausedImageChangedDelegate = value;
 
                 m_aEventSinkHelpers.Add(wH);
             }
@@ -137,7 +137,7 @@ namespace ViewServerLib
         /// Matches only sinks that hold a paused-image delegate. A handler that was never added
         /// leaves everything unchanged.
         /// </summary>
-        public void remove_OnPausedImageChanged(IVirtualImageDataSourceEvents_OnPausedImageChangedEventHandler A_1)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -148,7 +148,7 @@ namespace ViewServerLib
                     for (int CPIndex = 0; (CPIndex < cpCount); CPIndex++)
                     {
                         IVirtualImageDataSourceEvents_SinkHelper wH = (IVirtualImageDataSourceEvents_SinkHelper)(m_aEventSinkHelpers[CPIndex]);
-                        if (((wH.m_OnPausedImageChangedDelegate != null) && wH.m_OnPausedImageChangedDelegate.Equals(A_1)))
+                        if (((wH.m_OnPausedImageChangedDelegate != null) && wH.m_OnPausedImageChangedDelegate.Equals(value)))
                         {
                             m_aEventSinkHelpers.RemoveAt(CPIndex);
                             m_ConnectionPoint.Unadvise(wH.m_dwCookie);
@@ -171,13 +171,13 @@ namespace ViewServerLib
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Adds a separate sink and cookie for each handler. Adding the same delegate twice needs
         /// two removes.
         /// </summary>
-        public void add_OnPausedMementoChanged(IVirtualImageDataSourceEvents_OnPausedMementoChangedEventHandler A_1)
+        public event IVirtualImageDataSourceEvents_OnPausedMementoChangedEventHandler OnPausedMementoChanged { add
         {
             Monitor.Enter(this);
             try
@@ -194,7 +194,7 @@ namespace ViewServerLib
                 // ignored.
                 m_ConnectionPoint.Advise(wH, out cookie);
                 wH.m_dwCookie = cookie;
-                wH.m_OnPausedMementoChangedDelegate = A_1;
+                wH.m_OnPausedMementoChangedDelegate = value;
 
                 m_aEventSinkHelpers.Add(wH);
             }
@@ -208,7 +208,7 @@ namespace ViewServerLib
         /// Matches only sinks that hold a paused-memento delegate. A handler that was never added
         /// leaves everything unchanged.
         /// </summary>
-        public void remove_OnPausedMementoChanged(IVirtualImageDataSourceEvents_OnPausedMementoChangedEventHandler A_1)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -219,7 +219,7 @@ namespace ViewServerLib
                     for (int CPIndex = 0; (CPIndex < cpCount); CPIndex++)
                     {
                         IVirtualImageDataSourceEvents_SinkHelper wH = (IVirtualImageDataSourceEvents_SinkHelper)(m_aEventSinkHelpers[CPIndex]);
-                        if (((wH.m_OnPausedMementoChangedDelegate != null) && wH.m_OnPausedMementoChangedDelegate.Equals(A_1)))
+                        if (((wH.m_OnPausedMementoChangedDelegate != null) && wH.m_OnPausedMementoChangedDelegate.Equals(value)))
                         {
                             m_aEventSinkHelpers.RemoveAt(CPIndex);
                             m_ConnectionPoint.Unadvise(wH.m_dwCookie);
@@ -242,7 +242,7 @@ namespace ViewServerLib
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         public IVirtualImageDataSourceEvents_EventProvider(object A_1)
         {

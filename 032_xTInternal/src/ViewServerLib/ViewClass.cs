@@ -11,7 +11,7 @@ namespace ViewServerLib
     /// events come from IViewEvents, and the default member is Name.
     /// </summary>
     [ComImport, Guid("F81A8051-1C7E-4B41-86D0-7503CD60259A"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("ViewServerLib.IViewEvents\0"), DefaultMember("Name")]
-    public class ViewClass : IView, View, IViewEvents_Event
+    public partial class ViewClass : IView, View, IViewEvents_Event
     {
         /// <summary>
         /// Returns a new data source of the given type. The data-source type is passed to COM as

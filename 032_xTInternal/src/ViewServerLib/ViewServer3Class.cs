@@ -10,7 +10,7 @@ namespace ViewServerLib
     /// class interface, every call goes through the interfaces.
     /// </summary>
     [ComImport, Guid("60B5B03C-89B9-4633-8C11-1A862235FB64"), ComSourceInterfaces("ViewServerLib.IViewServer3Events\0"), ClassInterface(ClassInterfaceType.None)]
-    public class ViewServer3Class : IViewServer3, ViewServer3, IViewServer3Events_Event
+    public partial class ViewServer3Class : IViewServer3, ViewServer3, IViewServer3Events_Event
     {
         /// <summary>
         /// Each extern here must keep the same DispId and marshalling as the matching IViewServer3

@@ -11,7 +11,7 @@ namespace ViewServerLib
     /// IViewServerEvents.
     /// </summary>
     [ComImport, Guid("17209DC1-F4AA-4EE9-A98F-F03E09374C87"), ComSourceInterfaces("ViewServerLib.IViewServerEvents\0"), DefaultMember("Views"), ClassInterface(ClassInterfaceType.None), TypeLibType((short) 2)]
-    public class ViewServerClass : IViewServer, ViewServer, IViewServerEvents_Event
+    public partial class ViewServerClass : IViewServer, ViewServer, IViewServerEvents_Event
     {
         /// <summary>
         /// Must keep DispId 1 and the BSTR marshalling to match IViewServer.CreateView.

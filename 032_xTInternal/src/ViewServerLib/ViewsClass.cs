@@ -11,7 +11,7 @@ namespace ViewServerLib
     /// through IViewsEvents.
     /// </summary>
     [ComImport, Guid("007B1A96-24E8-4FF9-B16C-304F9C111BAE"), ComSourceInterfaces("ViewServerLib.IViewsEvents\0"), ClassInterface(ClassInterfaceType.None)]
-    public class ViewsClass : IViews, Views, IViewsEvents_Event, IEnumerable
+    public partial class ViewsClass : IViews, Views, IViewsEvents_Event, IEnumerable
     {
         /// <summary>
         /// Removes a view by name. The name goes out as a BSTR.

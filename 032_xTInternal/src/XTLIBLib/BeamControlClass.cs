@@ -10,7 +10,7 @@ namespace XTLIBLib
     /// _IBeamControlEvents.
     /// </summary>
     [ComImport, Guid("7B34B3E4-8AD9-11D4-A5EF-00B0D03B7B0E"), ComSourceInterfaces("XTLIBLib._IBeamControlEvents\0"), ClassInterface(ClassInterfaceType.None)]
-    public class BeamControlClass : IBeamControl, BeamControl, _IBeamControlEvents_Event
+    public partial class BeamControlClass : IBeamControl, BeamControl, _IBeamControlEvents_Event
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern ElectronBeamControl ElectronBeamControl();

@@ -9,7 +9,7 @@ namespace XTLIBLib
     /// COM class for a CCD channel. Its events come from _ICCDChannelEvents.
     /// </summary>
     [ComImport, Guid("14C1FCD3-1AA6-45E0-A7F8-0FB48A158847"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("XTLIBLib._ICCDChannelEvents\0"), TypeLibType((short) 2)]
-    public class CCDChannelClass : ICCDChannel, CCDChannel, _ICCDChannelEvents_Event
+    public partial class CCDChannelClass : ICCDChannel, CCDChannel, _ICCDChannelEvents_Event
     {
         /// <summary>
         /// pbDatabarData is a ref to the first byte of the data bar buffer, and lDatabarHeight

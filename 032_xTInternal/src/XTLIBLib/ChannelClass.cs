@@ -9,7 +9,7 @@ namespace XTLIBLib
     /// COM class for an imaging channel. Its events come from _IChannelEvents.
     /// </summary>
     [ComImport, Guid("60A2DBC1-CCE5-11D4-A641-00B0D03B7B0E"), ComSourceInterfaces("XTLIBLib._IChannelEvents\0"), TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None)]
-    public class ChannelClass : IChannel, Channel, _IChannelEvents_Event
+    public partial class ChannelClass : IChannel, Channel, _IChannelEvents_Event
     {
         /// <summary>
         /// Same data bar buffer rules as the CCD version: a ref to the first byte, sized for

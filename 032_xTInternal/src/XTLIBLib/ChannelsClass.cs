@@ -14,7 +14,7 @@ namespace XTLIBLib
     [ComSourceInterfacesAttribute("XTLIBLib._IChannelsEvents\0")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
-    public class ChannelsClass : IChannels, Channels, _IChannelsEvents_Event
+    public partial class ChannelsClass : IChannels, Channels, _IChannelsEvents_Event
     {
         /// <summary>
         /// DispId -4 is the standard enumerator slot, and the marshaler turns the returned

@@ -11,7 +11,7 @@ namespace XTLIBLib
     [GuidAttribute("EB8E11AF-1193-4276-BA70-0B60D5354918")]
     [ComSourceInterfacesAttribute("XTLIBLib._IElectronBeamControl4Events\0")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
-    public class ElectronBeamControl4Class : IElectronBeamControl4, ElectronBeamControl4, _IElectronBeamControl4Events_Event
+    public partial class ElectronBeamControl4Class : IElectronBeamControl4, ElectronBeamControl4, _IElectronBeamControl4Events_Event
     {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]

@@ -7,7 +7,7 @@ namespace XTLIBLib
     [GuidAttribute("7B34B3F4-8AD9-11D4-A5EF-00B0D03B7B0E")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [ComSourceInterfacesAttribute("XTLIBLib._IElectronBeamControlEvents\0")]
-    public class ElectronBeamControlClass : IElectronBeamControl, ElectronBeamControl, _IElectronBeamControlEvents_Event
+    public partial class ElectronBeamControlClass : IElectronBeamControl, ElectronBeamControl, _IElectronBeamControlEvents_Event
     {
 
         /// <summary>

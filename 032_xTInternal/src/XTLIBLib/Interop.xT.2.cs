@@ -1,6 +1,7 @@
 namespace XTLIBLib {
 
 
+#if false // Left out: a repeat of _IElectronBeamControlEvents_SinkHelper, built from Interop.xT.cs.
     /// <summary>
     ///	Wrapper class for handling the _IElectronBeamControlEvents events coming from an object that implements the "_IElectronBeamControlEvents" 
     ///	class interface.
@@ -200,6 +201,7 @@ namespace XTLIBLib {
             m_StigmatorTargetValueChangedDelegate = null;
         }
     }
+#endif
 
 
     #region class _IElectronBeamControlEvents_EventProvider
@@ -236,7 +238,7 @@ namespace XTLIBLib {
         /// delegate is added again. All access is serialized by locking on this provider, and the
         /// same lock is used by every add_ and remove_ method.
         /// </summary>
-        public void add_HTVoltageActualValueChanged(XTLIBLib._IElectronBeamControlEvents_HTVoltageActualValueChangedEventHandler A_1)
+        public event XTLIBLib._IElectronBeamControlEvents_HTVoltageActualValueChangedEventHandler HTVoltageActualValueChanged { add
         {
 
             System.Threading.Monitor.Enter(this);
@@ -257,7 +259,7 @@ namespace XTLIBLib {
                 m_ConnectionPoint.Advise(oSink, out dwCookie);
                 // The cookie is the only key Unadvise accepts, so it must be kept with the sink.
                 oSink.m_dwCookie = dwCookie;
-                oSink.m_HTVoltageActualValueChangedDelegate = A_1;
+                oSink.m_HTVoltageActualValueChangedDelegate = value;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -273,7 +275,7 @@ namespace XTLIBLib {
         /// two removes to detach both. A null or unknown handler matches nothing, and nothing
         /// changes.
         /// </summary>
-        public void remove_HTVoltageActualValueChanged(XTLIBLib._IElectronBeamControlEvents_HTVoltageActualValueChangedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -293,7 +295,7 @@ namespace XTLIBLib {
                             // Each sink carries a single delegate, so a sink created by another
                             // add_ method has null here and is skipped. Delegate.Equals compares
                             // target and method, not reference identity.
-                            if (oSink.m_HTVoltageActualValueChangedDelegate != null && oSink.m_HTVoltageActualValueChangedDelegate.Equals(A_1) == true)
+                            if (oSink.m_HTVoltageActualValueChangedDelegate != null && oSink.m_HTVoltageActualValueChangedDelegate.Equals(value) == true)
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 // The sink leaves the list before Unadvise is called. If Unadvise
@@ -334,8 +336,8 @@ namespace XTLIBLib {
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
-        public void add_HTVoltageTargetValueChanged(XTLIBLib._IElectronBeamControlEvents_HTVoltageTargetValueChangedEventHandler A_1)
+        } }
+        public event XTLIBLib._IElectronBeamControlEvents_HTVoltageTargetValueChangedEventHandler HTVoltageTargetValueChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -348,7 +350,7 @@ namespace XTLIBLib {
                 int dwCookie;
                 m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
-                oSink.m_HTVoltageTargetValueChangedDelegate = A_1;
+                oSink.m_HTVoltageTargetValueChangedDelegate = value;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -357,7 +359,7 @@ namespace XTLIBLib {
             }
         }
 
-        public void remove_HTVoltageTargetValueChanged(XTLIBLib._IElectronBeamControlEvents_HTVoltageTargetValueChangedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -371,7 +373,7 @@ namespace XTLIBLib {
                         while (true)
                         {
                             XTLIBLib._IElectronBeamControlEvents_SinkHelper oSink = (XTLIBLib._IElectronBeamControlEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (oSink.m_HTVoltageTargetValueChangedDelegate != null && oSink.m_HTVoltageTargetValueChangedDelegate.Equals(A_1) == true)
+                            if (oSink.m_HTVoltageTargetValueChangedDelegate != null && oSink.m_HTVoltageTargetValueChangedDelegate.Equals(value) == true)
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -405,9 +407,9 @@ namespace XTLIBLib {
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
-        public void add_HTOnOffActualValueChanged(XTLIBLib._IElectronBeamControlEvents_HTOnOffActualValueChangedEventHandler A_1)
+        public event XTLIBLib._IElectronBeamControlEvents_HTOnOffActualValueChangedEventHandler HTOnOffActualValueChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -420,7 +422,7 @@ namespace XTLIBLib {
                 int dwCookie;
                 m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
-                oSink.m_HTOnOffActualValueChangedDelegate = A_1;
+                oSink.m_HTOnOffActualValueChangedDelegate = value;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -429,7 +431,7 @@ namespace XTLIBLib {
             }
 
         }
-        public void remove_HTOnOffActualValueChanged(XTLIBLib._IElectronBeamControlEvents_HTOnOffActualValueChangedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -443,7 +445,7 @@ namespace XTLIBLib {
                         while (true)
                         {
                             XTLIBLib._IElectronBeamControlEvents_SinkHelper oSink = (XTLIBLib._IElectronBeamControlEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (oSink.m_HTOnOffActualValueChangedDelegate != null && oSink.m_HTOnOffActualValueChangedDelegate.Equals(A_1) == true)
+                            if (oSink.m_HTOnOffActualValueChangedDelegate != null && oSink.m_HTOnOffActualValueChangedDelegate.Equals(value) == true)
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -477,8 +479,8 @@ namespace XTLIBLib {
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
-        public void add_HTOnOffTargetValueChanged(XTLIBLib._IElectronBeamControlEvents_HTOnOffTargetValueChangedEventHandler A_1)
+        } }
+        public event XTLIBLib._IElectronBeamControlEvents_HTOnOffTargetValueChangedEventHandler HTOnOffTargetValueChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -491,7 +493,7 @@ namespace XTLIBLib {
                 int dwCookie;
                 m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
-                oSink.m_HTOnOffTargetValueChangedDelegate = A_1;
+                oSink.m_HTOnOffTargetValueChangedDelegate = value;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -500,7 +502,7 @@ namespace XTLIBLib {
             }
         }
 
-        public void remove_HTOnOffTargetValueChanged(XTLIBLib._IElectronBeamControlEvents_HTOnOffTargetValueChangedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -514,7 +516,7 @@ namespace XTLIBLib {
                         while (true)
                         {
                             XTLIBLib._IElectronBeamControlEvents_SinkHelper oSink = (XTLIBLib._IElectronBeamControlEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (oSink.m_HTOnOffTargetValueChangedDelegate != null && oSink.m_HTOnOffTargetValueChangedDelegate.Equals(A_1) == true)
+                            if (oSink.m_HTOnOffTargetValueChangedDelegate != null && oSink.m_HTOnOffTargetValueChangedDelegate.Equals(value) == true)
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -548,9 +550,9 @@ namespace XTLIBLib {
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
-        public void add_SpotSizeActualValueChanged(XTLIBLib._IElectronBeamControlEvents_SpotSizeActualValueChangedEventHandler A_1)
+        public event XTLIBLib._IElectronBeamControlEvents_SpotSizeActualValueChangedEventHandler SpotSizeActualValueChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -563,7 +565,7 @@ namespace XTLIBLib {
                 int dwCookie;
                 m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
-                oSink.m_SpotSizeActualValueChangedDelegate = A_1;
+                oSink.m_SpotSizeActualValueChangedDelegate = value;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -572,7 +574,7 @@ namespace XTLIBLib {
             }
 
         }
-        public void remove_SpotSizeActualValueChanged(XTLIBLib._IElectronBeamControlEvents_SpotSizeActualValueChangedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -586,7 +588,7 @@ namespace XTLIBLib {
                         while (true)
                         {
                             XTLIBLib._IElectronBeamControlEvents_SinkHelper oSink = (XTLIBLib._IElectronBeamControlEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (oSink.m_SpotSizeActualValueChangedDelegate != null && oSink.m_SpotSizeActualValueChangedDelegate.Equals(A_1) == true)
+                            if (oSink.m_SpotSizeActualValueChangedDelegate != null && oSink.m_SpotSizeActualValueChangedDelegate.Equals(value) == true)
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -620,8 +622,8 @@ namespace XTLIBLib {
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
-        public void add_SpotSizeTargetValueChanged(XTLIBLib._IElectronBeamControlEvents_SpotSizeTargetValueChangedEventHandler A_1)
+        } }
+        public event XTLIBLib._IElectronBeamControlEvents_SpotSizeTargetValueChangedEventHandler SpotSizeTargetValueChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -634,7 +636,7 @@ namespace XTLIBLib {
                 int dwCookie;
                 m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
-                oSink.m_SpotSizeTargetValueChangedDelegate = A_1;
+                oSink.m_SpotSizeTargetValueChangedDelegate = value;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -643,7 +645,7 @@ namespace XTLIBLib {
             }
         }
 
-        public void remove_SpotSizeTargetValueChanged(XTLIBLib._IElectronBeamControlEvents_SpotSizeTargetValueChangedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -657,7 +659,7 @@ namespace XTLIBLib {
                         while (true)
                         {
                             XTLIBLib._IElectronBeamControlEvents_SinkHelper oSink = (XTLIBLib._IElectronBeamControlEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (oSink.m_SpotSizeTargetValueChangedDelegate != null && oSink.m_SpotSizeTargetValueChangedDelegate.Equals(A_1) == true)
+                            if (oSink.m_SpotSizeTargetValueChangedDelegate != null && oSink.m_SpotSizeTargetValueChangedDelegate.Equals(value) == true)
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -691,9 +693,9 @@ namespace XTLIBLib {
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
-        public void add_FWDActualValueChanged(XTLIBLib._IElectronBeamControlEvents_FWDActualValueChangedEventHandler A_1)
+        public event XTLIBLib._IElectronBeamControlEvents_FWDActualValueChangedEventHandler FWDActualValueChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -706,7 +708,7 @@ namespace XTLIBLib {
                 int dwCookie;
                 m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
-                oSink.m_FWDActualValueChangedDelegate = A_1;
+                oSink.m_FWDActualValueChangedDelegate = value;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -715,7 +717,7 @@ namespace XTLIBLib {
             }
 
         }
-        public void remove_FWDActualValueChanged(XTLIBLib._IElectronBeamControlEvents_FWDActualValueChangedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -729,7 +731,7 @@ namespace XTLIBLib {
                         while (true)
                         {
                             XTLIBLib._IElectronBeamControlEvents_SinkHelper oSink = (XTLIBLib._IElectronBeamControlEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (oSink.m_FWDActualValueChangedDelegate != null && oSink.m_FWDActualValueChangedDelegate.Equals(A_1) == true)
+                            if (oSink.m_FWDActualValueChangedDelegate != null && oSink.m_FWDActualValueChangedDelegate.Equals(value) == true)
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -763,8 +765,8 @@ namespace XTLIBLib {
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
-        public void add_FWDTargetValueChanged(XTLIBLib._IElectronBeamControlEvents_FWDTargetValueChangedEventHandler A_1)
+        } }
+        public event XTLIBLib._IElectronBeamControlEvents_FWDTargetValueChangedEventHandler FWDTargetValueChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -777,7 +779,7 @@ namespace XTLIBLib {
                 int dwCookie;
                 m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
-                oSink.m_FWDTargetValueChangedDelegate = A_1;
+                oSink.m_FWDTargetValueChangedDelegate = value;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -786,7 +788,7 @@ namespace XTLIBLib {
             }
         }
 
-        public void remove_FWDTargetValueChanged(XTLIBLib._IElectronBeamControlEvents_FWDTargetValueChangedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -800,7 +802,7 @@ namespace XTLIBLib {
                         while (true)
                         {
                             XTLIBLib._IElectronBeamControlEvents_SinkHelper oSink = (XTLIBLib._IElectronBeamControlEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (oSink.m_FWDTargetValueChangedDelegate != null && oSink.m_FWDTargetValueChangedDelegate.Equals(A_1) == true)
+                            if (oSink.m_FWDTargetValueChangedDelegate != null && oSink.m_FWDTargetValueChangedDelegate.Equals(value) == true)
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -834,9 +836,9 @@ namespace XTLIBLib {
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
-        public void add_BeamBlankActualValueChanged(XTLIBLib._IElectronBeamControlEvents_BeamBlankActualValueChangedEventHandler A_1)
+        public event XTLIBLib._IElectronBeamControlEvents_BeamBlankActualValueChangedEventHandler BeamBlankActualValueChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -849,7 +851,7 @@ namespace XTLIBLib {
                 int dwCookie;
                 m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
-                oSink.m_BeamBlankActualValueChangedDelegate = A_1;
+                oSink.m_BeamBlankActualValueChangedDelegate = value;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -858,7 +860,7 @@ namespace XTLIBLib {
             }
 
         }
-        public void remove_BeamBlankActualValueChanged(XTLIBLib._IElectronBeamControlEvents_BeamBlankActualValueChangedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -872,7 +874,7 @@ namespace XTLIBLib {
                         while (true)
                         {
                             XTLIBLib._IElectronBeamControlEvents_SinkHelper oSink = (XTLIBLib._IElectronBeamControlEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (oSink.m_BeamBlankActualValueChangedDelegate != null && oSink.m_BeamBlankActualValueChangedDelegate.Equals(A_1) == true)
+                            if (oSink.m_BeamBlankActualValueChangedDelegate != null && oSink.m_BeamBlankActualValueChangedDelegate.Equals(value) == true)
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -906,8 +908,8 @@ namespace XTLIBLib {
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
-        public void add_BeamBlankTargetValueChanged(XTLIBLib._IElectronBeamControlEvents_BeamBlankTargetValueChangedEventHandler A_1)
+        } }
+        public event XTLIBLib._IElectronBeamControlEvents_BeamBlankTargetValueChangedEventHandler BeamBlankTargetValueChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -920,7 +922,7 @@ namespace XTLIBLib {
                 int dwCookie;
                 m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
-                oSink.m_BeamBlankTargetValueChangedDelegate = A_1;
+                oSink.m_BeamBlankTargetValueChangedDelegate = value;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -929,7 +931,7 @@ namespace XTLIBLib {
             }
         }
 
-        public void remove_BeamBlankTargetValueChanged(XTLIBLib._IElectronBeamControlEvents_BeamBlankTargetValueChangedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -943,7 +945,7 @@ namespace XTLIBLib {
                         while (true)
                         {
                             XTLIBLib._IElectronBeamControlEvents_SinkHelper oSink = (XTLIBLib._IElectronBeamControlEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (oSink.m_BeamBlankTargetValueChangedDelegate != null && oSink.m_BeamBlankTargetValueChangedDelegate.Equals(A_1) == true)
+                            if (oSink.m_BeamBlankTargetValueChangedDelegate != null && oSink.m_BeamBlankTargetValueChangedDelegate.Equals(value) == true)
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -977,9 +979,9 @@ namespace XTLIBLib {
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
-        public void add_StigmatorActualValueChanged(XTLIBLib._IElectronBeamControlEvents_StigmatorActualValueChangedEventHandler A_1)
+        public event XTLIBLib._IElectronBeamControlEvents_StigmatorActualValueChangedEventHandler StigmatorActualValueChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -992,7 +994,7 @@ namespace XTLIBLib {
                 int dwCookie;
                 m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
-                oSink.m_StigmatorActualValueChangedDelegate = A_1;
+                oSink.m_StigmatorActualValueChangedDelegate = value;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -1001,7 +1003,7 @@ namespace XTLIBLib {
             }
 
         }
-        public void remove_StigmatorActualValueChanged(XTLIBLib._IElectronBeamControlEvents_StigmatorActualValueChangedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1015,7 +1017,7 @@ namespace XTLIBLib {
                         while (true)
                         {
                             XTLIBLib._IElectronBeamControlEvents_SinkHelper oSink = (XTLIBLib._IElectronBeamControlEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (oSink.m_StigmatorActualValueChangedDelegate != null && oSink.m_StigmatorActualValueChangedDelegate.Equals(A_1) == true)
+                            if (oSink.m_StigmatorActualValueChangedDelegate != null && oSink.m_StigmatorActualValueChangedDelegate.Equals(value) == true)
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1049,8 +1051,8 @@ namespace XTLIBLib {
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
-        public void add_StigmatorTargetValueChanged(XTLIBLib._IElectronBeamControlEvents_StigmatorTargetValueChangedEventHandler A_1)
+        } }
+        public event XTLIBLib._IElectronBeamControlEvents_StigmatorTargetValueChangedEventHandler StigmatorTargetValueChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1063,7 +1065,7 @@ namespace XTLIBLib {
                 int dwCookie;
                 m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
-                oSink.m_StigmatorTargetValueChangedDelegate = A_1;
+                oSink.m_StigmatorTargetValueChangedDelegate = value;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -1072,7 +1074,7 @@ namespace XTLIBLib {
             }
         }
 
-        public void remove_StigmatorTargetValueChanged(XTLIBLib._IElectronBeamControlEvents_StigmatorTargetValueChangedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1086,7 +1088,7 @@ namespace XTLIBLib {
                         while (true)
                         {
                             XTLIBLib._IElectronBeamControlEvents_SinkHelper oSink = (XTLIBLib._IElectronBeamControlEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (oSink.m_StigmatorTargetValueChangedDelegate != null && oSink.m_StigmatorTargetValueChangedDelegate.Equals(A_1) == true)
+                            if (oSink.m_StigmatorTargetValueChangedDelegate != null && oSink.m_StigmatorTargetValueChangedDelegate.Equals(value) == true)
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1120,7 +1122,7 @@ namespace XTLIBLib {
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// A_1 must implement IConnectionPointContainer, otherwise the cast throws here. No
@@ -1205,7 +1207,7 @@ namespace XTLIBLib {
         /// Same scheme as the electron beam events: one sink and one cookie per add, with the lock
         /// held on this provider.
         /// </summary>
-        public void add_ActiveChannelChanged(XTLIBLib._IChannelsEvents_ActiveChannelChangedEventHandler A_1)
+        public event XTLIBLib._IChannelsEvents_ActiveChannelChangedEventHandler ActiveChannelChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1218,7 +1220,7 @@ namespace XTLIBLib {
                 int dwCookie;
                 m_ConnectionPoint.Advise(oSink, out dwCookie);
                 oSink.m_dwCookie = dwCookie;
-                oSink.m_ActiveChannelChangedDelegate = A_1;
+                oSink.m_ActiveChannelChangedDelegate = value;
                 m_aEventSinkHelpers.Add(oSink);
             }
             finally
@@ -1232,7 +1234,7 @@ namespace XTLIBLib {
         /// sink, the connection point is released and both fields are nulled, so the next add
         /// re-runs Init.
         /// </summary>
-        public void remove_ActiveChannelChanged(XTLIBLib._IChannelsEvents_ActiveChannelChangedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -1246,7 +1248,7 @@ namespace XTLIBLib {
                         while (true)
                         {
                             XTLIBLib._IChannelsEvents_SinkHelper oSink = (XTLIBLib._IChannelsEvents_SinkHelper)m_aEventSinkHelpers[i];
-                            if (oSink.m_ActiveChannelChangedDelegate != null && oSink.m_ActiveChannelChangedDelegate.Equals(A_1) == true)
+                            if (oSink.m_ActiveChannelChangedDelegate != null && oSink.m_ActiveChannelChangedDelegate.Equals(value) == true)
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
@@ -1280,7 +1282,7 @@ namespace XTLIBLib {
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         public _IChannelsEvents_EventProvider(object A_1)
         {

@@ -205,7 +205,7 @@ namespace XTLIBLib
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
-        public void add_LandingEnergyActualValueChanged(_IElectronBeamControl3Events_LandingEnergyActualValueChangedEventHandler A_1)
+        public event _IElectronBeamControl3Events_LandingEnergyActualValueChangedEventHandler LandingEnergyActualValueChanged { add
         {
             // Locks on the provider itself, so add and remove calls for all eight events are
             // serialized against one another.
@@ -227,7 +227,7 @@ namespace XTLIBLib
                 // reaches a sink whose delegate is null and is silently skipped.
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_LandingEnergyActualValueChangedDelegate = A_1;
+                sinkHelper.m_LandingEnergyActualValueChangedDelegate = value;
                 // The sink is recorded only after Advise succeeds. If Advise throws, the list and
                 // the connection point are left unchanged.
                 m_aEventSinkHelpers.Add(sinkHelper);
@@ -242,7 +242,7 @@ namespace XTLIBLib
         /// Removes at most one subscription: the first sink whose delegate for this event equals
         /// the handler. A handler added twice needs two removes.
         /// </summary>
-        public void remove_LandingEnergyActualValueChanged(_IElectronBeamControl3Events_LandingEnergyActualValueChangedEventHandler A_1)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -262,7 +262,7 @@ namespace XTLIBLib
                             // equivalent new delegate matches. Sinks created for other events are
                             // skipped because this field is null in them.
                             if (electronBeamControl3Events_SinkHelper.m_LandingEnergyActualValueChangedDelegate != null &&
-                                (electronBeamControl3Events_SinkHelper.m_LandingEnergyActualValueChangedDelegate.Equals(A_1) ? 1 : 0) != 0)
+                                (electronBeamControl3Events_SinkHelper.m_LandingEnergyActualValueChangedDelegate.Equals(value) ? 1 : 0) != 0)
                             {
                                 break;
                             }
@@ -296,13 +296,13 @@ namespace XTLIBLib
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Same pattern as add_LandingEnergyActualValueChanged: Init on first use, then one Advise
         /// and one sink per call, with only the target-value delegate set.
         /// </summary>
-        public void add_LandingEnergyTargetValueChanged(_IElectronBeamControl3Events_LandingEnergyTargetValueChangedEventHandler A_1)
+        public event _IElectronBeamControl3Events_LandingEnergyTargetValueChangedEventHandler LandingEnergyTargetValueChanged { add
         {
             Monitor.Enter(this);
             try
@@ -315,7 +315,7 @@ namespace XTLIBLib
                 var cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_LandingEnergyTargetValueChangedDelegate = A_1;
+                sinkHelper.m_LandingEnergyTargetValueChangedDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -328,7 +328,7 @@ namespace XTLIBLib
         /// Removes the first sink whose target-value delegate equals the handler. The connection
         /// point is released once no sinks remain.
         /// </summary>
-        public void remove_LandingEnergyTargetValueChanged(_IElectronBeamControl3Events_LandingEnergyTargetValueChangedEventHandler A_1)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -344,7 +344,7 @@ namespace XTLIBLib
                             var electronBeamControl3Events_SinkHelper =
                                 (_IElectronBeamControl3Events_SinkHelper) m_aEventSinkHelpers[num];
                             if (electronBeamControl3Events_SinkHelper.m_LandingEnergyTargetValueChangedDelegate != null &&
-                                (electronBeamControl3Events_SinkHelper.m_LandingEnergyTargetValueChangedDelegate.Equals(A_1) ? 1 : 0) != 0)
+                                (electronBeamControl3Events_SinkHelper.m_LandingEnergyTargetValueChangedDelegate.Equals(value) ? 1 : 0) != 0)
                             {
                                 break;
                             }
@@ -371,13 +371,13 @@ namespace XTLIBLib
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// One Advise per call. A repeated handler is not merged, so it fires once per
         /// registration.
         /// </summary>
-        public void add_BeamDecelerationActualValueChanged(_IElectronBeamControl3Events_BeamDecelerationActualValueChangedEventHandler A_1)
+        public event _IElectronBeamControl3Events_BeamDecelerationActualValueChangedEventHandler BeamDecelerationActualValueChanged { add
         {
             Monitor.Enter(this);
             try
@@ -390,7 +390,7 @@ namespace XTLIBLib
                 var cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_BeamDecelerationActualValueChangedDelegate = A_1;
+                sinkHelper.m_BeamDecelerationActualValueChangedDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -403,7 +403,7 @@ namespace XTLIBLib
         /// Matches only sinks created for this event. When the list empties, the connection point
         /// is released and the list is cleared.
         /// </summary>
-        public void remove_BeamDecelerationActualValueChanged(_IElectronBeamControl3Events_BeamDecelerationActualValueChangedEventHandler A_1)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -419,7 +419,7 @@ namespace XTLIBLib
                             var electronBeamControl3Events_SinkHelper =
                                 (_IElectronBeamControl3Events_SinkHelper) m_aEventSinkHelpers[num];
                             if (electronBeamControl3Events_SinkHelper.m_BeamDecelerationActualValueChangedDelegate != null &&
-                                (electronBeamControl3Events_SinkHelper.m_BeamDecelerationActualValueChangedDelegate.Equals(A_1) ? 1 : 0) != 0)
+                                (electronBeamControl3Events_SinkHelper.m_BeamDecelerationActualValueChangedDelegate.Equals(value) ? 1 : 0) != 0)
                             {
                                 break;
                             }
@@ -446,13 +446,13 @@ namespace XTLIBLib
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Lazily initializes the connection point, then attaches a new sink that carries only this
         /// handler.
         /// </summary>
-        public void add_BeamDecelerationTargetValueChanged(_IElectronBeamControl3Events_BeamDecelerationTargetValueChangedEventHandler A_1)
+        public event _IElectronBeamControl3Events_BeamDecelerationTargetValueChangedEventHandler BeamDecelerationTargetValueChanged { add
         {
             Monitor.Enter(this);
             try
@@ -465,7 +465,7 @@ namespace XTLIBLib
                 var cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_BeamDecelerationTargetValueChangedDelegate = A_1;
+                sinkHelper.m_BeamDecelerationTargetValueChangedDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -478,7 +478,7 @@ namespace XTLIBLib
         /// Detaches a single matching subscription. No match, or an unsubscribed provider, makes
         /// this a no-op.
         /// </summary>
-        public void remove_BeamDecelerationTargetValueChanged(_IElectronBeamControl3Events_BeamDecelerationTargetValueChangedEventHandler A_1)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -494,7 +494,7 @@ namespace XTLIBLib
                             var electronBeamControl3Events_SinkHelper =
                                 (_IElectronBeamControl3Events_SinkHelper) m_aEventSinkHelpers[num];
                             if (electronBeamControl3Events_SinkHelper.m_BeamDecelerationTargetValueChangedDelegate != null &&
-                                (electronBeamControl3Events_SinkHelper.m_BeamDecelerationTargetValueChangedDelegate.Equals(A_1) ? 1 : 0) != 0)
+                                (electronBeamControl3Events_SinkHelper.m_BeamDecelerationTargetValueChangedDelegate.Equals(value) ? 1 : 0) != 0)
                             {
                                 break;
                             }
@@ -521,13 +521,13 @@ namespace XTLIBLib
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Stage bias actual-value subscription. It shares the connection point and sink list with
         /// the other seven events of this interface.
         /// </summary>
-        public void add_StageBiasActualValueChanged(_IElectronBeamControl3Events_StageBiasActualValueChangedEventHandler A_1)
+        public event _IElectronBeamControl3Events_StageBiasActualValueChangedEventHandler StageBiasActualValueChanged { add
         {
             Monitor.Enter(this);
             try
@@ -540,7 +540,7 @@ namespace XTLIBLib
                 var cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_StageBiasActualValueChangedDelegate = A_1;
+                sinkHelper.m_StageBiasActualValueChangedDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -553,7 +553,7 @@ namespace XTLIBLib
         /// count is the size before removal; the release branch runs only when this was the last
         /// sink of any event kind.
         /// </summary>
-        public void remove_StageBiasActualValueChanged(_IElectronBeamControl3Events_StageBiasActualValueChangedEventHandler A_1)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -569,7 +569,7 @@ namespace XTLIBLib
                             var electronBeamControl3Events_SinkHelper =
                                 (_IElectronBeamControl3Events_SinkHelper) m_aEventSinkHelpers[num];
                             if (electronBeamControl3Events_SinkHelper.m_StageBiasActualValueChangedDelegate != null &&
-                                (electronBeamControl3Events_SinkHelper.m_StageBiasActualValueChangedDelegate.Equals(A_1) ? 1 : 0) != 0)
+                                (electronBeamControl3Events_SinkHelper.m_StageBiasActualValueChangedDelegate.Equals(value) ? 1 : 0) != 0)
                             {
                                 break;
                             }
@@ -596,12 +596,12 @@ namespace XTLIBLib
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Same lazy-init and one-sink-per-add rule as the other add methods.
         /// </summary>
-        public void add_StageBiasTargetValueChanged(_IElectronBeamControl3Events_StageBiasTargetValueChangedEventHandler A_1)
+        public event _IElectronBeamControl3Events_StageBiasTargetValueChangedEventHandler StageBiasTargetValueChanged { add
         {
             Monitor.Enter(this);
             try
@@ -614,7 +614,7 @@ namespace XTLIBLib
                 var cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_StageBiasTargetValueChangedDelegate = A_1;
+                sinkHelper.m_StageBiasTargetValueChangedDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -626,7 +626,7 @@ namespace XTLIBLib
         /// <summary>
         /// Removes the first equal handler only; other sinks keep their cookies and remain advised.
         /// </summary>
-        public void remove_StageBiasTargetValueChanged(_IElectronBeamControl3Events_StageBiasTargetValueChangedEventHandler A_1)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -642,7 +642,7 @@ namespace XTLIBLib
                             var electronBeamControl3Events_SinkHelper =
                                 (_IElectronBeamControl3Events_SinkHelper) m_aEventSinkHelpers[num];
                             if (electronBeamControl3Events_SinkHelper.m_StageBiasTargetValueChangedDelegate != null &&
-                                (electronBeamControl3Events_SinkHelper.m_StageBiasTargetValueChangedDelegate.Equals(A_1) ? 1 : 0) != 0)
+                                (electronBeamControl3Events_SinkHelper.m_StageBiasTargetValueChangedDelegate.Equals(value) ? 1 : 0) != 0)
                             {
                                 break;
                             }
@@ -669,13 +669,13 @@ namespace XTLIBLib
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Lens mode actual-value subscription; the LensMode value is passed through to the handler
         /// unchanged.
         /// </summary>
-        public void add_LensModeActualValueChanged(_IElectronBeamControl3Events_LensModeActualValueChangedEventHandler A_1)
+        public event _IElectronBeamControl3Events_LensModeActualValueChangedEventHandler LensModeActualValueChanged { add
         {
             Monitor.Enter(this);
             try
@@ -688,7 +688,7 @@ namespace XTLIBLib
                 var cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_LensModeActualValueChangedDelegate = A_1;
+                sinkHelper.m_LensModeActualValueChangedDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -701,7 +701,7 @@ namespace XTLIBLib
         /// When this removes the final sink, the shared connection point is released for all events
         /// of this interface.
         /// </summary>
-        public void remove_LensModeActualValueChanged(_IElectronBeamControl3Events_LensModeActualValueChangedEventHandler A_1)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -717,7 +717,7 @@ namespace XTLIBLib
                             var electronBeamControl3Events_SinkHelper =
                                 (_IElectronBeamControl3Events_SinkHelper) m_aEventSinkHelpers[num];
                             if (electronBeamControl3Events_SinkHelper.m_LensModeActualValueChangedDelegate != null &&
-                                (electronBeamControl3Events_SinkHelper.m_LensModeActualValueChangedDelegate.Equals(A_1) ? 1 : 0) != 0)
+                                (electronBeamControl3Events_SinkHelper.m_LensModeActualValueChangedDelegate.Equals(value) ? 1 : 0) != 0)
                             {
                                 break;
                             }
@@ -744,13 +744,13 @@ namespace XTLIBLib
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Lens mode target-value subscription; this add and every other add on the provider use
         /// the same lock.
         /// </summary>
-        public void add_LensModeTargetValueChanged(_IElectronBeamControl3Events_LensModeTargetValueChangedEventHandler A_1)
+        public event _IElectronBeamControl3Events_LensModeTargetValueChangedEventHandler LensModeTargetValueChanged { add
         {
             Monitor.Enter(this);
             try
@@ -763,7 +763,7 @@ namespace XTLIBLib
                 var cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_LensModeTargetValueChangedDelegate = A_1;
+                sinkHelper.m_LensModeTargetValueChangedDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -775,7 +775,7 @@ namespace XTLIBLib
         /// <summary>
         /// Same removal rule as the other remove methods: first match only, and release on empty.
         /// </summary>
-        public void remove_LensModeTargetValueChanged(_IElectronBeamControl3Events_LensModeTargetValueChangedEventHandler A_1)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -791,7 +791,7 @@ namespace XTLIBLib
                             var electronBeamControl3Events_SinkHelper =
                                 (_IElectronBeamControl3Events_SinkHelper) m_aEventSinkHelpers[num];
                             if (electronBeamControl3Events_SinkHelper.m_LensModeTargetValueChangedDelegate != null &&
-                                (electronBeamControl3Events_SinkHelper.m_LensModeTargetValueChangedDelegate.Equals(A_1) ? 1 : 0) != 0)
+                                (electronBeamControl3Events_SinkHelper.m_LensModeTargetValueChangedDelegate.Equals(value) ? 1 : 0) != 0)
                             {
                                 break;
                             }
@@ -818,7 +818,7 @@ namespace XTLIBLib
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// The cast throws InvalidCastException if the source object does not implement
@@ -925,7 +925,7 @@ namespace XTLIBLib
         /// <summary>
         /// Each call advises a new sink, so a handler added twice is invoked twice.
         /// </summary>
-        public void add_ActiveApertureChanged(_IElectronBeamControl4Events_ActiveApertureChangedEventHandler A_1)
+        public event _IElectronBeamControl4Events_ActiveApertureChangedEventHandler ActiveApertureChanged { add
         {
             Monitor.Enter(this);
             try
@@ -940,7 +940,7 @@ namespace XTLIBLib
                 // the sink's null check.
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_ActiveApertureChangedDelegate = A_1;
+                sinkHelper.m_ActiveApertureChangedDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -953,7 +953,7 @@ namespace XTLIBLib
         /// Removes the first sink whose delegate equals the handler; with no match, or nothing
         /// subscribed, the call does nothing.
         /// </summary>
-        public void remove_ActiveApertureChanged(_IElectronBeamControl4Events_ActiveApertureChangedEventHandler A_1)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -969,7 +969,7 @@ namespace XTLIBLib
                             var electronBeamControl4Events_SinkHelper =
                                 (_IElectronBeamControl4Events_SinkHelper) m_aEventSinkHelpers[num];
                             if (electronBeamControl4Events_SinkHelper.m_ActiveApertureChangedDelegate != null &&
-                                (electronBeamControl4Events_SinkHelper.m_ActiveApertureChangedDelegate.Equals(A_1) ? 1 : 0) != 0)
+                                (electronBeamControl4Events_SinkHelper.m_ActiveApertureChangedDelegate.Equals(value) ? 1 : 0) != 0)
                             {
                                 break;
                             }
@@ -999,7 +999,7 @@ namespace XTLIBLib
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// The cast throws if the object is not a connection point container; the lookup itself is

@@ -70,7 +70,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
   /// Subscribes one handler by advising a fresh sink helper. Adding the same handler twice advises
   /// two helpers, so it is called twice per event until it is removed twice.
   /// </summary>
-  public void add_ContrastActualValueChanged(_IChannelEvents_ContrastActualValueChangedEventHandler A_1)
+  public event _IChannelEvents_ContrastActualValueChangedEventHandler ContrastActualValueChanged { add
   {
     // Add, remove and Init all lock on this instance. Lazy setup, Advise and list updates
     // therefore never interleave across threads.
@@ -86,7 +86,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
       // The cookie must be kept, because it is the only way to Unadvise this helper later.
       sinkHelper.m_dwCookie = cookie;
-      sinkHelper.m_ContrastActualValueChangedDelegate = A_1;
+      sinkHelper.m_ContrastActualValueChangedDelegate = value;
       // The helper is listed only after Advise succeeds, so every listed helper has a valid
       // cookie.
       this.m_aEventSinkHelpers.Add((object) sinkHelper);
@@ -101,7 +101,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
   /// Unsubscribes the first helper whose delegate for this event equals the handler. A handler that
   /// was never added, or a null handler, matches nothing and the call does nothing.
   /// </summary>
-  public void remove_ContrastActualValueChanged(_IChannelEvents_ContrastActualValueChangedEventHandler A_1)
+  remove
   {
     Monitor.Enter((object) this);
     try
@@ -119,7 +119,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
         // Helpers created for other events leave this delegate null, so the null check skips them.
         // Equals compares target and method, so an equal but separate delegate instance still
         // matches.
-        if (eventSinkHelper.m_ContrastActualValueChangedDelegate != null && eventSinkHelper.m_ContrastActualValueChangedDelegate.Equals((object) A_1) & true)
+        if (eventSinkHelper.m_ContrastActualValueChangedDelegate != null && eventSinkHelper.m_ContrastActualValueChangedDelegate.Equals((object) value) & true)
         {
           // The helper is removed from the list before Unadvise. If Unadvise throws, the helper is
           // already gone and the lock is still released by the finally block.
@@ -144,13 +144,13 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
     {
       Monitor.Exit((object) this);
     }
-  }
+  } }
 
   /// <summary>
   /// Same scheme as the contrast actual value pair, with the handler stored in the contrast target
   /// value delegate field.
   /// </summary>
-  public void add_ContrastTargetValueChanged(_IChannelEvents_ContrastTargetValueChangedEventHandler A_1)
+  public event _IChannelEvents_ContrastTargetValueChangedEventHandler ContrastTargetValueChanged { add
   {
     Monitor.Enter((object) this);
     try
@@ -161,7 +161,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       int cookie = 0;
       this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
       sinkHelper.m_dwCookie = cookie;
-      sinkHelper.m_ContrastTargetValueChangedDelegate = A_1;
+      sinkHelper.m_ContrastTargetValueChangedDelegate = value;
       this.m_aEventSinkHelpers.Add((object) sinkHelper);
     }
     finally
@@ -174,7 +174,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
   /// Finds and unadvises only a helper whose contrast target value delegate equals the handler. The
   /// connection point is released when that helper was the last one listed.
   /// </summary>
-  public void remove_ContrastTargetValueChanged(_IChannelEvents_ContrastTargetValueChangedEventHandler A_1)
+  remove
   {
     Monitor.Enter((object) this);
     try
@@ -185,7 +185,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       for (int index = 0; index < count; ++index)
       {
         _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-        if (eventSinkHelper.m_ContrastTargetValueChangedDelegate != null && eventSinkHelper.m_ContrastTargetValueChangedDelegate.Equals((object) A_1) & true)
+        if (eventSinkHelper.m_ContrastTargetValueChangedDelegate != null && eventSinkHelper.m_ContrastTargetValueChangedDelegate.Equals((object) value) & true)
         {
           this.m_aEventSinkHelpers.RemoveAt(index);
           this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -204,13 +204,13 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
     {
       Monitor.Exit((object) this);
     }
-  }
+  } }
 
   /// <summary>
   /// Same scheme as the contrast pair, with the handler stored in the brightness actual value
   /// delegate field.
   /// </summary>
-  public void add_BrightnessActualValueChanged(_IChannelEvents_BrightnessActualValueChangedEventHandler A_1)
+  public event _IChannelEvents_BrightnessActualValueChangedEventHandler BrightnessActualValueChanged { add
   {
     Monitor.Enter((object) this);
     try
@@ -221,7 +221,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       int cookie = 0;
       this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
       sinkHelper.m_dwCookie = cookie;
-      sinkHelper.m_BrightnessActualValueChangedDelegate = A_1;
+      sinkHelper.m_BrightnessActualValueChangedDelegate = value;
       this.m_aEventSinkHelpers.Add((object) sinkHelper);
     }
     finally
@@ -234,7 +234,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
   /// Removes the first helper whose brightness actual value delegate equals the handler. The
   /// connection point is released when the list held only that helper.
   /// </summary>
-  public void remove_BrightnessActualValueChanged(_IChannelEvents_BrightnessActualValueChangedEventHandler A_1)
+  remove
   {
     Monitor.Enter((object) this);
     try
@@ -245,7 +245,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       for (int index = 0; index < count; ++index)
       {
         _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-        if (eventSinkHelper.m_BrightnessActualValueChangedDelegate != null && eventSinkHelper.m_BrightnessActualValueChangedDelegate.Equals((object) A_1) & true)
+        if (eventSinkHelper.m_BrightnessActualValueChangedDelegate != null && eventSinkHelper.m_BrightnessActualValueChangedDelegate.Equals((object) value) & true)
         {
           this.m_aEventSinkHelpers.RemoveAt(index);
           this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -264,13 +264,13 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
     {
       Monitor.Exit((object) this);
     }
-  }
+  } }
 
   /// <summary>
   /// Same scheme as the contrast pair, with the handler stored in the brightness target value
   /// delegate field.
   /// </summary>
-  public void add_BrightnessTargetValueChanged(_IChannelEvents_BrightnessTargetValueChangedEventHandler A_1)
+  public event _IChannelEvents_BrightnessTargetValueChangedEventHandler BrightnessTargetValueChanged { add
   {
     Monitor.Enter((object) this);
     try
@@ -281,7 +281,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       int cookie = 0;
       this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
       sinkHelper.m_dwCookie = cookie;
-      sinkHelper.m_BrightnessTargetValueChangedDelegate = A_1;
+      sinkHelper.m_BrightnessTargetValueChangedDelegate = value;
       this.m_aEventSinkHelpers.Add((object) sinkHelper);
     }
     finally
@@ -294,7 +294,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
   /// Removes the first helper whose brightness target value delegate equals the handler. An unknown
   /// handler leaves everything unchanged.
   /// </summary>
-  public void remove_BrightnessTargetValueChanged(_IChannelEvents_BrightnessTargetValueChangedEventHandler A_1)
+  remove
   {
     Monitor.Enter((object) this);
     try
@@ -305,7 +305,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       for (int index = 0; index < count; ++index)
       {
         _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-        if (eventSinkHelper.m_BrightnessTargetValueChangedDelegate != null && eventSinkHelper.m_BrightnessTargetValueChangedDelegate.Equals((object) A_1) & true)
+        if (eventSinkHelper.m_BrightnessTargetValueChangedDelegate != null && eventSinkHelper.m_BrightnessTargetValueChangedDelegate.Equals((object) value) & true)
         {
           this.m_aEventSinkHelpers.RemoveAt(index);
           this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -324,13 +324,13 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
     {
       Monitor.Exit((object) this);
     }
-  }
+  } }
 
   /// <summary>
   /// Same scheme as the contrast pair, with the handler stored in the filter mode actual value
   /// delegate field.
   /// </summary>
-  public void add_FilterModeActualValueChanged(_IChannelEvents_FilterModeActualValueChangedEventHandler A_1)
+  public event _IChannelEvents_FilterModeActualValueChangedEventHandler FilterModeActualValueChanged { add
   {
     Monitor.Enter((object) this);
     try
@@ -341,7 +341,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       int cookie = 0;
       this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
       sinkHelper.m_dwCookie = cookie;
-      sinkHelper.m_FilterModeActualValueChangedDelegate = A_1;
+      sinkHelper.m_FilterModeActualValueChangedDelegate = value;
       this.m_aEventSinkHelpers.Add((object) sinkHelper);
     }
     finally
@@ -354,7 +354,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
   /// Removes the first matching filter mode actual value helper. When it was the only listed
   /// helper, the connection point is released.
   /// </summary>
-  public void remove_FilterModeActualValueChanged(_IChannelEvents_FilterModeActualValueChangedEventHandler A_1)
+  remove
   {
     Monitor.Enter((object) this);
     try
@@ -365,7 +365,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       for (int index = 0; index < count; ++index)
       {
         _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-        if (eventSinkHelper.m_FilterModeActualValueChangedDelegate != null && eventSinkHelper.m_FilterModeActualValueChangedDelegate.Equals((object) A_1) & true)
+        if (eventSinkHelper.m_FilterModeActualValueChangedDelegate != null && eventSinkHelper.m_FilterModeActualValueChangedDelegate.Equals((object) value) & true)
         {
           this.m_aEventSinkHelpers.RemoveAt(index);
           this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -384,13 +384,13 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
     {
       Monitor.Exit((object) this);
     }
-  }
+  } }
 
   /// <summary>
   /// Same scheme as the contrast pair, with the handler stored in the filter mode target value
   /// delegate field.
   /// </summary>
-  public void add_FilterModeTargetValueChanged(_IChannelEvents_FilterModeTargetValueChangedEventHandler A_1)
+  public event _IChannelEvents_FilterModeTargetValueChangedEventHandler FilterModeTargetValueChanged { add
   {
     Monitor.Enter((object) this);
     try
@@ -401,7 +401,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       int cookie = 0;
       this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
       sinkHelper.m_dwCookie = cookie;
-      sinkHelper.m_FilterModeTargetValueChangedDelegate = A_1;
+      sinkHelper.m_FilterModeTargetValueChangedDelegate = value;
       this.m_aEventSinkHelpers.Add((object) sinkHelper);
     }
     finally
@@ -414,7 +414,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
   /// Removes the first matching filter mode target value helper. When it was the only listed
   /// helper, the connection point is released.
   /// </summary>
-  public void remove_FilterModeTargetValueChanged(_IChannelEvents_FilterModeTargetValueChangedEventHandler A_1)
+  remove
   {
     Monitor.Enter((object) this);
     try
@@ -425,7 +425,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       for (int index = 0; index < count; ++index)
       {
         _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-        if (eventSinkHelper.m_FilterModeTargetValueChangedDelegate != null && eventSinkHelper.m_FilterModeTargetValueChangedDelegate.Equals((object) A_1) & true)
+        if (eventSinkHelper.m_FilterModeTargetValueChangedDelegate != null && eventSinkHelper.m_FilterModeTargetValueChangedDelegate.Equals((object) value) & true)
         {
           this.m_aEventSinkHelpers.RemoveAt(index);
           this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -444,13 +444,13 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
     {
       Monitor.Exit((object) this);
     }
-  }
+  } }
 
   /// <summary>
   /// Same scheme as the contrast pair, with the handler stored in the filter frames actual value
   /// delegate field.
   /// </summary>
-  public void add_FilterFramesActualValueChanged(_IChannelEvents_FilterFramesActualValueChangedEventHandler A_1)
+  public event _IChannelEvents_FilterFramesActualValueChangedEventHandler FilterFramesActualValueChanged { add
   {
     Monitor.Enter((object) this);
     try
@@ -461,7 +461,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       int cookie = 0;
       this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
       sinkHelper.m_dwCookie = cookie;
-      sinkHelper.m_FilterFramesActualValueChangedDelegate = A_1;
+      sinkHelper.m_FilterFramesActualValueChangedDelegate = value;
       this.m_aEventSinkHelpers.Add((object) sinkHelper);
     }
     finally
@@ -474,7 +474,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
   /// Removes the first matching filter frames actual value helper. When it was the only listed
   /// helper, the connection point is released.
   /// </summary>
-  public void remove_FilterFramesActualValueChanged(_IChannelEvents_FilterFramesActualValueChangedEventHandler A_1)
+  remove
   {
     Monitor.Enter((object) this);
     try
@@ -485,7 +485,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       for (int index = 0; index < count; ++index)
       {
         _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-        if (eventSinkHelper.m_FilterFramesActualValueChangedDelegate != null && eventSinkHelper.m_FilterFramesActualValueChangedDelegate.Equals((object) A_1) & true)
+        if (eventSinkHelper.m_FilterFramesActualValueChangedDelegate != null && eventSinkHelper.m_FilterFramesActualValueChangedDelegate.Equals((object) value) & true)
         {
           this.m_aEventSinkHelpers.RemoveAt(index);
           this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -504,13 +504,13 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
     {
       Monitor.Exit((object) this);
     }
-  }
+  } }
 
   /// <summary>
   /// Same scheme as the contrast pair, with the handler stored in the filter frames target value
   /// delegate field.
   /// </summary>
-  public void add_FilterFramesTargetValueChanged(_IChannelEvents_FilterFramesTargetValueChangedEventHandler A_1)
+  public event _IChannelEvents_FilterFramesTargetValueChangedEventHandler FilterFramesTargetValueChanged { add
   {
     Monitor.Enter((object) this);
     try
@@ -521,7 +521,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       int cookie = 0;
       this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
       sinkHelper.m_dwCookie = cookie;
-      sinkHelper.m_FilterFramesTargetValueChangedDelegate = A_1;
+      sinkHelper.m_FilterFramesTargetValueChangedDelegate = value;
       this.m_aEventSinkHelpers.Add((object) sinkHelper);
     }
     finally
@@ -534,7 +534,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
   /// Removes the first matching filter frames target value helper. When it was the only listed
   /// helper, the connection point is released.
   /// </summary>
-  public void remove_FilterFramesTargetValueChanged(_IChannelEvents_FilterFramesTargetValueChangedEventHandler A_1)
+  remove
   {
     Monitor.Enter((object) this);
     try
@@ -545,7 +545,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       for (int index = 0; index < count; ++index)
       {
         _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-        if (eventSinkHelper.m_FilterFramesTargetValueChangedDelegate != null && eventSinkHelper.m_FilterFramesTargetValueChangedDelegate.Equals((object) A_1) & true)
+        if (eventSinkHelper.m_FilterFramesTargetValueChangedDelegate != null && eventSinkHelper.m_FilterFramesTargetValueChangedDelegate.Equals((object) value) & true)
         {
           this.m_aEventSinkHelpers.RemoveAt(index);
           this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -564,13 +564,13 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
     {
       Monitor.Exit((object) this);
     }
-  }
+  } }
 
   /// <summary>
   /// Same scheme as the contrast pair, with the handler stored in the channel state actual value
   /// delegate field.
   /// </summary>
-  public void add_ChannelStateActualValueChanged(_IChannelEvents_ChannelStateActualValueChangedEventHandler A_1)
+  public event _IChannelEvents_ChannelStateActualValueChangedEventHandler ChannelStateActualValueChanged { add
   {
     Monitor.Enter((object) this);
     try
@@ -581,7 +581,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       int cookie = 0;
       this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
       sinkHelper.m_dwCookie = cookie;
-      sinkHelper.m_ChannelStateActualValueChangedDelegate = A_1;
+      sinkHelper.m_ChannelStateActualValueChangedDelegate = value;
       this.m_aEventSinkHelpers.Add((object) sinkHelper);
     }
     finally
@@ -594,7 +594,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
   /// Removes the first matching channel state actual value helper. When it was the only listed
   /// helper, the connection point is released.
   /// </summary>
-  public void remove_ChannelStateActualValueChanged(_IChannelEvents_ChannelStateActualValueChangedEventHandler A_1)
+  remove
   {
     Monitor.Enter((object) this);
     try
@@ -605,7 +605,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       for (int index = 0; index < count; ++index)
       {
         _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-        if (eventSinkHelper.m_ChannelStateActualValueChangedDelegate != null && eventSinkHelper.m_ChannelStateActualValueChangedDelegate.Equals((object) A_1) & true)
+        if (eventSinkHelper.m_ChannelStateActualValueChangedDelegate != null && eventSinkHelper.m_ChannelStateActualValueChangedDelegate.Equals((object) value) & true)
         {
           this.m_aEventSinkHelpers.RemoveAt(index);
           this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -624,13 +624,13 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
     {
       Monitor.Exit((object) this);
     }
-  }
+  } }
 
   /// <summary>
   /// Same scheme as the contrast pair, with the handler stored in the channel state target value
   /// delegate field.
   /// </summary>
-  public void add_ChannelStateTargetValueChanged(_IChannelEvents_ChannelStateTargetValueChangedEventHandler A_1)
+  public event _IChannelEvents_ChannelStateTargetValueChangedEventHandler ChannelStateTargetValueChanged { add
   {
     Monitor.Enter((object) this);
     try
@@ -641,7 +641,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       int cookie = 0;
       this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
       sinkHelper.m_dwCookie = cookie;
-      sinkHelper.m_ChannelStateTargetValueChangedDelegate = A_1;
+      sinkHelper.m_ChannelStateTargetValueChangedDelegate = value;
       this.m_aEventSinkHelpers.Add((object) sinkHelper);
     }
     finally
@@ -654,7 +654,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
   /// Removes the first matching channel state target value helper. When it was the only listed
   /// helper, the connection point is released.
   /// </summary>
-  public void remove_ChannelStateTargetValueChanged(_IChannelEvents_ChannelStateTargetValueChangedEventHandler A_1)
+  remove
   {
     Monitor.Enter((object) this);
     try
@@ -665,7 +665,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       for (int index = 0; index < count; ++index)
       {
         _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-        if (eventSinkHelper.m_ChannelStateTargetValueChangedDelegate != null && eventSinkHelper.m_ChannelStateTargetValueChangedDelegate.Equals((object) A_1) & true)
+        if (eventSinkHelper.m_ChannelStateTargetValueChangedDelegate != null && eventSinkHelper.m_ChannelStateTargetValueChangedDelegate.Equals((object) value) & true)
         {
           this.m_aEventSinkHelpers.RemoveAt(index);
           this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -684,13 +684,13 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
     {
       Monitor.Exit((object) this);
     }
-  }
+  } }
 
   /// <summary>
   /// Same scheme as the contrast pair, with the handler stored in the video scope state actual
   /// value delegate field.
   /// </summary>
-  public void add_VideoScopeStateActualValueChanged(_IChannelEvents_VideoScopeStateActualValueChangedEventHandler A_1)
+  public event _IChannelEvents_VideoScopeStateActualValueChangedEventHandler VideoScopeStateActualValueChanged { add
   {
     Monitor.Enter((object) this);
     try
@@ -701,7 +701,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       int cookie = 0;
       this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
       sinkHelper.m_dwCookie = cookie;
-      sinkHelper.m_VideoScopeStateActualValueChangedDelegate = A_1;
+      sinkHelper.m_VideoScopeStateActualValueChangedDelegate = value;
       this.m_aEventSinkHelpers.Add((object) sinkHelper);
     }
     finally
@@ -714,7 +714,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
   /// Removes the first matching video scope state actual value helper. When it was the only listed
   /// helper, the connection point is released.
   /// </summary>
-  public void remove_VideoScopeStateActualValueChanged(_IChannelEvents_VideoScopeStateActualValueChangedEventHandler A_1)
+  remove
   {
     Monitor.Enter((object) this);
     try
@@ -725,7 +725,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       for (int index = 0; index < count; ++index)
       {
         _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-        if (eventSinkHelper.m_VideoScopeStateActualValueChangedDelegate != null && eventSinkHelper.m_VideoScopeStateActualValueChangedDelegate.Equals((object) A_1) & true)
+        if (eventSinkHelper.m_VideoScopeStateActualValueChangedDelegate != null && eventSinkHelper.m_VideoScopeStateActualValueChangedDelegate.Equals((object) value) & true)
         {
           this.m_aEventSinkHelpers.RemoveAt(index);
           this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -744,13 +744,13 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
     {
       Monitor.Exit((object) this);
     }
-  }
+  } }
 
   /// <summary>
   /// Same scheme as the contrast pair, with the handler stored in the video scope state target
   /// value delegate field.
   /// </summary>
-  public void add_VideoScopeStateTargetValueChanged(_IChannelEvents_VideoScopeStateTargetValueChangedEventHandler A_1)
+  public event _IChannelEvents_VideoScopeStateTargetValueChangedEventHandler VideoScopeStateTargetValueChanged { add
   {
     Monitor.Enter((object) this);
     try
@@ -761,7 +761,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       int cookie = 0;
       this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
       sinkHelper.m_dwCookie = cookie;
-      sinkHelper.m_VideoScopeStateTargetValueChangedDelegate = A_1;
+      sinkHelper.m_VideoScopeStateTargetValueChangedDelegate = value;
       this.m_aEventSinkHelpers.Add((object) sinkHelper);
     }
     finally
@@ -774,7 +774,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
   /// Removes the first matching video scope state target value helper. When it was the only listed
   /// helper, the connection point is released.
   /// </summary>
-  public void remove_VideoScopeStateTargetValueChanged(_IChannelEvents_VideoScopeStateTargetValueChangedEventHandler A_1)
+  remove
   {
     Monitor.Enter((object) this);
     try
@@ -785,7 +785,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       for (int index = 0; index < count; ++index)
       {
         _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-        if (eventSinkHelper.m_VideoScopeStateTargetValueChangedDelegate != null && eventSinkHelper.m_VideoScopeStateTargetValueChangedDelegate.Equals((object) A_1) & true)
+        if (eventSinkHelper.m_VideoScopeStateTargetValueChangedDelegate != null && eventSinkHelper.m_VideoScopeStateTargetValueChangedDelegate.Equals((object) value) & true)
         {
           this.m_aEventSinkHelpers.RemoveAt(index);
           this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -804,13 +804,13 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
     {
       Monitor.Exit((object) this);
     }
-  }
+  } }
 
   /// <summary>
   /// Same scheme as the contrast pair, with the handler stored in the video scope line actual value
   /// delegate field.
   /// </summary>
-  public void add_VideoScopeLineActualValueChanged(_IChannelEvents_VideoScopeLineActualValueChangedEventHandler A_1)
+  public event _IChannelEvents_VideoScopeLineActualValueChangedEventHandler VideoScopeLineActualValueChanged { add
   {
     Monitor.Enter((object) this);
     try
@@ -821,7 +821,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       int cookie = 0;
       this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
       sinkHelper.m_dwCookie = cookie;
-      sinkHelper.m_VideoScopeLineActualValueChangedDelegate = A_1;
+      sinkHelper.m_VideoScopeLineActualValueChangedDelegate = value;
       this.m_aEventSinkHelpers.Add((object) sinkHelper);
     }
     finally
@@ -834,7 +834,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
   /// Removes the first matching video scope line actual value helper. When it was the only listed
   /// helper, the connection point is released.
   /// </summary>
-  public void remove_VideoScopeLineActualValueChanged(_IChannelEvents_VideoScopeLineActualValueChangedEventHandler A_1)
+  remove
   {
     Monitor.Enter((object) this);
     try
@@ -845,7 +845,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       for (int index = 0; index < count; ++index)
       {
         _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-        if (eventSinkHelper.m_VideoScopeLineActualValueChangedDelegate != null && eventSinkHelper.m_VideoScopeLineActualValueChangedDelegate.Equals((object) A_1) & true)
+        if (eventSinkHelper.m_VideoScopeLineActualValueChangedDelegate != null && eventSinkHelper.m_VideoScopeLineActualValueChangedDelegate.Equals((object) value) & true)
         {
           this.m_aEventSinkHelpers.RemoveAt(index);
           this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -864,13 +864,13 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
     {
       Monitor.Exit((object) this);
     }
-  }
+  } }
 
   /// <summary>
   /// Same scheme as the contrast pair, with the handler stored in the video scope line target value
   /// delegate field.
   /// </summary>
-  public void add_VideoScopeLineTargetValueChanged(_IChannelEvents_VideoScopeLineTargetValueChangedEventHandler A_1)
+  public event _IChannelEvents_VideoScopeLineTargetValueChangedEventHandler VideoScopeLineTargetValueChanged { add
   {
     Monitor.Enter((object) this);
     try
@@ -881,7 +881,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       int cookie = 0;
       this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
       sinkHelper.m_dwCookie = cookie;
-      sinkHelper.m_VideoScopeLineTargetValueChangedDelegate = A_1;
+      sinkHelper.m_VideoScopeLineTargetValueChangedDelegate = value;
       this.m_aEventSinkHelpers.Add((object) sinkHelper);
     }
     finally
@@ -894,7 +894,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
   /// Removes the first matching video scope line target value helper. When it was the only listed
   /// helper, the connection point is released.
   /// </summary>
-  public void remove_VideoScopeLineTargetValueChanged(_IChannelEvents_VideoScopeLineTargetValueChangedEventHandler A_1)
+  remove
   {
     Monitor.Enter((object) this);
     try
@@ -905,7 +905,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       for (int index = 0; index < count; ++index)
       {
         _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-        if (eventSinkHelper.m_VideoScopeLineTargetValueChangedDelegate != null && eventSinkHelper.m_VideoScopeLineTargetValueChangedDelegate.Equals((object) A_1) & true)
+        if (eventSinkHelper.m_VideoScopeLineTargetValueChangedDelegate != null && eventSinkHelper.m_VideoScopeLineTargetValueChangedDelegate.Equals((object) value) & true)
         {
           this.m_aEventSinkHelpers.RemoveAt(index);
           this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -924,13 +924,13 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
     {
       Monitor.Exit((object) this);
     }
-  }
+  } }
 
   /// <summary>
   /// Same scheme as the contrast pair, with the handler stored in the video scope data delegate
   /// field.
   /// </summary>
-  public void add_VideoScopeDataValueChanged(_IChannelEvents_VideoScopeDataValueChangedEventHandler A_1)
+  public event _IChannelEvents_VideoScopeDataValueChangedEventHandler VideoScopeDataValueChanged { add
   {
     Monitor.Enter((object) this);
     try
@@ -941,7 +941,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       int cookie = 0;
       this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
       sinkHelper.m_dwCookie = cookie;
-      sinkHelper.m_VideoScopeDataValueChangedDelegate = A_1;
+      sinkHelper.m_VideoScopeDataValueChangedDelegate = value;
       this.m_aEventSinkHelpers.Add((object) sinkHelper);
     }
     finally
@@ -954,7 +954,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
   /// Removes the first matching video scope data helper. When it was the only listed helper, the
   /// connection point is released.
   /// </summary>
-  public void remove_VideoScopeDataValueChanged(_IChannelEvents_VideoScopeDataValueChangedEventHandler A_1)
+  remove
   {
     Monitor.Enter((object) this);
     try
@@ -965,7 +965,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       for (int index = 0; index < count; ++index)
       {
         _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-        if (eventSinkHelper.m_VideoScopeDataValueChangedDelegate != null && eventSinkHelper.m_VideoScopeDataValueChangedDelegate.Equals((object) A_1) & true)
+        if (eventSinkHelper.m_VideoScopeDataValueChangedDelegate != null && eventSinkHelper.m_VideoScopeDataValueChangedDelegate.Equals((object) value) & true)
         {
           this.m_aEventSinkHelpers.RemoveAt(index);
           this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -984,12 +984,12 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
     {
       Monitor.Exit((object) this);
     }
-  }
+  } }
 
   /// <summary>
   /// Same scheme as the contrast pair, with the handler stored in the display state delegate field.
   /// </summary>
-  public void add_DisplayStateValueChanged(_IChannelEvents_DisplayStateValueChangedEventHandler A_1)
+  public event _IChannelEvents_DisplayStateValueChangedEventHandler DisplayStateValueChanged { add
   {
     Monitor.Enter((object) this);
     try
@@ -1000,7 +1000,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       int cookie = 0;
       this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
       sinkHelper.m_dwCookie = cookie;
-      sinkHelper.m_DisplayStateValueChangedDelegate = A_1;
+      sinkHelper.m_DisplayStateValueChangedDelegate = value;
       this.m_aEventSinkHelpers.Add((object) sinkHelper);
     }
     finally
@@ -1013,7 +1013,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
   /// Removes the first matching display state helper. When it was the only listed helper, the
   /// connection point is released.
   /// </summary>
-  public void remove_DisplayStateValueChanged(_IChannelEvents_DisplayStateValueChangedEventHandler A_1)
+  remove
   {
     Monitor.Enter((object) this);
     try
@@ -1024,7 +1024,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       for (int index = 0; index < count; ++index)
       {
         _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-        if (eventSinkHelper.m_DisplayStateValueChangedDelegate != null && eventSinkHelper.m_DisplayStateValueChangedDelegate.Equals((object) A_1) & true)
+        if (eventSinkHelper.m_DisplayStateValueChangedDelegate != null && eventSinkHelper.m_DisplayStateValueChangedDelegate.Equals((object) value) & true)
         {
           this.m_aEventSinkHelpers.RemoveAt(index);
           this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -1043,13 +1043,13 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
     {
       Monitor.Exit((object) this);
     }
-  }
+  } }
 
   /// <summary>
   /// Same scheme as the contrast pair, with the handler stored in the display position delegate
   /// field.
   /// </summary>
-  public void add_DisplayPositionValueChanged(_IChannelEvents_DisplayPositionValueChangedEventHandler A_1)
+  public event _IChannelEvents_DisplayPositionValueChangedEventHandler DisplayPositionValueChanged { add
   {
     Monitor.Enter((object) this);
     try
@@ -1060,7 +1060,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       int cookie = 0;
       this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
       sinkHelper.m_dwCookie = cookie;
-      sinkHelper.m_DisplayPositionValueChangedDelegate = A_1;
+      sinkHelper.m_DisplayPositionValueChangedDelegate = value;
       this.m_aEventSinkHelpers.Add((object) sinkHelper);
     }
     finally
@@ -1073,7 +1073,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
   /// Removes the first matching display position helper. When it was the only listed helper, the
   /// connection point is released.
   /// </summary>
-  public void remove_DisplayPositionValueChanged(_IChannelEvents_DisplayPositionValueChangedEventHandler A_1)
+  remove
   {
     Monitor.Enter((object) this);
     try
@@ -1084,7 +1084,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       for (int index = 0; index < count; ++index)
       {
         _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-        if (eventSinkHelper.m_DisplayPositionValueChangedDelegate != null && eventSinkHelper.m_DisplayPositionValueChangedDelegate.Equals((object) A_1) & true)
+        if (eventSinkHelper.m_DisplayPositionValueChangedDelegate != null && eventSinkHelper.m_DisplayPositionValueChangedDelegate.Equals((object) value) & true)
         {
           this.m_aEventSinkHelpers.RemoveAt(index);
           this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -1103,13 +1103,13 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
     {
       Monitor.Exit((object) this);
     }
-  }
+  } }
 
   /// <summary>
   /// Same scheme as the contrast pair, with the handler stored in the AutoCB progress delegate
   /// field.
   /// </summary>
-  public void add_AutoCBProgressChanged(_IChannelEvents_AutoCBProgressChangedEventHandler A_1)
+  public event _IChannelEvents_AutoCBProgressChangedEventHandler AutoCBProgressChanged { add
   {
     Monitor.Enter((object) this);
     try
@@ -1120,7 +1120,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       int cookie = 0;
       this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
       sinkHelper.m_dwCookie = cookie;
-      sinkHelper.m_AutoCBProgressChangedDelegate = A_1;
+      sinkHelper.m_AutoCBProgressChangedDelegate = value;
       this.m_aEventSinkHelpers.Add((object) sinkHelper);
     }
     finally
@@ -1133,7 +1133,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
   /// Removes the first matching AutoCB progress helper. When it was the only listed helper, the
   /// connection point is released.
   /// </summary>
-  public void remove_AutoCBProgressChanged(_IChannelEvents_AutoCBProgressChangedEventHandler A_1)
+  remove
   {
     Monitor.Enter((object) this);
     try
@@ -1144,7 +1144,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       for (int index = 0; index < count; ++index)
       {
         _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-        if (eventSinkHelper.m_AutoCBProgressChangedDelegate != null && eventSinkHelper.m_AutoCBProgressChangedDelegate.Equals((object) A_1) & true)
+        if (eventSinkHelper.m_AutoCBProgressChangedDelegate != null && eventSinkHelper.m_AutoCBProgressChangedDelegate.Equals((object) value) & true)
         {
           this.m_aEventSinkHelpers.RemoveAt(index);
           this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -1163,13 +1163,13 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
     {
       Monitor.Exit((object) this);
     }
-  }
+  } }
 
   /// <summary>
   /// Same scheme as the contrast pair, with the handler stored in the AutoCB executing delegate
   /// field.
   /// </summary>
-  public void add_AutoCBExecutingChanged(_IChannelEvents_AutoCBExecutingChangedEventHandler A_1)
+  public event _IChannelEvents_AutoCBExecutingChangedEventHandler AutoCBExecutingChanged { add
   {
     Monitor.Enter((object) this);
     try
@@ -1180,7 +1180,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       int cookie = 0;
       this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
       sinkHelper.m_dwCookie = cookie;
-      sinkHelper.m_AutoCBExecutingChangedDelegate = A_1;
+      sinkHelper.m_AutoCBExecutingChangedDelegate = value;
       this.m_aEventSinkHelpers.Add((object) sinkHelper);
     }
     finally
@@ -1193,7 +1193,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
   /// Removes the first matching AutoCB executing helper. When it was the only listed helper, the
   /// connection point is released.
   /// </summary>
-  public void remove_AutoCBExecutingChanged(_IChannelEvents_AutoCBExecutingChangedEventHandler A_1)
+  remove
   {
     Monitor.Enter((object) this);
     try
@@ -1204,7 +1204,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       for (int index = 0; index < count; ++index)
       {
         _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-        if (eventSinkHelper.m_AutoCBExecutingChangedDelegate != null && eventSinkHelper.m_AutoCBExecutingChangedDelegate.Equals((object) A_1) & true)
+        if (eventSinkHelper.m_AutoCBExecutingChangedDelegate != null && eventSinkHelper.m_AutoCBExecutingChangedDelegate.Equals((object) value) & true)
         {
           this.m_aEventSinkHelpers.RemoveAt(index);
           this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -1223,13 +1223,13 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
     {
       Monitor.Exit((object) this);
     }
-  }
+  } }
 
   /// <summary>
   /// Same scheme as the contrast pair, with the handler stored in the auto focus progress delegate
   /// field.
   /// </summary>
-  public void add_AutoFocusProgressChanged(_IChannelEvents_AutoFocusProgressChangedEventHandler A_1)
+  public event _IChannelEvents_AutoFocusProgressChangedEventHandler AutoFocusProgressChanged { add
   {
     Monitor.Enter((object) this);
     try
@@ -1240,7 +1240,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       int cookie = 0;
       this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
       sinkHelper.m_dwCookie = cookie;
-      sinkHelper.m_AutoFocusProgressChangedDelegate = A_1;
+      sinkHelper.m_AutoFocusProgressChangedDelegate = value;
       this.m_aEventSinkHelpers.Add((object) sinkHelper);
     }
     finally
@@ -1253,7 +1253,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
   /// Removes the first matching auto focus progress helper. When it was the only listed helper, the
   /// connection point is released.
   /// </summary>
-  public void remove_AutoFocusProgressChanged(_IChannelEvents_AutoFocusProgressChangedEventHandler A_1)
+  remove
   {
     Monitor.Enter((object) this);
     try
@@ -1264,7 +1264,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       for (int index = 0; index < count; ++index)
       {
         _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-        if (eventSinkHelper.m_AutoFocusProgressChangedDelegate != null && eventSinkHelper.m_AutoFocusProgressChangedDelegate.Equals((object) A_1) & true)
+        if (eventSinkHelper.m_AutoFocusProgressChangedDelegate != null && eventSinkHelper.m_AutoFocusProgressChangedDelegate.Equals((object) value) & true)
         {
           this.m_aEventSinkHelpers.RemoveAt(index);
           this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -1283,13 +1283,13 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
     {
       Monitor.Exit((object) this);
     }
-  }
+  } }
 
   /// <summary>
   /// Same scheme as the contrast pair, with the handler stored in the auto focus executing delegate
   /// field.
   /// </summary>
-  public void add_AutoFocusExecutingChanged(_IChannelEvents_AutoFocusExecutingChangedEventHandler A_1)
+  public event _IChannelEvents_AutoFocusExecutingChangedEventHandler AutoFocusExecutingChanged { add
   {
     Monitor.Enter((object) this);
     try
@@ -1300,7 +1300,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       int cookie = 0;
       this.m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
       sinkHelper.m_dwCookie = cookie;
-      sinkHelper.m_AutoFocusExecutingChangedDelegate = A_1;
+      sinkHelper.m_AutoFocusExecutingChangedDelegate = value;
       this.m_aEventSinkHelpers.Add((object) sinkHelper);
     }
     finally
@@ -1313,7 +1313,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
   /// Removes the first matching auto focus executing helper. When it was the only listed helper,
   /// the connection point is released.
   /// </summary>
-  public void remove_AutoFocusExecutingChanged(_IChannelEvents_AutoFocusExecutingChangedEventHandler A_1)
+  remove
   {
     Monitor.Enter((object) this);
     try
@@ -1324,7 +1324,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
       for (int index = 0; index < count; ++index)
       {
         _IChannelEvents_SinkHelper eventSinkHelper = (_IChannelEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-        if (eventSinkHelper.m_AutoFocusExecutingChangedDelegate != null && eventSinkHelper.m_AutoFocusExecutingChangedDelegate.Equals((object) A_1) & true)
+        if (eventSinkHelper.m_AutoFocusExecutingChangedDelegate != null && eventSinkHelper.m_AutoFocusExecutingChangedDelegate.Equals((object) value) & true)
         {
           this.m_aEventSinkHelpers.RemoveAt(index);
           this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -1343,7 +1343,7 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
     {
       Monitor.Exit((object) this);
     }
-  }
+  } }
 
   /// <summary>
   /// The cast throws InvalidCastException if the object does not implement

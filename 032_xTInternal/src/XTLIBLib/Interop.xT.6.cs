@@ -84,7 +84,7 @@ namespace XTLIBLib
     /// Each call advises a new helper even for a handler already added, so adding the same handler
     /// twice gives two callbacks per event.
     /// </summary>
-    public void add_StageActualPositionChanged(_IStageControlEvents_StageActualPositionChangedEventHandler A_1)
+    public event _IStageControlEvents_StageActualPositionChangedEventHandler StageActualPositionChanged { add
     {
       // Locks on this, so add and remove for all events of this provider are serialized with each
       // other.
@@ -101,7 +101,7 @@ namespace XTLIBLib
         // delegate and is dropped rather than failing.
         m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
         sinkHelper.m_dwCookie = cookie;
-        sinkHelper.m_StageActualPositionChangedDelegate = A_1;
+        sinkHelper.m_StageActualPositionChangedDelegate = value;
         m_aEventSinkHelpers.Add((object) sinkHelper);
       }
       finally
@@ -114,7 +114,7 @@ namespace XTLIBLib
     /// Removes only the first helper whose delegate equals the handler; an unknown handler leaves
     /// everything unchanged.
     /// </summary>
-    public void remove_StageActualPositionChanged(_IStageControlEvents_StageActualPositionChangedEventHandler A_1)
+    remove
     {
       System.Threading.Monitor.Enter(this);
       try
@@ -131,7 +131,7 @@ namespace XTLIBLib
               _IStageControlEvents_SinkHelper sinkHelper = (_IStageControlEvents_SinkHelper) m_aEventSinkHelpers[index];
               // Delegate.Equals compares target and method, so a new delegate built from the same
               // method and instance still matches.
-              if (sinkHelper.m_StageActualPositionChangedDelegate != null && ((((Delegate) sinkHelper.m_StageActualPositionChangedDelegate).Equals((object) A_1) ? 1 : 0) & 255) != 0)
+              if (sinkHelper.m_StageActualPositionChangedDelegate != null && ((((Delegate) sinkHelper.m_StageActualPositionChangedDelegate).Equals((object) value) ? 1 : 0) & 255) != 0)
               {
                 // Dropped from the list before Unadvise, so if Unadvise throws the helper is
                 // already no longer tracked.
@@ -159,12 +159,12 @@ namespace XTLIBLib
       {
         System.Threading.Monitor.Exit(this);
       }
-    }
+    } }
 
     /// <summary>
     /// Same pattern as the position-changed add, for the limits event.
     /// </summary>
-    public void add_StageLimitsChanged(_IStageControlEvents_StageLimitsChangedEventHandler A_1)
+    public event _IStageControlEvents_StageLimitsChangedEventHandler StageLimitsChanged { add
     {
       System.Threading.Monitor.Enter(this);
       try
@@ -175,7 +175,7 @@ namespace XTLIBLib
         int cookie = 0;
         m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
         sinkHelper.m_dwCookie = cookie;
-        sinkHelper.m_StageLimitsChangedDelegate = A_1;
+        sinkHelper.m_StageLimitsChangedDelegate = value;
         m_aEventSinkHelpers.Add((object) sinkHelper);
       }
       finally
@@ -188,7 +188,7 @@ namespace XTLIBLib
     /// Matches against m_StageLimitsChangedDelegate only, so a handler added for position changes
     /// is never removed here.
     /// </summary>
-    public void remove_StageLimitsChanged(_IStageControlEvents_StageLimitsChangedEventHandler A_1)
+    remove
     {
       System.Threading.Monitor.Enter(this);
       try
@@ -202,7 +202,7 @@ namespace XTLIBLib
             while (true)
             {
               _IStageControlEvents_SinkHelper sinkHelper = (_IStageControlEvents_SinkHelper) m_aEventSinkHelpers[index];
-              if (sinkHelper.m_StageLimitsChangedDelegate != null && ((((Delegate) sinkHelper.m_StageLimitsChangedDelegate).Equals((object) A_1) ? 1 : 0) & 255) != 0)
+              if (sinkHelper.m_StageLimitsChangedDelegate != null && ((((Delegate) sinkHelper.m_StageLimitsChangedDelegate).Equals((object) value) ? 1 : 0) & 255) != 0)
               {
                 m_aEventSinkHelpers.RemoveAt(index);
                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -224,7 +224,7 @@ namespace XTLIBLib
       {
         System.Threading.Monitor.Exit(this);
       }
-    }
+    } }
 
     public _IStageControlEvents_EventProvider(object A_1)
     {
@@ -369,7 +369,7 @@ namespace XTLIBLib
       m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
 
-    public void add_ZFWDCouplingValueChanged(_IElectronBeamControl2Events_ZFWDCouplingValueChangedEventHandler A_1)
+    public event _IElectronBeamControl2Events_ZFWDCouplingValueChangedEventHandler ZFWDCouplingValueChanged { add
     {
       System.Threading.Monitor.Enter(this);
       try
@@ -380,7 +380,7 @@ namespace XTLIBLib
         int cookie = 0;
         m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
         sinkHelper.m_dwCookie = cookie;
-        sinkHelper.m_ZFWDCouplingValueChangedDelegate = A_1;
+        sinkHelper.m_ZFWDCouplingValueChangedDelegate = value;
         m_aEventSinkHelpers.Add((object) sinkHelper);
       }
       finally
@@ -393,7 +393,7 @@ namespace XTLIBLib
     /// Compares only the coupling delegate, so handlers of the other three events on the same
     /// provider are not affected.
     /// </summary>
-    public void remove_ZFWDCouplingValueChanged(_IElectronBeamControl2Events_ZFWDCouplingValueChangedEventHandler A_1)
+    remove
     {
       System.Threading.Monitor.Enter(this);
       try
@@ -409,7 +409,7 @@ namespace XTLIBLib
               _IElectronBeamControl2Events_SinkHelper sinkHelper = (_IElectronBeamControl2Events_SinkHelper) m_aEventSinkHelpers[index];
               // The first match found while scanning in list order is removed; duplicates need one
               // remove each.
-              if (sinkHelper.m_ZFWDCouplingValueChangedDelegate != null && ((((Delegate) sinkHelper.m_ZFWDCouplingValueChangedDelegate).Equals((object) A_1) ? 1 : 0) & 255) != 0)
+              if (sinkHelper.m_ZFWDCouplingValueChangedDelegate != null && ((((Delegate) sinkHelper.m_ZFWDCouplingValueChangedDelegate).Equals((object) value) ? 1 : 0) & 255) != 0)
               {
                 m_aEventSinkHelpers.RemoveAt(index);
                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -435,9 +435,9 @@ namespace XTLIBLib
       {
         System.Threading.Monitor.Exit(this);
       }
-    }
+    } }
 
-    public void add_FWDFollowsZValueChanged(_IElectronBeamControl2Events_FWDFollowsZValueChangedEventHandler A_1)
+    public event _IElectronBeamControl2Events_FWDFollowsZValueChangedEventHandler FWDFollowsZValueChanged { add
     {
       System.Threading.Monitor.Enter(this);
       try
@@ -448,7 +448,7 @@ namespace XTLIBLib
         int cookie = 0;
         m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
         sinkHelper.m_dwCookie = cookie;
-        sinkHelper.m_FWDFollowsZValueChangedDelegate = A_1;
+        sinkHelper.m_FWDFollowsZValueChangedDelegate = value;
         m_aEventSinkHelpers.Add((object) sinkHelper);
       }
       finally
@@ -457,7 +457,7 @@ namespace XTLIBLib
       }
     }
 
-    public void remove_FWDFollowsZValueChanged(_IElectronBeamControl2Events_FWDFollowsZValueChangedEventHandler A_1)
+    remove
     {
       System.Threading.Monitor.Enter(this);
       try
@@ -471,7 +471,7 @@ namespace XTLIBLib
             while (true)
             {
               _IElectronBeamControl2Events_SinkHelper sinkHelper = (_IElectronBeamControl2Events_SinkHelper) m_aEventSinkHelpers[index];
-              if (sinkHelper.m_FWDFollowsZValueChangedDelegate != null && ((((Delegate) sinkHelper.m_FWDFollowsZValueChangedDelegate).Equals((object) A_1) ? 1 : 0) & 255) != 0)
+              if (sinkHelper.m_FWDFollowsZValueChangedDelegate != null && ((((Delegate) sinkHelper.m_FWDFollowsZValueChangedDelegate).Equals((object) value) ? 1 : 0) & 255) != 0)
               {
                 m_aEventSinkHelpers.RemoveAt(index);
                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -493,9 +493,9 @@ namespace XTLIBLib
       {
         System.Threading.Monitor.Exit(this);
       }
-    }
+    } }
 
-    public void add_EmissionCurrentValueChanged(_IElectronBeamControl2Events_EmissionCurrentValueChangedEventHandler A_1)
+    public event _IElectronBeamControl2Events_EmissionCurrentValueChangedEventHandler EmissionCurrentValueChanged { add
     {
       System.Threading.Monitor.Enter(this);
       try
@@ -506,7 +506,7 @@ namespace XTLIBLib
         int cookie = 0;
         m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
         sinkHelper.m_dwCookie = cookie;
-        sinkHelper.m_EmissionCurrentValueChangedDelegate = A_1;
+        sinkHelper.m_EmissionCurrentValueChangedDelegate = value;
         m_aEventSinkHelpers.Add((object) sinkHelper);
       }
       finally
@@ -515,7 +515,7 @@ namespace XTLIBLib
       }
     }
 
-    public void remove_EmissionCurrentValueChanged(_IElectronBeamControl2Events_EmissionCurrentValueChangedEventHandler A_1)
+    remove
     {
       System.Threading.Monitor.Enter(this);
       try
@@ -529,7 +529,7 @@ namespace XTLIBLib
             while (true)
             {
               _IElectronBeamControl2Events_SinkHelper sinkHelper = (_IElectronBeamControl2Events_SinkHelper) m_aEventSinkHelpers[index];
-              if (sinkHelper.m_EmissionCurrentValueChangedDelegate != null && ((((Delegate) sinkHelper.m_EmissionCurrentValueChangedDelegate).Equals((object) A_1) ? 1 : 0) & 255) != 0)
+              if (sinkHelper.m_EmissionCurrentValueChangedDelegate != null && ((((Delegate) sinkHelper.m_EmissionCurrentValueChangedDelegate).Equals((object) value) ? 1 : 0) & 255) != 0)
               {
                 m_aEventSinkHelpers.RemoveAt(index);
                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -551,9 +551,9 @@ namespace XTLIBLib
       {
         System.Threading.Monitor.Exit(this);
       }
-    }
+    } }
 
-    public void add_SourceBrokenValueChanged(_IElectronBeamControl2Events_SourceBrokenValueChangedEventHandler A_1)
+    public event _IElectronBeamControl2Events_SourceBrokenValueChangedEventHandler SourceBrokenValueChanged { add
     {
       System.Threading.Monitor.Enter(this);
       try
@@ -564,7 +564,7 @@ namespace XTLIBLib
         int cookie = 0;
         m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
         sinkHelper.m_dwCookie = cookie;
-        sinkHelper.m_SourceBrokenValueChangedDelegate = A_1;
+        sinkHelper.m_SourceBrokenValueChangedDelegate = value;
         m_aEventSinkHelpers.Add((object) sinkHelper);
       }
       finally
@@ -573,7 +573,7 @@ namespace XTLIBLib
       }
     }
 
-    public void remove_SourceBrokenValueChanged(_IElectronBeamControl2Events_SourceBrokenValueChangedEventHandler A_1)
+    remove
     {
       System.Threading.Monitor.Enter(this);
       try
@@ -587,7 +587,7 @@ namespace XTLIBLib
             while (true)
             {
               _IElectronBeamControl2Events_SinkHelper sinkHelper = (_IElectronBeamControl2Events_SinkHelper) m_aEventSinkHelpers[index];
-              if (sinkHelper.m_SourceBrokenValueChangedDelegate != null && ((((Delegate) sinkHelper.m_SourceBrokenValueChangedDelegate).Equals((object) A_1) ? 1 : 0) & 255) != 0)
+              if (sinkHelper.m_SourceBrokenValueChangedDelegate != null && ((((Delegate) sinkHelper.m_SourceBrokenValueChangedDelegate).Equals((object) value) ? 1 : 0) & 255) != 0)
               {
                 m_aEventSinkHelpers.RemoveAt(index);
                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -609,7 +609,7 @@ namespace XTLIBLib
       {
         System.Threading.Monitor.Exit(this);
       }
-    }
+    } }
 
     public _IElectronBeamControl2Events_EventProvider(object A_1)
     {
@@ -682,7 +682,7 @@ namespace XTLIBLib
     /// <summary>
     /// The same handler added to both beam shift events gets two separate helpers and cookies.
     /// </summary>
-    public void add_BeamShiftActualValueChanged(_IBeamControlEvents_BeamShiftActualValueChangedEventHandler A_1)
+    public event _IBeamControlEvents_BeamShiftActualValueChangedEventHandler BeamShiftActualValueChanged { add
     {
       System.Threading.Monitor.Enter(this);
       try
@@ -693,7 +693,7 @@ namespace XTLIBLib
         int cookie = 0;
         m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
         sinkHelper.m_dwCookie = cookie;
-        sinkHelper.m_BeamShiftActualValueChangedDelegate = A_1;
+        sinkHelper.m_BeamShiftActualValueChangedDelegate = value;
         m_aEventSinkHelpers.Add((object) sinkHelper);
       }
       finally
@@ -705,7 +705,7 @@ namespace XTLIBLib
     /// <summary>
     /// After removal the next add re-runs Init if this was the last helper.
     /// </summary>
-    public void remove_BeamShiftActualValueChanged(_IBeamControlEvents_BeamShiftActualValueChangedEventHandler A_1)
+    remove
     {
       System.Threading.Monitor.Enter(this);
       try
@@ -719,7 +719,7 @@ namespace XTLIBLib
             while (true)
             {
               _IBeamControlEvents_SinkHelper sinkHelper = (_IBeamControlEvents_SinkHelper) m_aEventSinkHelpers[index];
-              if (sinkHelper.m_BeamShiftActualValueChangedDelegate != null && ((((Delegate) sinkHelper.m_BeamShiftActualValueChangedDelegate).Equals((object) A_1) ? 1 : 0) & 255) != 0)
+              if (sinkHelper.m_BeamShiftActualValueChangedDelegate != null && ((((Delegate) sinkHelper.m_BeamShiftActualValueChangedDelegate).Equals((object) value) ? 1 : 0) & 255) != 0)
               {
                 m_aEventSinkHelpers.RemoveAt(index);
                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -741,9 +741,9 @@ namespace XTLIBLib
       {
         System.Threading.Monitor.Exit(this);
       }
-    }
+    } }
 
-    public void add_BeamShiftTargetValueChanged(_IBeamControlEvents_BeamShiftTargetValueChangedEventHandler A_1)
+    public event _IBeamControlEvents_BeamShiftTargetValueChangedEventHandler BeamShiftTargetValueChanged { add
     {
       System.Threading.Monitor.Enter(this);
       try
@@ -754,7 +754,7 @@ namespace XTLIBLib
         int cookie = 0;
         m_ConnectionPoint.Advise((object) sinkHelper, out cookie);
         sinkHelper.m_dwCookie = cookie;
-        sinkHelper.m_BeamShiftTargetValueChangedDelegate = A_1;
+        sinkHelper.m_BeamShiftTargetValueChangedDelegate = value;
         m_aEventSinkHelpers.Add((object) sinkHelper);
       }
       finally
@@ -763,7 +763,7 @@ namespace XTLIBLib
       }
     }
 
-    public void remove_BeamShiftTargetValueChanged(_IBeamControlEvents_BeamShiftTargetValueChangedEventHandler A_1)
+    remove
     {
       System.Threading.Monitor.Enter(this);
       try
@@ -777,7 +777,7 @@ namespace XTLIBLib
             while (true)
             {
               _IBeamControlEvents_SinkHelper sinkHelper = (_IBeamControlEvents_SinkHelper) m_aEventSinkHelpers[index];
-              if (sinkHelper.m_BeamShiftTargetValueChangedDelegate != null && ((((Delegate) sinkHelper.m_BeamShiftTargetValueChangedDelegate).Equals((object) A_1) ? 1 : 0) & 255) != 0)
+              if (sinkHelper.m_BeamShiftTargetValueChangedDelegate != null && ((((Delegate) sinkHelper.m_BeamShiftTargetValueChangedDelegate).Equals((object) value) ? 1 : 0) & 255) != 0)
               {
                 m_aEventSinkHelpers.RemoveAt(index);
                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -799,7 +799,7 @@ namespace XTLIBLib
       {
         System.Threading.Monitor.Exit(this);
       }
-    }
+    } }
 
     public _IBeamControlEvents_EventProvider(object A_1)
     {

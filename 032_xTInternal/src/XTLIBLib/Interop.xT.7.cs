@@ -14,7 +14,7 @@ namespace XTLIBLib
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("XTLIBLib._IScanControlEvents\0")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("7B34B3F1-8AD9-11D4-A5EF-00B0D03B7B0E")]
-    public class ScanControlClass : IScanControl, ScanControl, XTLIBLib._IScanControlEvents_Event
+    public partial class ScanControlClass : IScanControl, ScanControl, XTLIBLib._IScanControlEvents_Event
     {        
         /// <summary>
         /// Each range getter takes XTLibRange to choose the bound. XTLIB_RANGE_MIN returns the
@@ -136,7 +136,7 @@ namespace XTLIBLib
     [System.Runtime.InteropServices.GuidAttribute("7B34B3E7-8AD9-11D4-A5EF-00B0D03B7B0E")]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("XTLIBLib._IStageControlEvents\0")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public class StageControlClass : IStageControl, StageControl, XTLIBLib._IStageControlEvents_Event
+    public partial class StageControlClass : IStageControl, StageControl, XTLIBLib._IStageControlEvents_Event
     {        
         /// <summary>
         /// Every position argument is marshalled in and out by reference. Callers need initialized
@@ -255,7 +255,7 @@ namespace XTLIBLib
     [System.Runtime.InteropServices.GuidAttribute("E6820A62-896F-11D4-A5ED-00B0D03B7B0E")]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("XTLIBLib._IVacSystemControlEvents\0")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public class VacSystemControlClass : IVacSystemControl, VacSystemControl, XTLIBLib._IVacSystemControlEvents_Event
+    public partial class VacSystemControlClass : IVacSystemControl, VacSystemControl, XTLIBLib._IVacSystemControlEvents_Event
     {        
         /// <summary>
         /// This getter and setter pair shares DispId 5 as one COM property. Its int result maps

@@ -96,7 +96,7 @@ namespace XTLIBLib
         /// Locks on the provider, then initializes lazily. Every call advises a new sink, so
         /// duplicate handlers fire once per registration.
         /// </summary>
-        public void add_LevelingActualValueChanged(_IConsoleControlEvents_LevelingActualValueChangedEventHandler A_1)
+        public event _IConsoleControlEvents_LevelingActualValueChangedEventHandler LevelingActualValueChanged { add
         {
             Monitor.Enter(this);
             try
@@ -111,7 +111,7 @@ namespace XTLIBLib
                 // skipped.
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_LevelingActualValueChangedDelegate = A_1;
+                sinkHelper.m_LevelingActualValueChangedDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -124,7 +124,7 @@ namespace XTLIBLib
         /// Removes only the first sink whose actual-value delegate equals the handler; no match
         /// returns silently.
         /// </summary>
-        public void remove_LevelingActualValueChanged(_IConsoleControlEvents_LevelingActualValueChangedEventHandler A_1)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -139,7 +139,7 @@ namespace XTLIBLib
                         {
                             var consoleControlEvents_SinkHelper = (_IConsoleControlEvents_SinkHelper) m_aEventSinkHelpers[num];
                             if (consoleControlEvents_SinkHelper.m_LevelingActualValueChangedDelegate != null &&
-                                (consoleControlEvents_SinkHelper.m_LevelingActualValueChangedDelegate.Equals(A_1) ? 1 : 0) != 0)
+                                (consoleControlEvents_SinkHelper.m_LevelingActualValueChangedDelegate.Equals(value) ? 1 : 0) != 0)
                             {
                                 break;
                             }
@@ -169,12 +169,12 @@ namespace XTLIBLib
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Same as the actual-value add, but only the target-value delegate is set.
         /// </summary>
-        public void add_LevelingTargetValueChanged(_IConsoleControlEvents_LevelingTargetValueChangedEventHandler A_1)
+        public event _IConsoleControlEvents_LevelingTargetValueChangedEventHandler LevelingTargetValueChanged { add
         {
             Monitor.Enter(this);
             try
@@ -187,7 +187,7 @@ namespace XTLIBLib
                 var cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_LevelingTargetValueChangedDelegate = A_1;
+                sinkHelper.m_LevelingTargetValueChangedDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -200,7 +200,7 @@ namespace XTLIBLib
         /// Removes one matching target-value subscription and releases the connection point when
         /// the list becomes empty.
         /// </summary>
-        public void remove_LevelingTargetValueChanged(_IConsoleControlEvents_LevelingTargetValueChangedEventHandler A_1)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -215,7 +215,7 @@ namespace XTLIBLib
                         {
                             var consoleControlEvents_SinkHelper = (_IConsoleControlEvents_SinkHelper) m_aEventSinkHelpers[num];
                             if (consoleControlEvents_SinkHelper.m_LevelingTargetValueChangedDelegate != null &&
-                                (consoleControlEvents_SinkHelper.m_LevelingTargetValueChangedDelegate.Equals(A_1) ? 1 : 0) != 0)
+                                (consoleControlEvents_SinkHelper.m_LevelingTargetValueChangedDelegate.Equals(value) ? 1 : 0) != 0)
                             {
                                 break;
                             }
@@ -242,7 +242,7 @@ namespace XTLIBLib
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Throws InvalidCastException for an object that is not a connection point container; the

@@ -45,7 +45,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 	/// Subscribes handler through a new sink helper and connection. Adding the same handler twice
 	/// makes two connections.
 	/// </summary>
-	public void add_ScanModeActualValueChanged(_IScanControlEvents_ScanModeActualValueChangedEventHandler handler)
+	public event _IScanControlEvents_ScanModeActualValueChangedEventHandler ScanModeActualValueChanged { add
 	{
 		// One lock on this object guards both fields for every event, because add and remove of
 		// different events share the same connection point and list.
@@ -62,7 +62,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			// connections to the source. The cookie is kept because Unadvise needs it.
 			m_ConnectionPoint.Advise(sinkHelper, out cookie);
 			sinkHelper.m_dwCookie = cookie;
-			sinkHelper.m_ScanModeActualValueChangedDelegate = handler;
+			sinkHelper.m_ScanModeActualValueChangedDelegate = value;
 			// The helper is added only after Advise succeeded, so every helper in the list holds a
 			// cookie from a completed Advise.
 			m_aEventSinkHelpers.Add(sinkHelper);
@@ -73,7 +73,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 	/// Removes the first helper holding an equal delegate and unadvises it. When that was the last
 	/// helper of any event, it also releases the connection point.
 	/// </summary>
-	public void remove_ScanModeActualValueChanged(_IScanControlEvents_ScanModeActualValueChangedEventHandler handler)
+	remove
 	{
 		lock(this)
  		{
@@ -91,7 +91,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 				// Delegate Equals compares target and method, so a new delegate over the same
 				// method and target also matches. A null handler never matches, which makes the
 				// call a no-op.
-				if (sinkHelper.m_ScanModeActualValueChangedDelegate != null && sinkHelper.m_ScanModeActualValueChangedDelegate.Equals(handler))
+				if (sinkHelper.m_ScanModeActualValueChangedDelegate != null && sinkHelper.m_ScanModeActualValueChangedDelegate.Equals(value))
 				{
 					m_aEventSinkHelpers.RemoveAt(index);
 					// Unadvise takes the cookie that this helper's own Advise returned. The helper
@@ -119,12 +119,12 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 				
 			}
 		}
-	}
+	} }
 	/// <summary>
 	/// Subscribes a scan mode target handler, in the same order of steps as
 	/// add_ScanModeActualValueChanged.
 	/// </summary>
-	public void add_ScanModeTargetValueChanged(_IScanControlEvents_ScanModeTargetValueChangedEventHandler handler)
+	public event _IScanControlEvents_ScanModeTargetValueChangedEventHandler ScanModeTargetValueChanged { add
 	{
 		lock(this)
 		{
@@ -135,7 +135,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			int cookie = 0;
 			m_ConnectionPoint.Advise(sinkHelper, out cookie);
 			sinkHelper.m_dwCookie = cookie;
-			sinkHelper.m_ScanModeTargetValueChangedDelegate = handler;
+			sinkHelper.m_ScanModeTargetValueChangedDelegate = value;
 			m_aEventSinkHelpers.Add(sinkHelper);
 		}
 	}
@@ -144,7 +144,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 	/// Removes the first matching scan mode target handler, with the same teardown as
 	/// remove_ScanModeActualValueChanged.
 	/// </summary>
-	public void remove_ScanModeTargetValueChanged(_IScanControlEvents_ScanModeTargetValueChangedEventHandler handler)
+	remove
 	{
 		lock(this)
  		{
@@ -156,7 +156,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			{
 				_IScanControlEvents_SinkHelper sinkHelper = (_IScanControlEvents_SinkHelper)m_aEventSinkHelpers[index];
 
-				if (sinkHelper.m_ScanModeTargetValueChangedDelegate != null && sinkHelper.m_ScanModeTargetValueChangedDelegate.Equals(handler))
+				if (sinkHelper.m_ScanModeTargetValueChangedDelegate != null && sinkHelper.m_ScanModeTargetValueChangedDelegate.Equals(value))
 				{
 					m_aEventSinkHelpers.RemoveAt(index);
 					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -172,11 +172,11 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 				
 			}
 		}
-	}
+	} }
 	/// <summary>
 	/// Subscribes a dwell time actual handler through its own connection.
 	/// </summary>
-	public void add_DwellTimeActualValueChanged(_IScanControlEvents_DwellTimeActualValueChangedEventHandler handler)
+	public event _IScanControlEvents_DwellTimeActualValueChangedEventHandler DwellTimeActualValueChanged { add
 	{
 		lock(this)
 		{
@@ -187,7 +187,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			int cookie = 0;
 			m_ConnectionPoint.Advise(sinkHelper, out cookie);
 			sinkHelper.m_dwCookie = cookie;
-			sinkHelper.m_DwellTimeActualValueChangedDelegate = handler;
+			sinkHelper.m_DwellTimeActualValueChangedDelegate = value;
 			m_aEventSinkHelpers.Add(sinkHelper);
 		}
 	}
@@ -196,7 +196,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 	/// Removes the first matching dwell time actual handler; the last removal overall releases the
 	/// connection point.
 	/// </summary>
-	public void remove_DwellTimeActualValueChanged(_IScanControlEvents_DwellTimeActualValueChangedEventHandler handler)
+	remove
 	{
 		lock(this)
  		{
@@ -208,7 +208,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			{
 				_IScanControlEvents_SinkHelper sinkHelper = (_IScanControlEvents_SinkHelper)m_aEventSinkHelpers[index];
 
-				if (sinkHelper.m_DwellTimeActualValueChangedDelegate != null && sinkHelper.m_DwellTimeActualValueChangedDelegate.Equals(handler))
+				if (sinkHelper.m_DwellTimeActualValueChangedDelegate != null && sinkHelper.m_DwellTimeActualValueChangedDelegate.Equals(value))
 				{
 					m_aEventSinkHelpers.RemoveAt(index);
 					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -224,11 +224,11 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 				
 			}
 		}
-	}
+	} }
 	/// <summary>
 	/// Subscribes a dwell time target handler through its own connection.
 	/// </summary>
-	public void add_DwellTimeTargetValueChanged(_IScanControlEvents_DwellTimeTargetValueChangedEventHandler handler)
+	public event _IScanControlEvents_DwellTimeTargetValueChangedEventHandler DwellTimeTargetValueChanged { add
 	{
 		lock(this)
 		{
@@ -239,7 +239,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			int cookie = 0;
 			m_ConnectionPoint.Advise(sinkHelper, out cookie);
 			sinkHelper.m_dwCookie = cookie;
-			sinkHelper.m_DwellTimeTargetValueChangedDelegate = handler;
+			sinkHelper.m_DwellTimeTargetValueChangedDelegate = value;
 			m_aEventSinkHelpers.Add(sinkHelper);
 		}
 	}
@@ -248,7 +248,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 	/// Removes the first matching dwell time target handler; the last removal overall releases the
 	/// connection point.
 	/// </summary>
-	public void remove_DwellTimeTargetValueChanged(_IScanControlEvents_DwellTimeTargetValueChangedEventHandler handler)
+	remove
 	{
 		lock(this)
  		{
@@ -260,7 +260,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			{
 				_IScanControlEvents_SinkHelper sinkHelper = (_IScanControlEvents_SinkHelper)m_aEventSinkHelpers[index];
 
-				if (sinkHelper.m_DwellTimeTargetValueChangedDelegate != null && sinkHelper.m_DwellTimeTargetValueChangedDelegate.Equals(handler))
+				if (sinkHelper.m_DwellTimeTargetValueChangedDelegate != null && sinkHelper.m_DwellTimeTargetValueChangedDelegate.Equals(value))
 				{
 					m_aEventSinkHelpers.RemoveAt(index);
 					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -276,11 +276,11 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 				
 			}
 		}
-	}
+	} }
 	/// <summary>
 	/// Subscribes a vertical pixel count actual handler through its own connection.
 	/// </summary>
-	public void add_NrOfVertPixelsActualValueChanged(_IScanControlEvents_NrOfVertPixelsActualValueChangedEventHandler handler)
+	public event _IScanControlEvents_NrOfVertPixelsActualValueChangedEventHandler NrOfVertPixelsActualValueChanged { add
 	{
 		lock(this)
 		{
@@ -291,7 +291,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			int cookie = 0;
 			m_ConnectionPoint.Advise(sinkHelper, out cookie);
 			sinkHelper.m_dwCookie = cookie;
-			sinkHelper.m_NrOfVertPixelsActualValueChangedDelegate = handler;
+			sinkHelper.m_NrOfVertPixelsActualValueChangedDelegate = value;
 			m_aEventSinkHelpers.Add(sinkHelper);
 		}
 	}
@@ -300,7 +300,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 	/// Removes the first matching vertical pixel count actual handler; the last removal overall
 	/// releases the connection point.
 	/// </summary>
-	public void remove_NrOfVertPixelsActualValueChanged(_IScanControlEvents_NrOfVertPixelsActualValueChangedEventHandler handler)
+	remove
 	{
 		lock(this)
  		{
@@ -312,7 +312,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			{
 				_IScanControlEvents_SinkHelper sinkHelper = (_IScanControlEvents_SinkHelper)m_aEventSinkHelpers[index];
 
-				if (sinkHelper.m_NrOfVertPixelsActualValueChangedDelegate != null && sinkHelper.m_NrOfVertPixelsActualValueChangedDelegate.Equals(handler))
+				if (sinkHelper.m_NrOfVertPixelsActualValueChangedDelegate != null && sinkHelper.m_NrOfVertPixelsActualValueChangedDelegate.Equals(value))
 				{
 					m_aEventSinkHelpers.RemoveAt(index);
 					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -328,11 +328,11 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 				
 			}
 		}
-	}
+	} }
 	/// <summary>
 	/// Subscribes a vertical pixel count target handler through its own connection.
 	/// </summary>
-	public void add_NrOfVertPixelsTargetValueChanged(_IScanControlEvents_NrOfVertPixelsTargetValueChangedEventHandler handler)
+	public event _IScanControlEvents_NrOfVertPixelsTargetValueChangedEventHandler NrOfVertPixelsTargetValueChanged { add
 	{
 		lock(this)
 		{
@@ -343,7 +343,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			int cookie = 0;
 			m_ConnectionPoint.Advise(sinkHelper, out cookie);
 			sinkHelper.m_dwCookie = cookie;
-			sinkHelper.m_NrOfVertPixelsTargetValueChangedDelegate = handler;
+			sinkHelper.m_NrOfVertPixelsTargetValueChangedDelegate = value;
 			m_aEventSinkHelpers.Add(sinkHelper);
 		}
 	}
@@ -352,7 +352,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 	/// Removes the first matching vertical pixel count target handler; the last removal overall
 	/// releases the connection point.
 	/// </summary>
-	public void remove_NrOfVertPixelsTargetValueChanged(_IScanControlEvents_NrOfVertPixelsTargetValueChangedEventHandler handler)
+	remove
 	{
 		lock(this)
  		{
@@ -364,7 +364,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			{
 				_IScanControlEvents_SinkHelper sinkHelper = (_IScanControlEvents_SinkHelper)m_aEventSinkHelpers[index];
 
-				if (sinkHelper.m_NrOfVertPixelsTargetValueChangedDelegate != null && sinkHelper.m_NrOfVertPixelsTargetValueChangedDelegate.Equals(handler))
+				if (sinkHelper.m_NrOfVertPixelsTargetValueChangedDelegate != null && sinkHelper.m_NrOfVertPixelsTargetValueChangedDelegate.Equals(value))
 				{
 					m_aEventSinkHelpers.RemoveAt(index);
 					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -380,11 +380,11 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 				
 			}
 		}
-	}
+	} }
 	/// <summary>
 	/// Subscribes a horizontal pixel count actual handler through its own connection.
 	/// </summary>
-	public void add_NrOfHorPixelsActualValueChanged(_IScanControlEvents_NrOfHorPixelsActualValueChangedEventHandler handler)
+	public event _IScanControlEvents_NrOfHorPixelsActualValueChangedEventHandler NrOfHorPixelsActualValueChanged { add
 	{
 		lock(this)
 		{
@@ -395,7 +395,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			int cookie = 0;
 			m_ConnectionPoint.Advise(sinkHelper, out cookie);
 			sinkHelper.m_dwCookie = cookie;
-			sinkHelper.m_NrOfHorPixelsActualValueChangedDelegate = handler;
+			sinkHelper.m_NrOfHorPixelsActualValueChangedDelegate = value;
 			m_aEventSinkHelpers.Add(sinkHelper);
 		}
 	}
@@ -404,7 +404,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 	/// Removes the first matching horizontal pixel count actual handler; the last removal overall
 	/// releases the connection point.
 	/// </summary>
-	public void remove_NrOfHorPixelsActualValueChanged(_IScanControlEvents_NrOfHorPixelsActualValueChangedEventHandler handler)
+	remove
 	{
 		lock(this)
  		{
@@ -416,7 +416,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			{
 				_IScanControlEvents_SinkHelper sinkHelper = (_IScanControlEvents_SinkHelper)m_aEventSinkHelpers[index];
 
-				if (sinkHelper.m_NrOfHorPixelsActualValueChangedDelegate != null && sinkHelper.m_NrOfHorPixelsActualValueChangedDelegate.Equals(handler))
+				if (sinkHelper.m_NrOfHorPixelsActualValueChangedDelegate != null && sinkHelper.m_NrOfHorPixelsActualValueChangedDelegate.Equals(value))
 				{
 					m_aEventSinkHelpers.RemoveAt(index);
 					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -432,11 +432,11 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 				
 			}
 		}
-	}
+	} }
 	/// <summary>
 	/// Subscribes a horizontal pixel count target handler through its own connection.
 	/// </summary>
-	public void add_NrOfHorPixelsTargetValueChanged(_IScanControlEvents_NrOfHorPixelsTargetValueChangedEventHandler handler)
+	public event _IScanControlEvents_NrOfHorPixelsTargetValueChangedEventHandler NrOfHorPixelsTargetValueChanged { add
 	{
 		lock(this)
 		{
@@ -447,7 +447,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			int cookie = 0;
 			m_ConnectionPoint.Advise(sinkHelper, out cookie);
 			sinkHelper.m_dwCookie = cookie;
-			sinkHelper.m_NrOfHorPixelsTargetValueChangedDelegate = handler;
+			sinkHelper.m_NrOfHorPixelsTargetValueChangedDelegate = value;
 			m_aEventSinkHelpers.Add(sinkHelper);
 		}
 	}
@@ -456,7 +456,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 	/// Removes the first matching horizontal pixel count target handler; the last removal overall
 	/// releases the connection point.
 	/// </summary>
-	public void remove_NrOfHorPixelsTargetValueChanged(_IScanControlEvents_NrOfHorPixelsTargetValueChangedEventHandler handler)
+	remove
 	{
 		lock(this)
  		{
@@ -468,7 +468,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			{
 				_IScanControlEvents_SinkHelper sinkHelper = (_IScanControlEvents_SinkHelper)m_aEventSinkHelpers[index];
 
-				if (sinkHelper.m_NrOfHorPixelsTargetValueChangedDelegate != null && sinkHelper.m_NrOfHorPixelsTargetValueChangedDelegate.Equals(handler))
+				if (sinkHelper.m_NrOfHorPixelsTargetValueChangedDelegate != null && sinkHelper.m_NrOfHorPixelsTargetValueChangedDelegate.Equals(value))
 				{
 					m_aEventSinkHelpers.RemoveAt(index);
 					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -484,11 +484,11 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 				
 			}
 		}
-	}
+	} }
 	/// <summary>
 	/// Subscribes a specimen tilt actual handler through its own connection.
 	/// </summary>
-	public void add_SpecimenTiltActualValueChanged(_IScanControlEvents_SpecimenTiltActualValueChangedEventHandler handler)
+	public event _IScanControlEvents_SpecimenTiltActualValueChangedEventHandler SpecimenTiltActualValueChanged { add
 	{
 		lock(this)
 		{
@@ -499,7 +499,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			int cookie = 0;
 			m_ConnectionPoint.Advise(sinkHelper, out cookie);
 			sinkHelper.m_dwCookie = cookie;
-			sinkHelper.m_SpecimenTiltActualValueChangedDelegate = handler;
+			sinkHelper.m_SpecimenTiltActualValueChangedDelegate = value;
 			m_aEventSinkHelpers.Add(sinkHelper);
 		}
 	}
@@ -508,7 +508,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 	/// Removes the first matching specimen tilt actual handler; the last removal overall releases
 	/// the connection point.
 	/// </summary>
-	public void remove_SpecimenTiltActualValueChanged(_IScanControlEvents_SpecimenTiltActualValueChangedEventHandler handler)
+	remove
 	{
 		lock(this)
  		{
@@ -520,7 +520,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			{
 				_IScanControlEvents_SinkHelper sinkHelper = (_IScanControlEvents_SinkHelper)m_aEventSinkHelpers[index];
 
-				if (sinkHelper.m_SpecimenTiltActualValueChangedDelegate != null && sinkHelper.m_SpecimenTiltActualValueChangedDelegate.Equals(handler))
+				if (sinkHelper.m_SpecimenTiltActualValueChangedDelegate != null && sinkHelper.m_SpecimenTiltActualValueChangedDelegate.Equals(value))
 				{
 					m_aEventSinkHelpers.RemoveAt(index);
 					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -536,11 +536,11 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 				
 			}
 		}
-	}
+	} }
 	/// <summary>
 	/// Subscribes a specimen tilt target handler through its own connection.
 	/// </summary>
-	public void add_SpecimenTiltTargetValueChanged(_IScanControlEvents_SpecimenTiltTargetValueChangedEventHandler handler)
+	public event _IScanControlEvents_SpecimenTiltTargetValueChangedEventHandler SpecimenTiltTargetValueChanged { add
 	{
 		lock(this)
 		{
@@ -551,7 +551,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			int cookie = 0;
 			m_ConnectionPoint.Advise(sinkHelper, out cookie);
 			sinkHelper.m_dwCookie = cookie;
-			sinkHelper.m_SpecimenTiltTargetValueChangedDelegate = handler;
+			sinkHelper.m_SpecimenTiltTargetValueChangedDelegate = value;
 			m_aEventSinkHelpers.Add(sinkHelper);
 		}
 	}
@@ -560,7 +560,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 	/// Removes the first matching specimen tilt target handler; the last removal overall releases
 	/// the connection point.
 	/// </summary>
-	public void remove_SpecimenTiltTargetValueChanged(_IScanControlEvents_SpecimenTiltTargetValueChangedEventHandler handler)
+	remove
 	{
 		lock(this)
  		{
@@ -572,7 +572,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			{
 				_IScanControlEvents_SinkHelper sinkHelper = (_IScanControlEvents_SinkHelper)m_aEventSinkHelpers[index];
 
-				if (sinkHelper.m_SpecimenTiltTargetValueChangedDelegate != null && sinkHelper.m_SpecimenTiltTargetValueChangedDelegate.Equals(handler))
+				if (sinkHelper.m_SpecimenTiltTargetValueChangedDelegate != null && sinkHelper.m_SpecimenTiltTargetValueChangedDelegate.Equals(value))
 				{
 					m_aEventSinkHelpers.RemoveAt(index);
 					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -588,11 +588,11 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 				
 			}
 		}
-	}
+	} }
 	/// <summary>
 	/// Subscribes a scan field size actual handler through its own connection.
 	/// </summary>
-	public void add_ScanFieldSizeActualValueChanged(_IScanControlEvents_ScanFieldSizeActualValueChangedEventHandler handler)
+	public event _IScanControlEvents_ScanFieldSizeActualValueChangedEventHandler ScanFieldSizeActualValueChanged { add
 	{
 		lock(this)
 		{
@@ -603,7 +603,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			int cookie = 0;
 			m_ConnectionPoint.Advise(sinkHelper, out cookie);
 			sinkHelper.m_dwCookie = cookie;
-			sinkHelper.m_ScanFieldSizeActualValueChangedDelegate = handler;
+			sinkHelper.m_ScanFieldSizeActualValueChangedDelegate = value;
 			m_aEventSinkHelpers.Add(sinkHelper);
 		}
 	}
@@ -612,7 +612,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 	/// Removes the first matching scan field size actual handler; the last removal overall releases
 	/// the connection point.
 	/// </summary>
-	public void remove_ScanFieldSizeActualValueChanged(_IScanControlEvents_ScanFieldSizeActualValueChangedEventHandler handler)
+	remove
 	{
 		lock(this)
  		{
@@ -624,7 +624,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			{
 				_IScanControlEvents_SinkHelper sinkHelper = (_IScanControlEvents_SinkHelper)m_aEventSinkHelpers[index];
 
-				if (sinkHelper.m_ScanFieldSizeActualValueChangedDelegate != null && sinkHelper.m_ScanFieldSizeActualValueChangedDelegate.Equals(handler))
+				if (sinkHelper.m_ScanFieldSizeActualValueChangedDelegate != null && sinkHelper.m_ScanFieldSizeActualValueChangedDelegate.Equals(value))
 				{
 					m_aEventSinkHelpers.RemoveAt(index);
 					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -640,11 +640,11 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 				
 			}
 		}
-	}
+	} }
 	/// <summary>
 	/// Subscribes a scan field size target handler through its own connection.
 	/// </summary>
-	public void add_ScanFieldSizeTargetValueChanged(_IScanControlEvents_ScanFieldSizeTargetValueChangedEventHandler handler)
+	public event _IScanControlEvents_ScanFieldSizeTargetValueChangedEventHandler ScanFieldSizeTargetValueChanged { add
 	{
 		lock(this)
 		{
@@ -655,7 +655,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			int cookie = 0;
 			m_ConnectionPoint.Advise(sinkHelper, out cookie);
 			sinkHelper.m_dwCookie = cookie;
-			sinkHelper.m_ScanFieldSizeTargetValueChangedDelegate = handler;
+			sinkHelper.m_ScanFieldSizeTargetValueChangedDelegate = value;
 			m_aEventSinkHelpers.Add(sinkHelper);
 		}
 	}
@@ -664,7 +664,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 	/// Removes the first matching scan field size target handler; the last removal overall releases
 	/// the connection point.
 	/// </summary>
-	public void remove_ScanFieldSizeTargetValueChanged(_IScanControlEvents_ScanFieldSizeTargetValueChangedEventHandler handler)
+	remove
 	{
 		lock(this)
  		{
@@ -676,7 +676,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			{
 				_IScanControlEvents_SinkHelper sinkHelper = (_IScanControlEvents_SinkHelper)m_aEventSinkHelpers[index];
 
-				if (sinkHelper.m_ScanFieldSizeTargetValueChangedDelegate != null && sinkHelper.m_ScanFieldSizeTargetValueChangedDelegate.Equals(handler))
+				if (sinkHelper.m_ScanFieldSizeTargetValueChangedDelegate != null && sinkHelper.m_ScanFieldSizeTargetValueChangedDelegate.Equals(value))
 				{
 					m_aEventSinkHelpers.RemoveAt(index);
 					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -692,11 +692,11 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 				
 			}
 		}
-	}
+	} }
 	/// <summary>
 	/// Subscribes a rotation actual handler through its own connection.
 	/// </summary>
-	public void add_RotationActualValueChanged(_IScanControlEvents_RotationActualValueChangedEventHandler handler)
+	public event _IScanControlEvents_RotationActualValueChangedEventHandler RotationActualValueChanged { add
 	{
 		lock(this)
 		{
@@ -707,7 +707,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			int cookie = 0;
 			m_ConnectionPoint.Advise(sinkHelper, out cookie);
 			sinkHelper.m_dwCookie = cookie;
-			sinkHelper.m_RotationActualValueChangedDelegate = handler;
+			sinkHelper.m_RotationActualValueChangedDelegate = value;
 			m_aEventSinkHelpers.Add(sinkHelper);
 		}
 	}
@@ -716,7 +716,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 	/// Removes the first matching rotation actual handler; the last removal overall releases the
 	/// connection point.
 	/// </summary>
-	public void remove_RotationActualValueChanged(_IScanControlEvents_RotationActualValueChangedEventHandler handler)
+	remove
 	{
 		lock(this)
  		{
@@ -728,7 +728,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			{
 				_IScanControlEvents_SinkHelper sinkHelper = (_IScanControlEvents_SinkHelper)m_aEventSinkHelpers[index];
 
-				if (sinkHelper.m_RotationActualValueChangedDelegate != null && sinkHelper.m_RotationActualValueChangedDelegate.Equals(handler))
+				if (sinkHelper.m_RotationActualValueChangedDelegate != null && sinkHelper.m_RotationActualValueChangedDelegate.Equals(value))
 				{
 					m_aEventSinkHelpers.RemoveAt(index);
 					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -744,11 +744,11 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 				
 			}
 		}
-	}
+	} }
 	/// <summary>
 	/// Subscribes a rotation target handler through its own connection.
 	/// </summary>
-	public void add_RotationTargetValueChanged(_IScanControlEvents_RotationTargetValueChangedEventHandler handler)
+	public event _IScanControlEvents_RotationTargetValueChangedEventHandler RotationTargetValueChanged { add
 	{
 		lock(this)
 		{
@@ -759,7 +759,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			int cookie = 0;
 			m_ConnectionPoint.Advise(sinkHelper, out cookie);
 			sinkHelper.m_dwCookie = cookie;
-			sinkHelper.m_RotationTargetValueChangedDelegate = handler;
+			sinkHelper.m_RotationTargetValueChangedDelegate = value;
 			m_aEventSinkHelpers.Add(sinkHelper);
 		}
 	}
@@ -768,7 +768,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 	/// Removes the first matching rotation target handler; the last removal overall releases the
 	/// connection point.
 	/// </summary>
-	public void remove_RotationTargetValueChanged(_IScanControlEvents_RotationTargetValueChangedEventHandler handler)
+	remove
 	{
 		lock(this)
  		{
@@ -780,7 +780,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			{
 				_IScanControlEvents_SinkHelper sinkHelper = (_IScanControlEvents_SinkHelper)m_aEventSinkHelpers[index];
 
-				if (sinkHelper.m_RotationTargetValueChangedDelegate != null && sinkHelper.m_RotationTargetValueChangedDelegate.Equals(handler))
+				if (sinkHelper.m_RotationTargetValueChangedDelegate != null && sinkHelper.m_RotationTargetValueChangedDelegate.Equals(value))
 				{
 					m_aEventSinkHelpers.RemoveAt(index);
 					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -796,11 +796,11 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 				
 			}
 		}
-	}
+	} }
 	/// <summary>
 	/// Subscribes a selected area actual handler through its own connection.
 	/// </summary>
-	public void add_SelectedAreaActualValueChanged(_IScanControlEvents_SelectedAreaActualValueChangedEventHandler handler)
+	public event _IScanControlEvents_SelectedAreaActualValueChangedEventHandler SelectedAreaActualValueChanged { add
 	{
 		lock(this)
 		{
@@ -811,7 +811,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			int cookie = 0;
 			m_ConnectionPoint.Advise(sinkHelper, out cookie);
 			sinkHelper.m_dwCookie = cookie;
-			sinkHelper.m_SelectedAreaActualValueChangedDelegate = handler;
+			sinkHelper.m_SelectedAreaActualValueChangedDelegate = value;
 			m_aEventSinkHelpers.Add(sinkHelper);
 		}
 	}
@@ -820,7 +820,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 	/// Removes the first matching selected area actual handler; the last removal overall releases
 	/// the connection point.
 	/// </summary>
-	public void remove_SelectedAreaActualValueChanged(_IScanControlEvents_SelectedAreaActualValueChangedEventHandler handler)
+	remove
 	{
 		lock(this)
  		{
@@ -832,7 +832,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			{
 				_IScanControlEvents_SinkHelper sinkHelper = (_IScanControlEvents_SinkHelper)m_aEventSinkHelpers[index];
 
-				if (sinkHelper.m_SelectedAreaActualValueChangedDelegate != null && sinkHelper.m_SelectedAreaActualValueChangedDelegate.Equals(handler))
+				if (sinkHelper.m_SelectedAreaActualValueChangedDelegate != null && sinkHelper.m_SelectedAreaActualValueChangedDelegate.Equals(value))
 				{
 					m_aEventSinkHelpers.RemoveAt(index);
 					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -848,11 +848,11 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 				
 			}
 		}
-	}
+	} }
 	/// <summary>
 	/// Subscribes a selected area target handler through its own connection.
 	/// </summary>
-	public void add_SelectedAreaTargetValueChanged(_IScanControlEvents_SelectedAreaTargetValueChangedEventHandler handler)
+	public event _IScanControlEvents_SelectedAreaTargetValueChangedEventHandler SelectedAreaTargetValueChanged { add
 	{
 		lock(this)
 		{
@@ -863,7 +863,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			int cookie = 0;
 			m_ConnectionPoint.Advise(sinkHelper, out cookie);
 			sinkHelper.m_dwCookie = cookie;
-			sinkHelper.m_SelectedAreaTargetValueChangedDelegate = handler;
+			sinkHelper.m_SelectedAreaTargetValueChangedDelegate = value;
 			m_aEventSinkHelpers.Add(sinkHelper);
 		}
 	}
@@ -872,7 +872,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 	/// Removes the first matching selected area target handler; the last removal overall releases
 	/// the connection point.
 	/// </summary>
-	public void remove_SelectedAreaTargetValueChanged(_IScanControlEvents_SelectedAreaTargetValueChangedEventHandler handler)
+	remove
 	{
 		lock(this)
  		{
@@ -884,7 +884,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			{
 				_IScanControlEvents_SinkHelper sinkHelper = (_IScanControlEvents_SinkHelper)m_aEventSinkHelpers[index];
 
-				if (sinkHelper.m_SelectedAreaTargetValueChangedDelegate != null && sinkHelper.m_SelectedAreaTargetValueChangedDelegate.Equals(handler))
+				if (sinkHelper.m_SelectedAreaTargetValueChangedDelegate != null && sinkHelper.m_SelectedAreaTargetValueChangedDelegate.Equals(value))
 				{
 					m_aEventSinkHelpers.RemoveAt(index);
 					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -900,11 +900,11 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 				
 			}
 		}
-	}
+	} }
 	/// <summary>
 	/// Subscribes a selected area state actual handler through its own connection.
 	/// </summary>
-	public void add_SelectedAreaStateActualValueChanged(_IScanControlEvents_SelectedAreaStateActualValueChangedEventHandler handler)
+	public event _IScanControlEvents_SelectedAreaStateActualValueChangedEventHandler SelectedAreaStateActualValueChanged { add
 	{
 		lock(this)
 		{
@@ -915,7 +915,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			int cookie = 0;
 			m_ConnectionPoint.Advise(sinkHelper, out cookie);
 			sinkHelper.m_dwCookie = cookie;
-			sinkHelper.m_SelectedAreaStateActualValueChangedDelegate = handler;
+			sinkHelper.m_SelectedAreaStateActualValueChangedDelegate = value;
 			m_aEventSinkHelpers.Add(sinkHelper);
 		}
 	}
@@ -924,7 +924,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 	/// Removes the first matching selected area state actual handler; the last removal overall
 	/// releases the connection point.
 	/// </summary>
-	public void remove_SelectedAreaStateActualValueChanged(_IScanControlEvents_SelectedAreaStateActualValueChangedEventHandler handler)
+	remove
 	{
 		lock(this)
  		{
@@ -936,7 +936,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			{
 				_IScanControlEvents_SinkHelper sinkHelper = (_IScanControlEvents_SinkHelper)m_aEventSinkHelpers[index];
 
-				if (sinkHelper.m_SelectedAreaStateActualValueChangedDelegate != null && sinkHelper.m_SelectedAreaStateActualValueChangedDelegate.Equals(handler))
+				if (sinkHelper.m_SelectedAreaStateActualValueChangedDelegate != null && sinkHelper.m_SelectedAreaStateActualValueChangedDelegate.Equals(value))
 				{
 					m_aEventSinkHelpers.RemoveAt(index);
 					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -952,11 +952,11 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 				
 			}
 		}
-	}
+	} }
 	/// <summary>
 	/// Subscribes a selected area state target handler through its own connection.
 	/// </summary>
-	public void add_SelectedAreaStateTargetValueChanged(_IScanControlEvents_SelectedAreaStateTargetValueChangedEventHandler handler)
+	public event _IScanControlEvents_SelectedAreaStateTargetValueChangedEventHandler SelectedAreaStateTargetValueChanged { add
 	{
 		lock(this)
 		{
@@ -967,7 +967,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			int cookie = 0;
 			m_ConnectionPoint.Advise(sinkHelper, out cookie);
 			sinkHelper.m_dwCookie = cookie;
-			sinkHelper.m_SelectedAreaStateTargetValueChangedDelegate = handler;
+			sinkHelper.m_SelectedAreaStateTargetValueChangedDelegate = value;
 			m_aEventSinkHelpers.Add(sinkHelper);
 		}
 	}
@@ -976,7 +976,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 	/// Removes the first matching selected area state target handler; the last removal overall
 	/// releases the connection point.
 	/// </summary>
-	public void remove_SelectedAreaStateTargetValueChanged(_IScanControlEvents_SelectedAreaStateTargetValueChangedEventHandler handler)
+	remove
 	{
 		lock(this)
  		{
@@ -988,7 +988,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			{
 				_IScanControlEvents_SinkHelper sinkHelper = (_IScanControlEvents_SinkHelper)m_aEventSinkHelpers[index];
 
-				if (sinkHelper.m_SelectedAreaStateTargetValueChangedDelegate != null && sinkHelper.m_SelectedAreaStateTargetValueChangedDelegate.Equals(handler))
+				if (sinkHelper.m_SelectedAreaStateTargetValueChangedDelegate != null && sinkHelper.m_SelectedAreaStateTargetValueChangedDelegate.Equals(value))
 				{
 					m_aEventSinkHelpers.RemoveAt(index);
 					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1004,11 +1004,11 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 				
 			}
 		}
-	}
+	} }
 	/// <summary>
 	/// Subscribes a spot actual handler through its own connection.
 	/// </summary>
-	public void add_SpotActualValueChanged(_IScanControlEvents_SpotActualValueChangedEventHandler handler)
+	public event _IScanControlEvents_SpotActualValueChangedEventHandler SpotActualValueChanged { add
 	{
 		lock(this)
 		{
@@ -1019,7 +1019,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			int cookie = 0;
 			m_ConnectionPoint.Advise(sinkHelper, out cookie);
 			sinkHelper.m_dwCookie = cookie;
-			sinkHelper.m_SpotActualValueChangedDelegate = handler;
+			sinkHelper.m_SpotActualValueChangedDelegate = value;
 			m_aEventSinkHelpers.Add(sinkHelper);
 		}
 	}
@@ -1028,7 +1028,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 	/// Removes the first matching spot actual handler; the last removal overall releases the
 	/// connection point.
 	/// </summary>
-	public void remove_SpotActualValueChanged(_IScanControlEvents_SpotActualValueChangedEventHandler handler)
+	remove
 	{
 		lock(this)
  		{
@@ -1040,7 +1040,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			{
 				_IScanControlEvents_SinkHelper sinkHelper = (_IScanControlEvents_SinkHelper)m_aEventSinkHelpers[index];
 
-				if (sinkHelper.m_SpotActualValueChangedDelegate != null && sinkHelper.m_SpotActualValueChangedDelegate.Equals(handler))
+				if (sinkHelper.m_SpotActualValueChangedDelegate != null && sinkHelper.m_SpotActualValueChangedDelegate.Equals(value))
 				{
 					m_aEventSinkHelpers.RemoveAt(index);
 					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1056,11 +1056,11 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 				
 			}
 		}
-	}
+	} }
 	/// <summary>
 	/// Subscribes a spot target handler through its own connection.
 	/// </summary>
-	public void add_SpotTargetValueChanged(_IScanControlEvents_SpotTargetValueChangedEventHandler handler)
+	public event _IScanControlEvents_SpotTargetValueChangedEventHandler SpotTargetValueChanged { add
 	{
 		lock(this)
 		{
@@ -1071,7 +1071,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			int cookie = 0;
 			m_ConnectionPoint.Advise(sinkHelper, out cookie);
 			sinkHelper.m_dwCookie = cookie;
-			sinkHelper.m_SpotTargetValueChangedDelegate = handler;
+			sinkHelper.m_SpotTargetValueChangedDelegate = value;
 			m_aEventSinkHelpers.Add(sinkHelper);
 		}
 	}
@@ -1080,7 +1080,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 	/// Removes the first matching spot target handler; the last removal overall releases the
 	/// connection point.
 	/// </summary>
-	public void remove_SpotTargetValueChanged(_IScanControlEvents_SpotTargetValueChangedEventHandler handler)
+	remove
 	{
 		lock(this)
  		{
@@ -1092,7 +1092,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 			{
 				_IScanControlEvents_SinkHelper sinkHelper = (_IScanControlEvents_SinkHelper)m_aEventSinkHelpers[index];
 
-				if (sinkHelper.m_SpotTargetValueChangedDelegate != null && sinkHelper.m_SpotTargetValueChangedDelegate.Equals(handler))
+				if (sinkHelper.m_SpotTargetValueChangedDelegate != null && sinkHelper.m_SpotTargetValueChangedDelegate.Equals(value))
 				{
 					m_aEventSinkHelpers.RemoveAt(index);
 					m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1108,7 +1108,7 @@ internal sealed partial class _IScanControlEvents_EventProvider : _IScanControlE
 				
 			}
 		}
-	}
+	} }
 
 	#endregion
 	/// <summary>

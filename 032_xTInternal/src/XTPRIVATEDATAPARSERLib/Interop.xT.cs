@@ -107,7 +107,7 @@ namespace xTInstrument
 	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[global::System.Runtime.InteropServices.GuidAttribute("A7F94117-D885-4DDD-AC9E-DF4CE8F04CFB")]
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
-	public class AlexMementoClass : global::xTInstrument.IAlexMemento, global::xTInstrument.AlexMemento, global::xTInstrument.IMementoEvents_Event
+	public partial class AlexMementoClass : global::xTInstrument.IAlexMemento, global::xTInstrument.AlexMemento, global::xTInstrument.IMementoEvents_Event
 	{
 		/// <summary>
 		/// Find takes the item name as a BSTR and returns the matching item interface. What it
@@ -143,7 +143,7 @@ namespace xTInstrument
 	[global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[global::System.Runtime.InteropServices.GuidAttribute("0561B19F-E961-4811-891F-735106DA30AC")]
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
-	public class AlignmentProcedureClass : global::xTInstrument.IAlignmentProcedure, global::xTInstrument.AlignmentProcedure, global::xTInstrument.IAlignmentProcedureEvents_Event
+	public partial class AlignmentProcedureClass : global::xTInstrument.IAlignmentProcedure, global::xTInstrument.AlignmentProcedure, global::xTInstrument.IAlignmentProcedureEvents_Event
 	{
 		/// <summary>
 		/// Start, Next, Previous, Finish and Cancel are DispIds 2 to 6 in this order. They are
@@ -177,7 +177,7 @@ namespace xTInstrument
 	[global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[global::System.Runtime.InteropServices.GuidAttribute("8F5EB7BA-DF1B-4006-BA04-FC9E9D1A3174")]
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
-	public class AperturesClass : global::xTInstrument.IApertures, global::xTInstrument.Apertures, global::xTInstrument.IAperturesEvents_Event, global::System.Collections.IEnumerable
+	public partial class AperturesClass : global::xTInstrument.IApertures, global::xTInstrument.Apertures, global::xTInstrument.IAperturesEvents_Event, global::System.Collections.IEnumerable
 	{
 		/// <summary>
 		/// DispId -4 is the standard COM DISPID_NEWENUM. The CustomMarshaler attribute wraps the
@@ -246,7 +246,7 @@ namespace xTInstrument
 	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[global::System.Runtime.InteropServices.GuidAttribute("5927944D-D304-4549-BC97-4ECCF16A0E32")]
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
-	public class AutoIdleControlClass : global::xTInstrument.IAutoIdleControl, global::xTInstrument.AutoIdleControl, global::xTInstrument.IAutoIdleControlEvents_Event
+	public partial class AutoIdleControlClass : global::xTInstrument.IAutoIdleControl, global::xTInstrument.AutoIdleControl, global::xTInstrument.IAutoIdleControlEvents_Event
 	{
 		/// <summary>
 		/// These members carry no DispId attribute, so they rely on their vtable order in
@@ -276,7 +276,7 @@ namespace xTInstrument
 	[global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[global::System.Runtime.InteropServices.GuidAttribute("321933F0-3712-4B48-A553-6463FDCB9639")]
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
-	public class BeamCurrentsClass : global::xTInstrument.IBeamCurrents, global::xTInstrument.BeamCurrents, global::xTInstrument.IBeamCurrentsEvents_Event, global::System.Collections.IEnumerable
+	public partial class BeamCurrentsClass : global::xTInstrument.IBeamCurrents, global::xTInstrument.BeamCurrents, global::xTInstrument.IBeamCurrentsEvents_Event, global::System.Collections.IEnumerable
 	{
 		/// <summary>
 		/// This enumerator has no DispId -4 attribute, unlike the other collections. It is still
@@ -293,7 +293,7 @@ namespace xTInstrument
 	[global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[global::System.Runtime.InteropServices.GuidAttribute("AD871014-90F4-4570-A261-C8A689D61363")]
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
-	public class BeamTravelClass : global::xTInstrument.IBeamTravel, global::xTInstrument.BeamTravel, global::xTInstrument.IBeamTravelEvents_Event
+	public partial class BeamTravelClass : global::xTInstrument.IBeamTravel, global::xTInstrument.BeamTravel, global::xTInstrument.IBeamTravelEvents_Event
 	{
 		/// <summary>
 		/// StateMask is a state value of enBeamTravelState. TimeOut is an int passed straight to
@@ -411,7 +411,7 @@ namespace xTInstrument
 	[global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[global::System.Runtime.InteropServices.GuidAttribute("6098F563-C6A5-481D-A56D-13210B175E04")]
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
-	public class CoFibGunControlClass : global::xTInstrument.IFibGunControl, global::xTInstrument.CoFibGunControl, global::xTInstrument.IFibGunControlEvents_Event
+	public partial class CoFibGunControlClass : global::xTInstrument.IFibGunControl, global::xTInstrument.CoFibGunControl, global::xTInstrument.IFibGunControlEvents_Event
 	{
 		/// <summary>
 		/// SetStateSynchronously takes the state as a raw int. The valid values are defined by the
@@ -431,7 +431,7 @@ namespace xTInstrument
 	[global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[global::System.Runtime.InteropServices.GuidAttribute("0028B626-2774-4ED8-A236-AA93722408DD")]
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
-	public class CoFibHVModuleClass : global::xTInstrument.IFibHVModule, global::xTInstrument.CoFibHVModule, global::xTInstrument.IFibHVModuleEvents_Event
+	public partial class CoFibHVModuleClass : global::xTInstrument.IFibHVModule, global::xTInstrument.CoFibHVModule, global::xTInstrument.IFibHVModuleEvents_Event
 	{
 		/// <summary>
 		/// TimeoutMs is an int number of milliseconds, passed straight through. The call blocks
@@ -505,7 +505,7 @@ namespace xTInstrument
 	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[global::System.Runtime.InteropServices.GuidAttribute("3149FC24-E7E4-48AA-A37C-76674E3DD78A")]
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
-	public class ConsumableListClass : global::xTInstrument.IConsumableList, global::xTInstrument.ConsumableList, global::xTInstrument.IConsumableListEvents_Event, global::System.Collections.IEnumerable
+	public partial class ConsumableListClass : global::xTInstrument.IConsumableList, global::xTInstrument.ConsumableList, global::xTInstrument.IConsumableListEvents_Event, global::System.Collections.IEnumerable
 	{
 		[global::System.Runtime.InteropServices.DispIdAttribute(-4)]
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]

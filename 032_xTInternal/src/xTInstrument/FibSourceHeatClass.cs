@@ -9,7 +9,7 @@ namespace xTInstrument {
     [System.Runtime.InteropServices.GuidAttribute("0D91CFD5-8000-4136-A5D8-DEC619BA741D")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("xTInstrument.IFibSourceHeatEvents\0")]
-    public class FibSourceHeatClass : IFibSourceHeat, FibSourceHeat, IFibSourceHeatEvents_Event {
+    public partial class FibSourceHeatClass : IFibSourceHeat, FibSourceHeat, IFibSourceHeatEvents_Event {
 
         /// <summary>
         /// bHeat reports whether heating was started. The call type decides whether the call waits

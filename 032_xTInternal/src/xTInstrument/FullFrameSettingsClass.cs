@@ -9,7 +9,7 @@ namespace xTInstrument {
     [System.Runtime.InteropServices.GuidAttribute("5018E224-9CEB-474E-803A-F25AF04F9AE2")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("xTInstrument.IFullFrameSettingsEvents\0")]
-    public class FullFrameSettingsClass : IFullFrameSettings, FullFrameSettings, IFullFrameSettingsEvents_Event {
+    public partial class FullFrameSettingsClass : IFullFrameSettings, FullFrameSettings, IFullFrameSettingsEvents_Event {
 
         /// <summary>
         /// Returns all three values in one call, so width, height and depth are read together as

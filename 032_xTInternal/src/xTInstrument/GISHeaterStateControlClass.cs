@@ -11,7 +11,7 @@ namespace xTInstrument {
     [System.Runtime.InteropServices.GuidAttribute("6C972303-881D-41D5-964F-E7D4F83B08E0")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("xTInstrument.IGISHeaterStateControlEvents\0")]
-    public class GISHeaterStateControlClass : IGISHeaterStateControl, GISHeaterStateControl, IGISHeaterStateControlEvents_Event, Common.IControlItem, _IGISHeaterStateControlTest {
+    public partial class GISHeaterStateControlClass : IGISHeaterStateControl, GISHeaterStateControl, IGISHeaterStateControlEvents_Event, Common.IControlItem, _IGISHeaterStateControlTest {
 
         /// <summary>
         /// The default is a synchronous call, which blocks until the target state is reached or the

@@ -7,7 +7,7 @@ namespace xTInstrument {
     [System.Runtime.InteropServices.GuidAttribute("06529DCE-51AC-42A9-8F29-DCC1A34CBA1E")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("xTInstrument.IGISNeedleStateControlEvents\0")]
-    public class GISNeedleStateControlClass : IGISNeedleStateControl, GISNeedleStateControl, IGISNeedleStateControlEvents_Event, Common.IControlItem, _IGISNeedleStateControlTest {
+    public partial class GISNeedleStateControlClass : IGISNeedleStateControl, GISNeedleStateControl, IGISNeedleStateControlEvents_Event, Common.IControlItem, _IGISNeedleStateControlTest {
 
         /// <summary>
         /// Synchronous by default, so the call waits for the needle to finish moving.

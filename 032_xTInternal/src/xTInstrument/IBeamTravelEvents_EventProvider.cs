@@ -40,7 +40,7 @@ namespace xTInstrument
     ///<para>Adds an event listener method to the invocation list. This method will be invoked in order of addition.</para>
     ///</summary>
     ///<param name="A_1">The event listener method.</param>
-    public void add_OnBeamTravelStateChanged(IBeamTravelEvents_OnBeamTravelStateChangedEventHandler A_1)
+    public event IBeamTravelEvents_OnBeamTravelStateChangedEventHandler OnBeamTravelStateChanged { add
     {
       // Lock keeps the lazy Init, Advise and list update together; the other add and remove
       // methods use the same lock.
@@ -56,7 +56,7 @@ namespace xTInstrument
         sinkHelper.m_dwCookie = pdwCookie;
         // Only this slot is set; the other two stay null so this sink passes on state changes
         // only.
-        sinkHelper.m_OnBeamTravelStateChangedDelegate = A_1;
+        sinkHelper.m_OnBeamTravelStateChangedDelegate = value;
         m_aEventSinkHelpers.Add((object) sinkHelper);
       }
     }
@@ -65,7 +65,7 @@ namespace xTInstrument
     ///<para>Removes an event listener method from the invocation list.</para>
     ///</summary>
     ///<param name="A_1">The event listener method.</param>
-    public void remove_OnBeamTravelStateChanged(IBeamTravelEvents_OnBeamTravelStateChangedEventHandler A_1)
+    remove
     {
       lock (this)
       {
@@ -82,7 +82,7 @@ namespace xTInstrument
               IBeamTravelEvents_SinkHelper aEventSinkHelper = (IBeamTravelEvents_SinkHelper) this.m_aEventSinkHelpers[i];
               // Sinks for the other two events have this slot null and are skipped. Matching is by
               // delegate equality, first match only.
-              if (aEventSinkHelper.m_OnBeamTravelStateChangedDelegate != null && aEventSinkHelper.m_OnBeamTravelStateChangedDelegate.Equals((object) A_1))
+              if (aEventSinkHelper.m_OnBeamTravelStateChangedDelegate != null && aEventSinkHelper.m_OnBeamTravelStateChangedDelegate.Equals((object) value))
               {
                 this.m_aEventSinkHelpers.RemoveAt(i);
                 this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
@@ -105,13 +105,13 @@ namespace xTInstrument
           }
         }
       }
-    }
+    } }
 
     ///<summary>
     ///<para>Adds an event listener method to the invocation list. This method will be invoked in order of addition.</para>
     ///</summary>
     ///<param name="A_1">The event listener method.</param>
-    public void add_OnBeamTravelControllableChanged(IBeamTravelEvents_OnBeamTravelControllableChangedEventHandler A_1)
+    public event IBeamTravelEvents_OnBeamTravelControllableChangedEventHandler OnBeamTravelControllableChanged { add
     {
       lock (this)
       {
@@ -122,7 +122,7 @@ namespace xTInstrument
         m_ConnectionPoint.Advise((object) sinkHelper, out pdwCookie);
         sinkHelper.m_dwCookie = pdwCookie;
         // Only the controllable slot is set on this sink.
-        sinkHelper.m_OnBeamTravelControllableChangedDelegate = A_1;
+        sinkHelper.m_OnBeamTravelControllableChangedDelegate = value;
         m_aEventSinkHelpers.Add((object) sinkHelper);
       }
     }
@@ -131,7 +131,7 @@ namespace xTInstrument
     ///<para>Removes an event listener method from the invocation list.</para>
     ///</summary>
     ///<param name="A_1">The event listener method.</param>
-    public void remove_OnBeamTravelControllableChanged(IBeamTravelEvents_OnBeamTravelControllableChangedEventHandler A_1)
+    remove
     {
       lock (this)
       {
@@ -145,7 +145,7 @@ namespace xTInstrument
             do
             {
               IBeamTravelEvents_SinkHelper aEventSinkHelper = (IBeamTravelEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-              if (aEventSinkHelper.m_OnBeamTravelControllableChangedDelegate != null && aEventSinkHelper.m_OnBeamTravelControllableChangedDelegate.Equals((object) A_1))
+              if (aEventSinkHelper.m_OnBeamTravelControllableChangedDelegate != null && aEventSinkHelper.m_OnBeamTravelControllableChangedDelegate.Equals((object) value))
               {
                 this.m_aEventSinkHelpers.RemoveAt(i);
                 this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
@@ -167,13 +167,13 @@ namespace xTInstrument
           }
         }
       }
-    }
+    } }
 
     ///<summary>
     ///<para>Adds an event listener method to the invocation list. This method will be invoked in order of addition.</para>
     ///</summary>
     ///<param name="A_1">The event listener method.</param>
-    public void add_OnBeamTravelSightBeamChanged(IBeamTravelEvents_OnBeamTravelSightBeamChangedEventHandler A_1)
+    public event IBeamTravelEvents_OnBeamTravelSightBeamChangedEventHandler OnBeamTravelSightBeamChanged { add
     {
       lock (this)
       {
@@ -184,7 +184,7 @@ namespace xTInstrument
         m_ConnectionPoint.Advise((object) sinkHelper, out pdwCookie);
         sinkHelper.m_dwCookie = pdwCookie;
         // Only the sight beam slot is set on this sink.
-        sinkHelper.m_OnBeamTravelSightBeamChangedDelegate = A_1;
+        sinkHelper.m_OnBeamTravelSightBeamChangedDelegate = value;
         m_aEventSinkHelpers.Add((object) sinkHelper);
       }
     }
@@ -193,7 +193,7 @@ namespace xTInstrument
     ///<para>Removes an event listener method from the invocation list.</para>
     ///</summary>
     ///<param name="A_1">The event listener method.</param>
-    public void remove_OnBeamTravelSightBeamChanged(IBeamTravelEvents_OnBeamTravelSightBeamChangedEventHandler A_1)
+    remove
     {
       lock (this)
       {
@@ -207,7 +207,7 @@ namespace xTInstrument
             do
             {
               IBeamTravelEvents_SinkHelper aEventSinkHelper = (IBeamTravelEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-              if (aEventSinkHelper.m_OnBeamTravelSightBeamChangedDelegate != null && aEventSinkHelper.m_OnBeamTravelSightBeamChangedDelegate.Equals((object) A_1))
+              if (aEventSinkHelper.m_OnBeamTravelSightBeamChangedDelegate != null && aEventSinkHelper.m_OnBeamTravelSightBeamChangedDelegate.Equals((object) value))
               {
                 this.m_aEventSinkHelpers.RemoveAt(i);
                 this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
@@ -229,7 +229,7 @@ namespace xTInstrument
           }
         }
       }
-    }
+    } }
 
     /// <summary>
     /// The argument must implement IConnectionPointContainer or the cast throws.

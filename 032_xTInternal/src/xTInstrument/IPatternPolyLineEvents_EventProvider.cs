@@ -42,7 +42,7 @@ namespace xTInstrument
     ///<para>Adds an event listener method to the invocation list. This method will be invoked in order of addition.</para>
     ///</summary>
     ///<param name="A_1">The event listener method.</param>
-    public void add_OnError(IPatternPolyLineEvents_OnErrorEventHandler A_1)
+    public event IPatternPolyLineEvents_OnErrorEventHandler OnError { add
     {
       // The lock covers the lazy Init, Advise and the list update so concurrent adds cannot both
       // open a connection point.
@@ -59,7 +59,7 @@ namespace xTInstrument
         sinkHelper.m_dwCookie = pdwCookie;
         // Only this delegate is set on the sink; the sink's other event slots stay null, so this
         // sink ignores those events.
-        sinkHelper.m_OnErrorDelegate = A_1;
+        sinkHelper.m_OnErrorDelegate = value;
         m_aEventSinkHelpers.Add((object) sinkHelper);
       }
     }
@@ -68,7 +68,7 @@ namespace xTInstrument
     ///<para>Removes an event listener method from the invocation list.</para>
     ///</summary>
     ///<param name="A_1">The event listener method.</param>
-    public void remove_OnError(IPatternPolyLineEvents_OnErrorEventHandler A_1)
+    remove
     {
       // Same lock as the add methods, so the list and connection point are not changed underneath
       // the search.
@@ -90,7 +90,7 @@ namespace xTInstrument
               // Delegates compare by target and method, so a separately created delegate for the
               // same method matches. Sinks for the other event have a null slot here and are
               // skipped.
-              if (aEventSinkHelper.m_OnErrorDelegate != null && aEventSinkHelper.m_OnErrorDelegate.Equals((object) A_1))
+              if (aEventSinkHelper.m_OnErrorDelegate != null && aEventSinkHelper.m_OnErrorDelegate.Equals((object) value))
               {
                 // Only the first match is removed; a listener added twice needs two removes.
                 this.m_aEventSinkHelpers.RemoveAt(i);
@@ -114,13 +114,13 @@ namespace xTInstrument
           }
         }
       }
-    }
+    } }
 
     ///<summary>
     ///<para>Adds an event listener method to the invocation list. This method will be invoked in order of addition.</para>
     ///</summary>
     ///<param name="A_1">The event listener method.</param>
-    public void add_OnStateChanged(IPatternPolyLineEvents_OnStateChangedEventHandler A_1)
+    public event IPatternPolyLineEvents_OnStateChangedEventHandler OnStateChanged { add
     {
       lock (this)
       {
@@ -130,7 +130,7 @@ namespace xTInstrument
         int pdwCookie = 0;
         m_ConnectionPoint.Advise((object) sinkHelper, out pdwCookie);
         sinkHelper.m_dwCookie = pdwCookie;
-        sinkHelper.m_OnStateChangedDelegate = A_1;
+        sinkHelper.m_OnStateChangedDelegate = value;
         m_aEventSinkHelpers.Add((object) sinkHelper);
       }
     }
@@ -139,7 +139,7 @@ namespace xTInstrument
     ///<para>Removes an event listener method from the invocation list.</para>
     ///</summary>
     ///<param name="A_1">The event listener method.</param>
-    public void remove_OnStateChanged(IPatternPolyLineEvents_OnStateChangedEventHandler A_1)
+    remove
     {
       lock (this)
       {
@@ -152,7 +152,7 @@ namespace xTInstrument
             do
             {
               IPatternPolyLineEvents_SinkHelper aEventSinkHelper = (IPatternPolyLineEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-              if (aEventSinkHelper.m_OnStateChangedDelegate != null && aEventSinkHelper.m_OnStateChangedDelegate.Equals((object) A_1))
+              if (aEventSinkHelper.m_OnStateChangedDelegate != null && aEventSinkHelper.m_OnStateChangedDelegate.Equals((object) value))
               {
                 this.m_aEventSinkHelpers.RemoveAt(i);
                 this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
@@ -173,7 +173,7 @@ namespace xTInstrument
           }
         }
       }
-    }
+    } }
 
     /// <summary>
     /// The argument must be the component's IConnectionPointContainer; the cast throws

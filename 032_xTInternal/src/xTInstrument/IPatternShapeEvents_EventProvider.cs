@@ -32,7 +32,7 @@ namespace xTInstrument
     ///<para>Adds an event listener method to the invocation list. This method will be invoked in order of addition.</para>
     ///</summary>
     ///<param name="A_1">The event listener method.</param>
-    public void add_OnError(IPatternShapeEvents_OnErrorEventHandler A_1)
+    public event IPatternShapeEvents_OnErrorEventHandler OnError { add
     {
       // Lock keeps the lazy Init, Advise and list update together.
       lock (this)
@@ -44,7 +44,7 @@ namespace xTInstrument
         // One Advise per listener, so the component keeps one sink per registration.
         m_ConnectionPoint.Advise((object) sinkHelper, out pdwCookie);
         sinkHelper.m_dwCookie = pdwCookie;
-        sinkHelper.m_OnErrorDelegate = A_1;
+        sinkHelper.m_OnErrorDelegate = value;
         m_aEventSinkHelpers.Add((object) sinkHelper);
       }
     }
@@ -53,7 +53,7 @@ namespace xTInstrument
     ///<para>Removes an event listener method from the invocation list.</para>
     ///</summary>
     ///<param name="A_1">The event listener method.</param>
-    public void remove_OnError(IPatternShapeEvents_OnErrorEventHandler A_1)
+    remove
     {
       lock (this)
       {
@@ -67,7 +67,7 @@ namespace xTInstrument
             do
             {
               IPatternShapeEvents_SinkHelper aEventSinkHelper = (IPatternShapeEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-              if (aEventSinkHelper.m_OnErrorDelegate != null && aEventSinkHelper.m_OnErrorDelegate.Equals((object) A_1))
+              if (aEventSinkHelper.m_OnErrorDelegate != null && aEventSinkHelper.m_OnErrorDelegate.Equals((object) value))
               {
                 // Only the first matching sink is removed; a listener added twice must be removed
                 // twice.
@@ -91,7 +91,7 @@ namespace xTInstrument
           }
         }
       }
-    }
+    } }
 
     /// <summary>
     /// The argument must implement IConnectionPointContainer or the cast throws.

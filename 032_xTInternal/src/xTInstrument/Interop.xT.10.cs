@@ -12,7 +12,7 @@ namespace xTInstrument
     /// IManipulatorEvents_Event is how .NET code subscribes to them.
     /// </summary>
     [ComImport, ComSourceInterfaces("xTInstrument.IManipulatorEvents\0"), ClassInterface((short) 0), Guid("9AACCA71-3DC6-46ED-A5C7-1820F33F2DB4")]
-    public class ManipulatorClass : IManipulator, Manipulator, IManipulatorEvents_Event
+    public partial class ManipulatorClass : IManipulator, Manipulator, IManipulatorEvents_Event
     {
         /// <summary>
         /// Every extern member here is InternalCall: the runtime routes the call to the COM object.
@@ -96,7 +96,7 @@ namespace xTInstrument
     }
 
     [ComImport, ClassInterface((short)0), ComSourceInterfaces("xTInstrument.IManualExchangeDeviceEvents\0"), Guid("DCF1BA78-8FF5-4D72-9EB8-4022B98C446B")]
-    public class ManualExchangeDeviceClass : IManualExchangeDevice, ManualExchangeDevice, IManualExchangeDeviceEvents_Event, IExchangeDevice
+    public partial class ManualExchangeDeviceClass : IManualExchangeDevice, ManualExchangeDevice, IManualExchangeDeviceEvents_Event, IExchangeDevice
     {
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Vent();
@@ -110,7 +110,7 @@ namespace xTInstrument
     }
 
     [ComImport, ClassInterface((short)0), Guid("C6ED452B-078A-4B14-AB07-540EAA4E5B47"), ComSourceInterfaces("xTInstrument.IMementoEvents\0")]
-    public class MementoClass : IMemento, Memento, IMementoEvents_Event
+    public partial class MementoClass : IMemento, Memento, IMementoEvents_Event
     {
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -129,7 +129,7 @@ namespace xTInstrument
     /// so callers can walk the message list with foreach.
     /// </summary>
     [ComImport, ClassInterface((short)0), ComSourceInterfaces("xTInstrument.IMessageListEvents\0"), Guid("965CDEB3-65F3-453D-9540-22698C8799DE"), TypeLibType((short) 2)]
-    public class MessageListClass : IMessageList, MessageList, IMessageListEvents_Event, IMessageListManagement, IEnumerable
+    public partial class MessageListClass : IMessageList, MessageList, IMessageListEvents_Event, IMessageListManagement, IEnumerable
     {
         /// <summary>
         /// DispId -4 is DISPID_NEWENUM. The custom marshaler turns the returned COM IEnumVARIANT
@@ -156,7 +156,7 @@ namespace xTInstrument
 
 
     [ComImport, ClassInterface((short)0), ComSourceInterfaces("xTInstrument.IMixParametersEvents\0"), Guid("05D2D783-EDC2-42B1-BD36-ECA0C05AB2B6")]
-    public class MixParametersClass : IMixParameters, MixParameters, IMixParametersEvents_Event
+    public partial class MixParametersClass : IMixParameters, MixParameters, IMixParametersEvents_Event
     {
         /// <summary>
         /// Each get_/set_ pair shares one DispId because the two halves form a single indexed COM
@@ -203,7 +203,7 @@ namespace xTInstrument
     }
 
     [ComImport, ClassInterface((short)0), ComSourceInterfaces("xTInstrument.IMultiGisGasEvents\0"), Guid("4DD4363E-12CD-4116-974C-76DF2FAB7DFE")]
-    public class MultiGisGasClass : IMultiGisGas, MultiGisGas, IMultiGisGasEvents_Event
+    public partial class MultiGisGasClass : IMultiGisGas, MultiGisGas, IMultiGisGasEvents_Event
     {
         /// <summary>
         /// WaitForState takes a MultiGisGasState and a TimeOut and returns a MultiGisGasState, so
@@ -265,7 +265,7 @@ namespace xTInstrument
     }
 
     [ComImport, ClassInterface((short)0), ComSourceInterfaces("xTInstrument.IMultiGisGasesEvents\0"), Guid("9FFE5A6B-6A5A-4DA6-9614-3179C9DE5AE4")]
-    public class MultiGisGasesClass : IMultiGisGases, MultiGisGases, IMultiGisGasesEvents_Event
+    public partial class MultiGisGasesClass : IMultiGisGases, MultiGisGases, IMultiGisGasesEvents_Event
     {
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern MultiGisGasesState WaitForState([In] MultiGisGasesState State, [In] int TimeOut);
@@ -323,7 +323,7 @@ namespace xTInstrument
     /// interface has a matching _Event interface on the class.
     /// </summary>
     [ComImport, ClassInterface((short)0), Guid("D952A57F-0209-429C-B597-A6AF2C91E242"), ComSourceInterfaces("xTInstrument.IRetractableDeviceEvents\0xTInstrument.IMultiGisNozzleEvents\0")]
-    public class MultiGisNozzleClass : IMultiGisNozzle, MultiGisNozzle, IRetractableDeviceEvents_Event, IMultiGisNozzleEvents_Event
+    public partial class MultiGisNozzleClass : IMultiGisNozzle, MultiGisNozzle, IRetractableDeviceEvents_Event, IMultiGisNozzleEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Insert();
@@ -423,7 +423,7 @@ namespace xTInstrument
     }
 
     [ComImport, Guid("082D687F-19AB-4E10-9D3A-37A997594AA4"), ClassInterface((short)0), ComSourceInterfaces("xTInstrument.IMultiGisUnitEvents\0")]
-    public class MultiGisUnitClass : IMultiGisUnit, MultiGisUnit, IMultiGisUnitEvents_Event
+    public partial class MultiGisUnitClass : IMultiGisUnit, MultiGisUnit, IMultiGisUnitEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(6)]
         public virtual extern void PumpEnclosure();

@@ -108,7 +108,7 @@ namespace xTInstrument
 	[global::System.Runtime.InteropServices.ComSourceInterfaces(typeof(global::xTInstrument.IDetectorEvents), typeof(global::xTInstrument.INocEvents))]
 	[global::System.Runtime.InteropServices.Guid("603C1D6A-C80C-4967-BB75-83FB4EF0369E")]
 	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-	public class NOCClass : global::xTInstrument.INOC, global::xTInstrument.NOC, global::xTInstrument.IDetectorEvents_Event, global::xTInstrument.INocEvents_Event
+	public partial class NOCClass : global::xTInstrument.INOC, global::xTInstrument.NOC, global::xTInstrument.IDetectorEvents_Event, global::xTInstrument.INocEvents_Event
 	{
 		/// <summary>
 		/// Results are returned through out parameters rather than return values, so the caller
@@ -127,7 +127,7 @@ namespace xTInstrument
 	[global::System.Runtime.InteropServices.ComSourceInterfaces(typeof(global::xTInstrument.INanochemixGasEvents))]
 	[global::System.Runtime.InteropServices.Guid("CE0E85AF-E729-4149-8C42-192F5DCA91B5")]
 	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-	public class NanochemixGasClass : global::xTInstrument.INanochemixGas, global::xTInstrument.NanochemixGas, global::xTInstrument.INanochemixGasEvents_Event
+	public partial class NanochemixGasClass : global::xTInstrument.INanochemixGas, global::xTInstrument.NanochemixGas, global::xTInstrument.INanochemixGasEvents_Event
 	{
 		/// <summary>
 		/// Blocks until the gas state matches StateMask or TimeOut runs out, and returns the state
@@ -171,7 +171,7 @@ namespace xTInstrument
 	[global::System.Runtime.InteropServices.ComSourceInterfaces(typeof(global::xTInstrument.INanochemixNozzleEvents))]
 	[global::System.Runtime.InteropServices.Guid("CC366B15-05DF-4601-8945-2488919658D4")]
 	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-	public class NanochemixNozzleClass : global::xTInstrument.INanochemixNozzle, global::xTInstrument.NanochemixNozzle, global::xTInstrument.INanochemixNozzleEvents_Event
+	public partial class NanochemixNozzleClass : global::xTInstrument.INanochemixNozzle, global::xTInstrument.NanochemixNozzle, global::xTInstrument.INanochemixNozzleEvents_Event
 	{
 		/// <summary>
 		/// Works like the gas WaitForState but takes the nozzle state enum. The mask and result
@@ -210,7 +210,7 @@ namespace xTInstrument
 	[global::System.Runtime.InteropServices.ComSourceInterfaces(typeof(global::xTInstrument.INanochemixStatusEvents))]
 	[global::System.Runtime.InteropServices.Guid("1814C8AA-C549-486E-B44C-823A246B2A5E")]
 	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-	public class NanochemixStatusClass : global::xTInstrument.INanochemixStatus, global::xTInstrument.NanochemixStatus, global::xTInstrument.INanochemixStatusEvents_Event
+	public partial class NanochemixStatusClass : global::xTInstrument.INanochemixStatus, global::xTInstrument.NanochemixStatus, global::xTInstrument.INanochemixStatusEvents_Event
 	{
 		/// <summary>
 		/// ElementName is marshalled as a BSTR. The meaning of the returned int depends on which
@@ -434,7 +434,7 @@ namespace xTInstrument
 	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
 	[global::System.Runtime.InteropServices.Guid("D156494A-7BC5-4B04-B51B-2B92418E0323")]
 	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-	public class ParameterAreaCalculationClass : global::xTInstrument.IParameterAreaCalculation, global::xTInstrument.ParameterAreaCalculation, global::xTInstrument.IParameterAreaCalculationEvents_Event, global::Common.IParameter
+	public partial class ParameterAreaCalculationClass : global::xTInstrument.IParameterAreaCalculation, global::xTInstrument.ParameterAreaCalculation, global::xTInstrument.IParameterAreaCalculationEvents_Event, global::Common.IParameter
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern global::Common.enAccessType GetAccess();
@@ -460,7 +460,7 @@ namespace xTInstrument
 	[global::System.Runtime.InteropServices.ComSourceInterfaces(typeof(global::xTInstrument.IParameterAxesMask2Events))]
 	[global::System.Runtime.InteropServices.Guid("C07E18FD-3A3B-4498-88BE-3EAE6FA41E7D")]
 	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-	public class ParameterAxesMask2Class : global::xTInstrument.IParameterAxesMask2, global::xTInstrument.ParameterAxesMask2, global::xTInstrument.IParameterAxesMask2Events_Event
+	public partial class ParameterAxesMask2Class : global::xTInstrument.IParameterAxesMask2, global::xTInstrument.ParameterAxesMask2, global::xTInstrument.IParameterAxesMask2Events_Event
 	{
 		/// <summary>
 		/// These dispatch ids are consecutive and must stay in this order to match the server's
@@ -500,7 +500,7 @@ namespace xTInstrument
 	[global::System.Runtime.InteropServices.ComSourceInterfaces(typeof(global::xTInstrument.IParameterCircularScanDirectionEvents))]
 	[global::System.Runtime.InteropServices.Guid("0719B5A4-A5DA-4222-85FB-75CE70E9FC1F")]
 	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-	public class ParameterCircularScanDirectionClass : global::xTInstrument.IParameterCircularScanDirection, global::xTInstrument.ParameterCircularScanDirection, global::xTInstrument.IParameterCircularScanDirectionEvents_Event, global::Common.IParameter
+	public partial class ParameterCircularScanDirectionClass : global::xTInstrument.IParameterCircularScanDirection, global::xTInstrument.ParameterCircularScanDirection, global::xTInstrument.IParameterCircularScanDirectionEvents_Event, global::Common.IParameter
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern global::Common.enAccessType GetAccess();
@@ -525,7 +525,7 @@ namespace xTInstrument
 	[global::System.Runtime.InteropServices.Guid("5F90EC60-2E7B-4670-90BD-E81151DF1036")]
 	[global::System.Runtime.InteropServices.TypeLibType((short)2)]
 	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-	public class ParameterCircularScanTypeClass : global::xTInstrument.IParameterCircularScanType, global::xTInstrument.ParameterCircularScanType, global::xTInstrument.IParameterCircularScanTypeEvents_Event, global::Common.IParameter
+	public partial class ParameterCircularScanTypeClass : global::xTInstrument.IParameterCircularScanType, global::xTInstrument.ParameterCircularScanType, global::xTInstrument.IParameterCircularScanTypeEvents_Event, global::Common.IParameter
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern global::Common.enAccessType GetAccess();
@@ -546,7 +546,7 @@ namespace xTInstrument
 	[global::System.Runtime.InteropServices.ComSourceInterfaces(typeof(global::xTInstrument.IParameterDBBeamTypeEvents))]
 	[global::System.Runtime.InteropServices.Guid("61878F79-C76B-429F-A06E-59E025462AC8")]
 	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-	public class ParameterDBBeamTypeClass : global::xTInstrument.IParameterDBBeamType, global::xTInstrument.ParameterDBBeamType, global::xTInstrument.IParameterDBBeamTypeEvents_Event, global::Common.IParameter
+	public partial class ParameterDBBeamTypeClass : global::xTInstrument.IParameterDBBeamType, global::xTInstrument.ParameterDBBeamType, global::xTInstrument.IParameterDBBeamTypeEvents_Event, global::Common.IParameter
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern global::Common.enAccessType GetAccess();
@@ -567,7 +567,7 @@ namespace xTInstrument
 	[global::System.Runtime.InteropServices.ComSourceInterfaces(typeof(global::xTInstrument.IParameterFillStyleEvents))]
 	[global::System.Runtime.InteropServices.Guid("A9D0167E-209D-4C9D-B16B-A631E1E3D695")]
 	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-	public class ParameterFillStyleClass : global::xTInstrument.IParameterFillStyle, global::xTInstrument.ParameterFillStyle, global::xTInstrument.IParameterFillStyleEvents_Event, global::Common.IParameter
+	public partial class ParameterFillStyleClass : global::xTInstrument.IParameterFillStyle, global::xTInstrument.ParameterFillStyle, global::xTInstrument.IParameterFillStyleEvents_Event, global::Common.IParameter
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern global::Common.enAccessType GetAccess();
@@ -591,7 +591,7 @@ namespace xTInstrument
 	[global::System.Runtime.InteropServices.ComSourceInterfaces(typeof(global::xTInstrument.IParameterMillModeEvents))]
 	[global::System.Runtime.InteropServices.Guid("390FAFB5-3C0A-4557-8384-220254E86FA5")]
 	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-	public class ParameterMillModeClass : global::xTInstrument.IParameterMillMode, global::xTInstrument.ParameterMillMode, global::xTInstrument.IParameterMillModeEvents_Event, global::Common.IParameter
+	public partial class ParameterMillModeClass : global::xTInstrument.IParameterMillMode, global::xTInstrument.ParameterMillMode, global::xTInstrument.IParameterMillModeEvents_Event, global::Common.IParameter
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern global::Common.enAccessType GetAccess();

@@ -9,7 +9,7 @@ namespace xTInstrument
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("xTInstrument.IParameterPolygonScanTypeEvents\0")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    public class ParameterPolygonScanTypeClass : IParameterPolygonScanType, ParameterPolygonScanType, IParameterPolygonScanTypeEvents_Event, global::Common.IParameter {
+    public partial class ParameterPolygonScanTypeClass : IParameterPolygonScanType, ParameterPolygonScanType, IParameterPolygonScanTypeEvents_Event, global::Common.IParameter {
         /// <summary>
         /// InternalCall with extern means no managed body exists. The runtime sends the call
         /// through the COM vtable, so the order and signature of these declarations must match the
@@ -29,7 +29,7 @@ namespace xTInstrument
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("xTInstrument.IParameterRCSScanMethodEvents\0")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    public class ParameterRCSScanMethodClass : IParameterRCSScanMethod, ParameterRCSScanMethod, IParameterRCSScanMethodEvents_Event, global::Common.IParameter {
+    public partial class ParameterRCSScanMethodClass : IParameterRCSScanMethod, ParameterRCSScanMethod, IParameterRCSScanMethodEvents_Event, global::Common.IParameter {
         /// <summary>
         /// Same wrapper pattern as the polygon scan type class. The call is forwarded to COM and
         /// there is no managed body.
@@ -48,7 +48,7 @@ namespace xTInstrument
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("xTInstrument.IParameterRectangularScanDirectionEvents\0")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    public class ParameterRectangularScanDirectionClass : IParameterRectangularScanDirection, ParameterRectangularScanDirection, IParameterRectangularScanDirectionEvents_Event, global::Common.IParameter {
+    public partial class ParameterRectangularScanDirectionClass : IParameterRectangularScanDirection, ParameterRectangularScanDirection, IParameterRectangularScanDirectionEvents_Event, global::Common.IParameter {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string GetName();
@@ -66,7 +66,7 @@ namespace xTInstrument
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("xTInstrument.IParameterRectangularScanTypeEvents\0")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    public class ParameterRectangularScanTypeClass : IParameterRectangularScanType, ParameterRectangularScanType, IParameterRectangularScanTypeEvents_Event, global::Common.IParameter {
+    public partial class ParameterRectangularScanTypeClass : IParameterRectangularScanType, ParameterRectangularScanType, IParameterRectangularScanTypeEvents_Event, global::Common.IParameter {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string GetName();
@@ -84,7 +84,7 @@ namespace xTInstrument
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("xTInstrument.IParameterScanDirectionEvents\0")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    public class ParameterScanDirectionClass : IParameterScanDirection, ParameterScanDirection, IParameterScanDirectionEvents_Event, global::Common.IParameter {
+    public partial class ParameterScanDirectionClass : IParameterScanDirection, ParameterScanDirection, IParameterScanDirectionEvents_Event, global::Common.IParameter {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string GetName();
@@ -101,7 +101,7 @@ namespace xTInstrument
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("xTInstrument.IPatternBitmapEvents\0")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    public class PatternBitmapClass : IPatternBitmap, PatternBitmap, IPatternBitmapEvents_Event, IPatternShape, IPatternRectangleBase, global::Common.IXMLPersist {
+    public partial class PatternBitmapClass : IPatternBitmap, PatternBitmap, IPatternBitmapEvents_Event, IPatternShape, IPatternRectangleBase, global::Common.IXMLPersist {
         /// <summary>
         /// Late-bound callers find Clone by DispId 18. The value must match the type library, and
         /// the same id is used for Clone on every shape class here.
@@ -140,7 +140,7 @@ namespace xTInstrument
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("xTInstrument.IPatternCircleEvents\0")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    public class PatternCircleClass : IPatternCircle, PatternCircle, IPatternCircleEvents_Event, IPatternShape, global::Common.IXMLPersist {
+    public partial class PatternCircleClass : IPatternCircle, PatternCircle, IPatternCircleEvents_Event, IPatternShape, global::Common.IXMLPersist {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         [global::System.Runtime.InteropServices.DispIdAttribute(18)]
@@ -162,7 +162,7 @@ namespace xTInstrument
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("xTInstrument.IPatternCleaningCrossSectionEvents\0")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    public class PatternCleaningCrossSectionClass : IPatternCleaningCrossSection, PatternCleaningCrossSection, IPatternCleaningCrossSectionEvents_Event, IPatternShape, IPatternRectangleBase, global::Common.IXMLPersist {
+    public partial class PatternCleaningCrossSectionClass : IPatternCleaningCrossSection, PatternCleaningCrossSection, IPatternCleaningCrossSectionEvents_Event, IPatternShape, IPatternRectangleBase, global::Common.IXMLPersist {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         [global::System.Runtime.InteropServices.DispIdAttribute(18)]
@@ -186,7 +186,7 @@ namespace xTInstrument
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("xTInstrument.IPatternEngineEvents\0")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    public class PatternEngine2Class : IPatternEngine2, PatternEngine2, IPatternEngineEvents_Event {
+    public partial class PatternEngine2Class : IPatternEngine2, PatternEngine2, IPatternEngineEvents_Event {
         /// <summary>
         /// The DispIds here are not contiguous, with 12 to 15, 19, 21 and 22 absent. Keep each id
         /// as it is, because late-bound callers dispatch by number, not by order.
@@ -275,7 +275,7 @@ namespace xTInstrument
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("xTInstrument.IPatternEngineEvents\0")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    public class PatternEngineClass : IPatternEngine, PatternEngine, IPatternEngineEvents_Event {
+    public partial class PatternEngineClass : IPatternEngine, PatternEngine, IPatternEngineEvents_Event {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(3)]
         public virtual extern void Start();
@@ -333,7 +333,7 @@ namespace xTInstrument
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("xTInstrument.IPatternEnginesEvents\0")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    public class PatternEnginesClass : IPatternEngines, PatternEngines, IPatternEnginesEvents_Event, global::System.Collections.IEnumerable {
+    public partial class PatternEnginesClass : IPatternEngines, PatternEngines, IPatternEnginesEvents_Event, global::System.Collections.IEnumerable {
         /// <summary>
         /// DispId -4 is DISPID_NEWENUM. The custom marshaler turns the COM IEnumVARIANT into an
         /// IEnumerator, which is what lets foreach work over this object.

@@ -645,7 +645,7 @@ namespace xTInstrument {
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("xTInstrument.IRetractableDetectorEvents\0")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.GuidAttribute("E6D6FF58-9510-4A2B-ABE2-6A5D92C58783")]
-    public class RetractableDetectorClass : IRetractableDetector, RetractableDetector, IRetractableDetectorEvents_Event {
+    public partial class RetractableDetectorClass : IRetractableDetector, RetractableDetector, IRetractableDetectorEvents_Event {
         /// <summary>
         /// Insert and Retract carry no DispId and no call-type argument, unlike SetTargetValue on
         /// the stem state control.
@@ -666,7 +666,7 @@ namespace xTInstrument {
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("xTInstrument.IRetractableDeviceEvents\0")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.GuidAttribute("58D4BF83-B89E-415F-9B0D-A31E740F7566")]
-    public class RetractableDeviceClass : IRetractableDevice, RetractableDevice, IRetractableDeviceEvents_Event {
+    public partial class RetractableDeviceClass : IRetractableDevice, RetractableDevice, IRetractableDeviceEvents_Event {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Insert();
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -698,7 +698,7 @@ namespace xTInstrument {
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("xTInstrument.IRetractableStateControlEvents\0")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.GuidAttribute("6892F1DC-7972-41C7-8A7D-62F4A43085C0")]
-    public class RetractableStemStateControlClass : IRetractableStemStateControl, RetractableStemStateControl, IRetractableStateControlEvents_Event {
+    public partial class RetractableStemStateControlClass : IRetractableStemStateControl, RetractableStemStateControl, IRetractableStateControlEvents_Event {
         /// <summary>
         /// CallType defaults to synchronous when it is omitted. Callers built against this
         /// signature bake that default into their own call site.

@@ -93,7 +93,7 @@ namespace xTInstrument {
     [ComSourceInterfacesAttribute("xTInstrument.IScanningEvents\0")]
     [GuidAttribute("A609E001-83D3-4F5B-B393-96E8A32C880F")]
     [ComImportAttribute()]
-    public class ScanningClass : IScanning, Scanning, IScanningEvents_Event {
+    public partial class ScanningClass : IScanning, Scanning, IScanningEvents_Event {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(6)]
@@ -262,7 +262,7 @@ namespace xTInstrument {
     [ComSourceInterfacesAttribute("xTInstrument.ICPBeamEvents\0")]
     [GuidAttribute("834481D4-2115-45CA-BDED-4B437C7F62C2")]
     [ComImportAttribute()]
-    public class TungstenElectronBeamClass : ITungstenElectronBeam, TungstenElectronBeam, ICPBeamEvents_Event {
+    public partial class TungstenElectronBeamClass : ITungstenElectronBeam, TungstenElectronBeam, ICPBeamEvents_Event {
         
         /// <summary>
         /// This is a query for the HV, spot and aperture diameter that are passed in, and it
@@ -340,7 +340,7 @@ namespace xTInstrument {
     [ComSourceInterfacesAttribute("xTInstrument.ITemperatureStageStateControlEvents\0")]
     [GuidAttribute("5507AA16-C928-4767-BA9F-865747276189")]
     [ComImportAttribute()]
-    public class TemperatureStageStateControlClass : ITemperatureStageStateControl, TemperatureStageStateControl, ITemperatureStageStateControlEvents_Event {
+    public partial class TemperatureStageStateControlClass : ITemperatureStageStateControl, TemperatureStageStateControl, ITemperatureStageStateControlEvents_Event {
         
         /// <summary>
         /// The CallType default is compiled into each caller, so leaving it out makes the call
@@ -355,7 +355,7 @@ namespace xTInstrument {
     [ComSourceInterfacesAttribute("xTInstrument.ITemperatureStagePreferenceStateControlEvents\0")]
     [GuidAttribute("5BDC03DE-10DA-4127-BAC6-4AF0EEA85947")]
     [ComImportAttribute()]
-    public class TemperatureStagePreferenceStateControlClass : ITemperatureStagePreferenceStateControl, TemperatureStagePreferenceStateControl, ITemperatureStagePreferenceStateControlEvents_Event {
+    public partial class TemperatureStagePreferenceStateControlClass : ITemperatureStagePreferenceStateControl, TemperatureStagePreferenceStateControl, ITemperatureStagePreferenceStateControlEvents_Event {
         
         /// <summary>
         /// As with the stage state control, leaving out CallType gives a synchronous request.
@@ -369,7 +369,7 @@ namespace xTInstrument {
     [ComSourceInterfacesAttribute("xTInstrument.ITemperatureStageHumidityStateControlEvents\0")]
     [GuidAttribute("9B2581AC-3B4B-4C76-98EC-238E27B34842")]
     [ComImportAttribute()]
-    public class TemperatureStageHumidityStateControlClass : ITemperatureStageHumidityStateControl, TemperatureStageHumidityStateControl, ITemperatureStageHumidityStateControlEvents_Event {
+    public partial class TemperatureStageHumidityStateControlClass : ITemperatureStageHumidityStateControl, TemperatureStageHumidityStateControl, ITemperatureStageHumidityStateControlEvents_Event {
         
         /// <summary>
         /// As with the other temperature stage controls, leaving out CallType gives a synchronous
@@ -384,7 +384,7 @@ namespace xTInstrument {
     [ComSourceInterfacesAttribute("xTInstrument.ITemperatureStageProfileEvents\0")]
     [GuidAttribute("921DD3A3-EDA0-4250-A8A4-110DAF5DDC73")]
     [ComImportAttribute()]
-    public class TemperatureStageProfileClass : ITemperatureStageProfile, TemperatureStageProfile, ITemperatureStageProfileEvents_Event {
+    public partial class TemperatureStageProfileClass : ITemperatureStageProfile, TemperatureStageProfile, ITemperatureStageProfileEvents_Event {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(-4)]

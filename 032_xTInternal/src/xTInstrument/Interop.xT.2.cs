@@ -79,7 +79,7 @@ namespace xTInstrument {
     [System.Runtime.InteropServices.GuidAttribute("0DE459F2-6D6A-4ECA-94FB-4BF54D8BE0AF")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("xTInstrument.ICPBeamEvents\0")]
-    public class ElectronBeamClass : IElectronBeam, ElectronBeam, ICPBeamEvents_Event {
+    public partial class ElectronBeamClass : IElectronBeam, ElectronBeam, ICPBeamEvents_Event {
         
         /// <summary>
         /// ExpectedBeamDiameter
@@ -218,7 +218,7 @@ namespace xTInstrument {
     [System.Runtime.InteropServices.GuidAttribute("58EF8E5A-52FE-44F7-9D50-3795AF654D73")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("xTInstrument.IFibGunControlStateControlEvents\0")]
-    public class FibGunControlStateControlClass : IFibGunControlStateControl, FibGunControlStateControl, IFibGunControlStateControlEvents_Event {
+    public partial class FibGunControlStateControlClass : IFibGunControlStateControl, FibGunControlStateControl, IFibGunControlStateControlEvents_Event {
         
         /// <summary>
         /// SetTargetValue
@@ -638,7 +638,7 @@ namespace xTInstrument {
     [System.Runtime.InteropServices.GuidAttribute("BC84259C-3F4A-4943-BBB6-B2925B5FFE4F")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("xTInstrument.IExternalModeSettingsEvents\0")]
-    public class ExternalModeSettingsClass : IExternalModeSettings, ExternalModeSettings, IExternalModeSettingsEvents_Event {
+    public partial class ExternalModeSettingsClass : IExternalModeSettings, ExternalModeSettings, IExternalModeSettingsEvents_Event {
         
         /// <summary>
         /// GetResolution

@@ -207,7 +207,7 @@ namespace xTInstrument {
         /// handling as defined in xTInstrument.Common.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1)]
-        void HeatSourceIfNeeded(out bool bHeat, [System.Runtime.InteropServices.In()] xTInstrument.Common.enCallType eCallType);
+        void HeatSourceIfNeeded(out bool bHeat, [System.Runtime.InteropServices.In()] Common.enCallType eCallType);
         
         /// <summary>
         /// The remaining time is reported in seconds as a double.
@@ -341,7 +341,7 @@ namespace xTInstrument {
         /// later and is reported through the sink's OnFinished and OnError.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1)]
-        void SetTargetValue([System.Runtime.InteropServices.In()] enGISHeaterState State, [System.Runtime.InteropServices.In()] xTInstrument.Common.enCallType CallType = xTInstrument.Common.enCallType.enCallTypeSynchronous);
+        void SetTargetValue([System.Runtime.InteropServices.In()] enGISHeaterState State, [System.Runtime.InteropServices.In()] Common.enCallType CallType = Common.enCallType.enCallTypeSynchronous);
     }
 
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
@@ -454,7 +454,7 @@ namespace xTInstrument {
         /// An omitted CallType defaults to synchronous, as for the heater.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1)]
-        void SetTargetValue([System.Runtime.InteropServices.In()] enGISNeedleState State, [System.Runtime.InteropServices.In()] xTInstrument.Common.enCallType CallType = xTInstrument.Common.enCallType.enCallTypeSynchronous);
+        void SetTargetValue([System.Runtime.InteropServices.In()] enGISNeedleState State, [System.Runtime.InteropServices.In()] Common.enCallType CallType = Common.enCallType.enCallTypeSynchronous);
     }
     
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]

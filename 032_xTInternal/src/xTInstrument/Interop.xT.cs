@@ -82,6 +82,7 @@ namespace xTInstrument {
         public float FieldOfView;
     }
 
+#if false // Left out: a repeat of Position, built from Position.cs.
     /// <summary>
     /// The server reads Position as two doubles in this order with no padding: x at byte 0, y at
     /// byte 8, 16 bytes in all. Adding, removing or reordering fields shifts every value read
@@ -96,6 +97,7 @@ namespace xTInstrument {
         public double x;
         public double y;
     }
+#endif
 
     /// <summary>
     /// The source interface name ends in a null character because this attribute takes a
@@ -106,7 +108,7 @@ namespace xTInstrument {
     [ComSourceInterfaces("xTInstrument.IControlItemFegForcedStartTypeEvents\0")]
     [Guid("6B2D27DD-7FCE-4B2D-B71F-2F12917C008A")]
     [ClassInterface(ClassInterfaceType.None)]
-    public class ControlItemFegForcedStartTypeClass : IControlItemFegForcedStartType, ControlItemFegForcedStartType, IControlItemFegForcedStartTypeEvents_Event {
+    public partial class ControlItemFegForcedStartTypeClass : IControlItemFegForcedStartType, ControlItemFegForcedStartType, IControlItemFegForcedStartTypeEvents_Event {
         /// <summary>
         /// Omitting CallType means a synchronous call. The default value is compiled into each
         /// caller, so changing it here has no effect on callers until they are rebuilt.
@@ -120,7 +122,7 @@ namespace xTInstrument {
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("xTInstrument.IControlItemFegSourceModeEvents\0")]
     [Guid("7F92747D-F9BD-4FC0-AD20-C669034C5664")]
-    public class ControlItemFegSourceModeClass : IControlItemFegSourceMode, ControlItemFegSourceMode, IControlItemFegSourceModeEvents_Event {
+    public partial class ControlItemFegSourceModeClass : IControlItemFegSourceMode, ControlItemFegSourceMode, IControlItemFegSourceModeEvents_Event {
         /// <summary>
         /// As with every SetTargetValue here, DispId 1 must match the server's dispatch number for
         /// this method.
@@ -134,7 +136,7 @@ namespace xTInstrument {
     [ComSourceInterfaces("xTInstrument.IControlItemFegStateMachineEvents\0")]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("C72DA2F9-37E1-4A75-AE39-04197A8ED281")]
-    public class ControlItemFegStateMachineClass : IControlItemFegStateMachine, ControlItemFegStateMachine, IControlItemFegStateMachineEvents_Event {
+    public partial class ControlItemFegStateMachineClass : IControlItemFegStateMachine, ControlItemFegStateMachine, IControlItemFegStateMachineEvents_Event {
         /// <summary>
         /// The state machine is driven by asking for a target state. With the asynchronous call
         /// type, this returns before the server has reached that state.
@@ -148,7 +150,7 @@ namespace xTInstrument {
     [ComSourceInterfaces("xTInstrument.IControlItemGenericModeEvents\0")]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("D5B0A547-DB74-4936-B57D-FD0AD28C8FBD")]
-    public class ControlItemGenericModeClass : IControlItemGenericMode, ControlItemGenericMode, IControlItemGenericModeEvents_Event {
+    public partial class ControlItemGenericModeClass : IControlItemGenericMode, ControlItemGenericMode, IControlItemGenericModeEvents_Event {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
         public virtual extern void SetTargetValue([In] enGenericMode enState, [In] Common.enCallType CallType = Common.enCallType.enCallTypeSynchronous);

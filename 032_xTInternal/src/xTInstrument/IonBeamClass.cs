@@ -10,7 +10,7 @@ namespace xTInstrument
 	[Guid("9978A22E-A793-4ED0-82A6-1507259CE028")]  
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("xTInstrument.ICPBeamEvents\0")]
-	public class IonBeamClass
+	public partial class IonBeamClass
  :
 		IIonBeam,
 		IonBeam,

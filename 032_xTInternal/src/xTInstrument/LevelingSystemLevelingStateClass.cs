@@ -10,7 +10,7 @@ namespace xTInstrument
 	[Guid("F2122CFA-BA7B-4195-92AD-4EB93E1CDD21")]  
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("xTInstrument.ILevelingStateControlEvents\0")]
-	public class LevelingSystemLevelingStateClass
+	public partial class LevelingSystemLevelingStateClass
  :
 		ILevelingStateControl,
 		LevelingSystemLevelingState,

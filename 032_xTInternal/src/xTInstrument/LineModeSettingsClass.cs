@@ -10,7 +10,7 @@ namespace xTInstrument
 	[Guid("BDA3CF8A-B227-48A0-8C61-08C1B2C53436")]  
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("xTInstrument.ILineModeSettingsEvents\0")]
-	public class LineModeSettingsClass
+	public partial class LineModeSettingsClass
  :
 		ILineModeSettings,
 		LineModeSettings,

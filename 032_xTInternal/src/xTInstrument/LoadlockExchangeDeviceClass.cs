@@ -10,7 +10,7 @@ namespace xTInstrument
 	[Guid("B58F46DE-5C0E-4331-9658-2A96FCB17894")]  
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("xTInstrument.ILoadlockExchangeDeviceEvents\0")]
-	public class LoadlockExchangeDeviceClass
+	public partial class LoadlockExchangeDeviceClass
  :
 		ILoadlockExchangeDevice,
 		LoadlockExchangeDevice,

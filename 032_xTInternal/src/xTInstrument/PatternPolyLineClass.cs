@@ -7,7 +7,7 @@ namespace xTInstrument {
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("xTInstrument.IPatternPolyLineEvents\0")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("B0E758F0-F51F-4AA9-9C73-129394455E01")]
-    public class PatternPolyLineClass : IPatternPolyLine, PatternPolyLine, IPatternPolyLineEvents_Event, IPatternShape, Common.IXMLPersist {
+    public partial class PatternPolyLineClass : IPatternPolyLine, PatternPolyLine, IPatternPolyLineEvents_Event, IPatternShape, Common.IXMLPersist {
         
         /// <summary>
         /// DispId 18 is the Clone slot used by every shape class in this library.

@@ -7,7 +7,7 @@ namespace xTInstrument {
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("xTInstrument.IPatternShapeEvents\0")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("C6DA6174-98BA-4B8F-A241-8045B89DF268")]
-    public class PatternRectangleBaseClass : IPatternRectangleBase, PatternRectangleBase, IPatternShapeEvents_Event {
+    public partial class PatternRectangleBaseClass : IPatternRectangleBase, PatternRectangleBase, IPatternShapeEvents_Event {
         
         /// <summary>
         /// Clone returns an IPatternShape interface, not a rectangle-base interface.

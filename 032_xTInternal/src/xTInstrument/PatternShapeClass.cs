@@ -6,7 +6,7 @@ namespace xTInstrument {
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("xTInstrument.IPatternShapeEvents\0")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("CCCDE144-4A76-4EFA-8ABE-4B53D13C38F8")]
-    public class PatternShapeClass : IPatternShape, PatternShape, IPatternShapeEvents_Event {
+    public partial class PatternShapeClass : IPatternShape, PatternShape, IPatternShapeEvents_Event {
         
         /// <summary>
         /// Clone at DispId 18, as on all the shape classes.

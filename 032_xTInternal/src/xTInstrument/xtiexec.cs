@@ -12,7 +12,7 @@ namespace xTInstrument
 	/// at compile time.
 	/// </summary>
 	[ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("xTInstrument.IVacuumAutoFloodModeEvents\0"), Guid("FD602010-0382-4272-8293-8FB13E8265F0")]
-	public class VacuumAutoFloodModeClass : IVacuumAutoFloodMode, VacuumAutoFloodMode, IVacuumAutoFloodModeEvents_Event
+	public partial class VacuumAutoFloodModeClass : IVacuumAutoFloodMode, VacuumAutoFloodMode, IVacuumAutoFloodModeEvents_Event
 	{
 		/// <summary>
 		/// The default call type is synchronous, so callers that omit it block until the COM server
@@ -24,7 +24,7 @@ namespace xTInstrument
 	}
 
 	[ComImport, ComSourceInterfaces("xTInstrument.IVacuumBakeOutModeEvents\0"), Guid("FF9FD323-F47C-4176-906E-3DE0414124EA"), ClassInterface(ClassInterfaceType.None)]
-	public class VacuumBakeOutModeClass : IVacuumBakeOutMode, VacuumBakeOutMode, IVacuumBakeOutModeEvents_Event
+	public partial class VacuumBakeOutModeClass : IVacuumBakeOutMode, VacuumBakeOutMode, IVacuumBakeOutModeEvents_Event
 	{
 		[DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SetTargetValue([In] enVacuumBakeOutMode State, [In] Common.enCallType CallType = Common.enCallType.enCallTypeSynchronous);
@@ -45,7 +45,7 @@ namespace xTInstrument
 	}
 
 	[ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("xTInstrument.IVacuumEBVRequestStateControlEvents\0"), Guid("ADEC211B-6E39-4948-82BE-7ED5839D4D9D")]
-	public class VacuumEBVRequestStateControlClass : IVacuumEBVRequestStateControl, VacuumEBVRequestStateControl, IVacuumEBVRequestStateControlEvents_Event
+	public partial class VacuumEBVRequestStateControlClass : IVacuumEBVRequestStateControl, VacuumEBVRequestStateControl, IVacuumEBVRequestStateControlEvents_Event
 	{
 		[DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SetTargetValue([In] enVacuumEBVRequestType State, [In] Common.enCallType CallType = Common.enCallType.enCallTypeSynchronous);
@@ -53,7 +53,7 @@ namespace xTInstrument
 	}
 
 	[ComImport, ComSourceInterfaces("xTInstrument.IVacuumGasTypeEvents\0"), ClassInterface(ClassInterfaceType.None), Guid("C23873C3-7B82-4061-9E69-0D050D896CEE")]
-	public class VacuumGasTypeClass : IVacuumGasType, VacuumGasType, IVacuumGasTypeEvents_Event
+	public partial class VacuumGasTypeClass : IVacuumGasType, VacuumGasType, IVacuumGasTypeEvents_Event
 	{
 		[DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SetTargetValue([In] enVacuumGasType State, [In] Common.enCallType CallType = Common.enCallType.enCallTypeSynchronous);
@@ -61,7 +61,7 @@ namespace xTInstrument
 	}
 
 	[ComImport, ComSourceInterfaces("xTInstrument.IVacuumGaugeEvents\0"), Guid("B92ACDD7-0D3E-449C-82DE-44ADEBCE804E"), ClassInterface(ClassInterfaceType.None)]
-	public class VacuumGaugeClass : VacuumGauge, IVacuumGauge, IVacuumGaugeEvents_Event
+	public partial class VacuumGaugeClass : VacuumGauge, IVacuumGauge, IVacuumGaugeEvents_Event
 	{
 		/// <summary>
 		/// There is no DispId here. The call goes through the class interface's vtable, with the
@@ -110,7 +110,7 @@ namespace xTInstrument
 	}
 
 	[ComImport, Guid("4E7E13CF-BCAB-4999-BF40-4BE724A94C74"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("xTInstrument.IVacuumIgpEvents\0")]
-	public class VacuumIgpClass : VacuumIgp, IVacuumIgp, IVacuumIgpEvents_Event
+	public partial class VacuumIgpClass : VacuumIgp, IVacuumIgp, IVacuumIgpEvents_Event
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void GetState(out VacuumIgpState pState);
@@ -149,7 +149,7 @@ namespace xTInstrument
 	}
 
 	[ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("xTInstrument.IVacuumModeEvents\0"), Guid("A4469389-6B82-4AF3-8FF0-01B8B2F97E12")]
-	public class VacuumModeClass : IVacuumMode, VacuumMode, IVacuumModeEvents_Event
+	public partial class VacuumModeClass : IVacuumMode, VacuumMode, IVacuumModeEvents_Event
 	{
 		[DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SetTargetValue([In] enVacuumMode State, [In] Common.enCallType CallType = Common.enCallType.enCallTypeSynchronous);
@@ -157,7 +157,7 @@ namespace xTInstrument
 	}
 
 	[ComImport, ComSourceInterfaces("xTInstrument.IVacuumOnOffDeviceEvents\0"), ClassInterface(ClassInterfaceType.None), Guid("C35D9783-1336-4842-93E4-2D6266C43EFC")]
-	public class VacuumOnOffDeviceClass : VacuumOnOffDevice, IVacuumOnOffDevice, IVacuumOnOffDeviceEvents_Event
+	public partial class VacuumOnOffDeviceClass : VacuumOnOffDevice, IVacuumOnOffDevice, IVacuumOnOffDeviceEvents_Event
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void GetState(out VacuumOnOffDeviceState pState);
@@ -180,7 +180,7 @@ namespace xTInstrument
 	}
 
 	[ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("xTInstrument.IVacuumPLATypeEvents\0"), Guid("E4FA13B8-1931-48F2-997E-9D2271D410F4")]
-	public class VacuumPLATypeClass : IVacuumPLAType, VacuumPLAType, IVacuumPLATypeEvents_Event
+	public partial class VacuumPLATypeClass : IVacuumPLAType, VacuumPLAType, IVacuumPLATypeEvents_Event
 	{
 		[DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SetTargetValue([In] enVacuumPLAType State, [In] Common.enCallType CallType = Common.enCallType.enCallTypeSynchronous);
@@ -201,7 +201,7 @@ namespace xTInstrument
 	}
 
 	[ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("xTInstrument.IVacuumPurgeGasTypeEvents\0"), Guid("CFCE44D9-8041-4F91-A56F-BE54EA373FDD")]
-	public class VacuumPurgeGasTypeClass : IVacuumPurgeGasType, VacuumPurgeGasType, IVacuumPurgeGasTypeEvents_Event
+	public partial class VacuumPurgeGasTypeClass : IVacuumPurgeGasType, VacuumPurgeGasType, IVacuumPurgeGasTypeEvents_Event
 	{
 		[DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SetTargetValue([In] enVacuumPurgeGasType State, [In] Common.enCallType CallType = Common.enCallType.enCallTypeSynchronous);
@@ -209,7 +209,7 @@ namespace xTInstrument
 	}
 
 	[ComImport, Guid("D8C0E07F-966F-4C79-9CCE-A87F9DE0E2AC"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("xTInstrument.IVacuumRoomEvents\0")]
-	public class VacuumRoomClass : IVacuumRoom, VacuumRoom, IVacuumRoomEvents_Event
+	public partial class VacuumRoomClass : IVacuumRoom, VacuumRoom, IVacuumRoomEvents_Event
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void GetState(out VacuumRoomState pState);
@@ -275,7 +275,7 @@ namespace xTInstrument
 	}
 
 	[ComImport, ClassInterface(ClassInterfaceType.None), Guid("B8E7FD44-FB2C-45F6-A9F1-AC24D15ED744"), ComSourceInterfaces("xTInstrument.IVacuumRotaryPumpEvents\0")]
-	public class VacuumRotaryPumpClass : VacuumRotaryPump, IVacuumRotaryPump, IVacuumRotaryPumpEvents_Event
+	public partial class VacuumRotaryPumpClass : VacuumRotaryPump, IVacuumRotaryPump, IVacuumRotaryPumpEvents_Event
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void GetState(out VacuumRotaryPumpState pState);
@@ -336,7 +336,7 @@ namespace xTInstrument
 	}
 
 	[ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("xTInstrument.IVacuumSensorOnOffEvents\0"), Guid("6CCA1957-3211-4C7C-9BAC-1023246C1E85")]
-	public class VacuumSensorOnOffClass : VacuumSensorOnOff, IVacuumSensorOnOff, IVacuumSensorOnOffEvents_Event
+	public partial class VacuumSensorOnOffClass : VacuumSensorOnOff, IVacuumSensorOnOff, IVacuumSensorOnOffEvents_Event
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void GetState(out VacuumSensorOnOffState pState);
@@ -371,7 +371,7 @@ namespace xTInstrument
 	}
 
 	[ComImport, ComSourceInterfaces("xTInstrument.IVacuumTurboPumpEvents\0"), ClassInterface(ClassInterfaceType.None), Guid("312B64CE-B24C-4ADB-B84A-F3B12B5BED9F")]
-	public class VacuumTurboPumpClass : VacuumTurboPump, IVacuumTurboPump, IVacuumTurboPumpEvents_Event
+	public partial class VacuumTurboPumpClass : VacuumTurboPump, IVacuumTurboPump, IVacuumTurboPumpEvents_Event
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void GetState(out VacuumTurboPumpState pState);
@@ -423,7 +423,7 @@ namespace xTInstrument
 	}
 
 	[ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("xTInstrument.IVacuumValveEvents\0"), Guid("70AD3707-8DBB-46AD-8698-FB11599F1E07")]
-	public class VacuumValveClass : VacuumValve, IVacuumValve, IVacuumValveEvents_Event
+	public partial class VacuumValveClass : VacuumValve, IVacuumValve, IVacuumValveEvents_Event
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void GetState(out VacuumValveState pState);

@@ -52,7 +52,7 @@ namespace xTInternal
 		}
 		#endregion Initialization.
 		#region Implementation of IMdlGISArrayEvents_Event
-		public void add_EvGISChanged( IMdlGISArrayEvents_EvGISChangedEventHandler A_1)
+		public event IMdlGISArrayEvents_EvGISChangedEventHandler EvGISChanged { add
 		{
 			// Every add and remove locks on this provider, so the lazy Init, the Advise or
 			// Unadvise calls and the list changes happen as one step per caller.
@@ -76,11 +76,11 @@ namespace xTInternal
 				// null check in the helper drops such a call.
 				m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
 				eventSinkHelper.m_dwCookie = cookie;
-				eventSinkHelper.m_EvGISChangedDelegate = A_1;
+				eventSinkHelper.m_EvGISChangedDelegate = value;
 				m_aEventSinkHelpers.Add(eventSinkHelper);
 			}
 		}
-		public void remove_EvGISChanged(IMdlGISArrayEvents_EvGISChangedEventHandler A_1)
+		remove
 		{
 			lock(this)
 			{
@@ -95,7 +95,7 @@ namespace xTInternal
 						// Equals on a delegate compares target and method, so a different delegate
 						// instance with the same target and method matches. Helpers made for other
 						// events of this interface keep a null field here and are skipped.
-						if ((eventSinkHelper.m_EvGISChangedDelegate != null) && (eventSinkHelper.m_EvGISChangedDelegate.Equals(A_1)))
+						if ((eventSinkHelper.m_EvGISChangedDelegate != null) && (eventSinkHelper.m_EvGISChangedDelegate.Equals(value)))
 						{
 							m_aEventSinkHelpers.RemoveAt(index);
 							m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -116,9 +116,9 @@ namespace xTInternal
 					}
 				}
 			}
-		}
+		} }
 
-		public void add_EvGISError( IMdlGISArrayEvents_EvGISErrorEventHandler A_1)
+		public event IMdlGISArrayEvents_EvGISErrorEventHandler EvGISError { add
 		{
 			lock(this)
 			{
@@ -132,11 +132,11 @@ namespace xTInternal
 				int cookie = 0;
 				m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
 				eventSinkHelper.m_dwCookie = cookie;
-				eventSinkHelper.m_EvGISErrorDelegate = A_1;
+				eventSinkHelper.m_EvGISErrorDelegate = value;
 				m_aEventSinkHelpers.Add(eventSinkHelper);
 			}
 		}
-		public void remove_EvGISError(IMdlGISArrayEvents_EvGISErrorEventHandler A_1)
+		remove
 		{
 			lock(this)
 			{
@@ -146,7 +146,7 @@ namespace xTInternal
 					for (int index = 0; index < count; index++)
 					{
 						IMdlGISArrayEvents_SinkHelper eventSinkHelper = (IMdlGISArrayEvents_SinkHelper) m_aEventSinkHelpers[index];
-						if ((eventSinkHelper.m_EvGISErrorDelegate != null) && (eventSinkHelper.m_EvGISErrorDelegate.Equals(A_1)))
+						if ((eventSinkHelper.m_EvGISErrorDelegate != null) && (eventSinkHelper.m_EvGISErrorDelegate.Equals(value)))
 						{
 							m_aEventSinkHelpers.RemoveAt(index);
 							m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -161,9 +161,9 @@ namespace xTInternal
 					}
 				}
 			}
-		}
+		} }
 
-		public void add_EvGISOpened( IMdlGISArrayEvents_EvGISOpenedEventHandler A_1)
+		public event IMdlGISArrayEvents_EvGISOpenedEventHandler EvGISOpened { add
 		{
 			lock(this)
 			{
@@ -177,11 +177,11 @@ namespace xTInternal
 				int cookie = 0;
 				m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
 				eventSinkHelper.m_dwCookie = cookie;
-				eventSinkHelper.m_EvGISOpenedDelegate = A_1;
+				eventSinkHelper.m_EvGISOpenedDelegate = value;
 				m_aEventSinkHelpers.Add(eventSinkHelper);
 			}
 		}
-		public void remove_EvGISOpened(IMdlGISArrayEvents_EvGISOpenedEventHandler A_1)
+		remove
 		{
 			lock(this)
 			{
@@ -191,7 +191,7 @@ namespace xTInternal
 					for (int index = 0; index < count; index++)
 					{
 						IMdlGISArrayEvents_SinkHelper eventSinkHelper = (IMdlGISArrayEvents_SinkHelper) m_aEventSinkHelpers[index];
-						if ((eventSinkHelper.m_EvGISOpenedDelegate != null) && (eventSinkHelper.m_EvGISOpenedDelegate.Equals(A_1)))
+						if ((eventSinkHelper.m_EvGISOpenedDelegate != null) && (eventSinkHelper.m_EvGISOpenedDelegate.Equals(value)))
 						{
 							m_aEventSinkHelpers.RemoveAt(index);
 							m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -206,9 +206,9 @@ namespace xTInternal
 					}
 				}
 			}
-		}
+		} }
 
-		public void add_EvGISClosed( IMdlGISArrayEvents_EvGISClosedEventHandler A_1)
+		public event IMdlGISArrayEvents_EvGISClosedEventHandler EvGISClosed { add
 		{
 			lock(this)
 			{
@@ -222,11 +222,11 @@ namespace xTInternal
 				int cookie = 0;
 				m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
 				eventSinkHelper.m_dwCookie = cookie;
-				eventSinkHelper.m_EvGISClosedDelegate = A_1;
+				eventSinkHelper.m_EvGISClosedDelegate = value;
 				m_aEventSinkHelpers.Add(eventSinkHelper);
 			}
 		}
-		public void remove_EvGISClosed(IMdlGISArrayEvents_EvGISClosedEventHandler A_1)
+		remove
 		{
 			lock(this)
 			{
@@ -236,7 +236,7 @@ namespace xTInternal
 					for (int index = 0; index < count; index++)
 					{
 						IMdlGISArrayEvents_SinkHelper eventSinkHelper = (IMdlGISArrayEvents_SinkHelper) m_aEventSinkHelpers[index];
-						if ((eventSinkHelper.m_EvGISClosedDelegate != null) && (eventSinkHelper.m_EvGISClosedDelegate.Equals(A_1)))
+						if ((eventSinkHelper.m_EvGISClosedDelegate != null) && (eventSinkHelper.m_EvGISClosedDelegate.Equals(value)))
 						{
 							m_aEventSinkHelpers.RemoveAt(index);
 							m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -251,9 +251,9 @@ namespace xTInternal
 					}
 				}
 			}
-		}
+		} }
 
-		public void add_EvGISInserted( IMdlGISArrayEvents_EvGISInsertedEventHandler A_1)
+		public event IMdlGISArrayEvents_EvGISInsertedEventHandler EvGISInserted { add
 		{
 			lock(this)
 			{
@@ -267,11 +267,11 @@ namespace xTInternal
 				int cookie = 0;
 				m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
 				eventSinkHelper.m_dwCookie = cookie;
-				eventSinkHelper.m_EvGISInsertedDelegate = A_1;
+				eventSinkHelper.m_EvGISInsertedDelegate = value;
 				m_aEventSinkHelpers.Add(eventSinkHelper);
 			}
 		}
-		public void remove_EvGISInserted(IMdlGISArrayEvents_EvGISInsertedEventHandler A_1)
+		remove
 		{
 			lock(this)
 			{
@@ -281,7 +281,7 @@ namespace xTInternal
 					for (int index = 0; index < count; index++)
 					{
 						IMdlGISArrayEvents_SinkHelper eventSinkHelper = (IMdlGISArrayEvents_SinkHelper) m_aEventSinkHelpers[index];
-						if ((eventSinkHelper.m_EvGISInsertedDelegate != null) && (eventSinkHelper.m_EvGISInsertedDelegate.Equals(A_1)))
+						if ((eventSinkHelper.m_EvGISInsertedDelegate != null) && (eventSinkHelper.m_EvGISInsertedDelegate.Equals(value)))
 						{
 							m_aEventSinkHelpers.RemoveAt(index);
 							m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -296,9 +296,9 @@ namespace xTInternal
 					}
 				}
 			}
-		}
+		} }
 
-		public void add_EvGISRetracted( IMdlGISArrayEvents_EvGISRetractedEventHandler A_1)
+		public event IMdlGISArrayEvents_EvGISRetractedEventHandler EvGISRetracted { add
 		{
 			lock(this)
 			{
@@ -312,11 +312,11 @@ namespace xTInternal
 				int cookie = 0;
 				m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
 				eventSinkHelper.m_dwCookie = cookie;
-				eventSinkHelper.m_EvGISRetractedDelegate = A_1;
+				eventSinkHelper.m_EvGISRetractedDelegate = value;
 				m_aEventSinkHelpers.Add(eventSinkHelper);
 			}
 		}
-		public void remove_EvGISRetracted(IMdlGISArrayEvents_EvGISRetractedEventHandler A_1)
+		remove
 		{
 			lock(this)
 			{
@@ -326,7 +326,7 @@ namespace xTInternal
 					for (int index = 0; index < count; index++)
 					{
 						IMdlGISArrayEvents_SinkHelper eventSinkHelper = (IMdlGISArrayEvents_SinkHelper) m_aEventSinkHelpers[index];
-						if ((eventSinkHelper.m_EvGISRetractedDelegate != null) && (eventSinkHelper.m_EvGISRetractedDelegate.Equals(A_1)))
+						if ((eventSinkHelper.m_EvGISRetractedDelegate != null) && (eventSinkHelper.m_EvGISRetractedDelegate.Equals(value)))
 						{
 							m_aEventSinkHelpers.RemoveAt(index);
 							m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -341,7 +341,7 @@ namespace xTInternal
 					}
 				}
 			}
-		}
+		} }
 
 		#endregion
 
@@ -438,7 +438,9 @@ namespace xTInternal
 	}
 	#endregion SinkHelper definition.
 	#region Event handler definitions.
+#if false // Left out: a repeat of IBhvPatternParametersEvents_OnPatternParametersChangedEventHandler, built from xTInternal.cs.
 	public delegate void IBhvPatternParametersEvents_OnPatternParametersChangedEventHandler();
+#endif
 	#endregion Event handler definitions.
 	#region SinkHelper definition.
 	/// <summary>
@@ -496,7 +498,7 @@ namespace xTInternal
 		}
 		#endregion Initialization.
 		#region Implementation of IBhvPatternParametersEvents_Event
-		public void add_OnPatternParametersChanged( IBhvPatternParametersEvents_OnPatternParametersChangedEventHandler A_1)
+		public event IBhvPatternParametersEvents_OnPatternParametersChangedEventHandler OnPatternParametersChanged { add
 		{
 			lock(this)
 			{
@@ -512,11 +514,11 @@ namespace xTInternal
 				// null check in the helper and is dropped.
 				m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
 				eventSinkHelper.m_dwCookie = cookie;
-				eventSinkHelper.m_OnPatternParametersChangedDelegate = A_1;
+				eventSinkHelper.m_OnPatternParametersChangedDelegate = value;
 				m_aEventSinkHelpers.Add(eventSinkHelper);
 			}
 		}
-		public void remove_OnPatternParametersChanged(IBhvPatternParametersEvents_OnPatternParametersChangedEventHandler A_1)
+		remove
 		{
 			lock(this)
 			{
@@ -526,7 +528,7 @@ namespace xTInternal
 					for (int index = 0; index < count; index++)
 					{
 						IBhvPatternParametersEvents_SinkHelper eventSinkHelper = (IBhvPatternParametersEvents_SinkHelper) m_aEventSinkHelpers[index];
-						if ((eventSinkHelper.m_OnPatternParametersChangedDelegate != null) && (eventSinkHelper.m_OnPatternParametersChangedDelegate.Equals(A_1)))
+						if ((eventSinkHelper.m_OnPatternParametersChangedDelegate != null) && (eventSinkHelper.m_OnPatternParametersChangedDelegate.Equals(value)))
 						{
 							m_aEventSinkHelpers.RemoveAt(index);
 							m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -543,7 +545,7 @@ namespace xTInternal
 					}
 				}
 			}
-		}
+		} }
 
 		#endregion
 
@@ -560,6 +562,7 @@ namespace xTInternal
 	}
 	#endregion IBhvPatternParametersEvents_EventProvider definition.
 	#region Event handler definitions.
+#if false // Left out: repeats of the IMdlTempControllerBaseEvents handler delegates, built from IMdlTempControllerBaseEvents.cs.
 	/// <summary>
 	/// All sixteen temperature controller events carry two integers, and they are passed through
 	/// without conversion.
@@ -580,6 +583,7 @@ namespace xTInternal
 	public delegate void IMdlTempControllerBaseEvents_EvActualConstantPowerChangedEventHandler( int A_1, int A_2);
 	public delegate void IMdlTempControllerBaseEvents_EvTargetConstantPowerChangedEventHandler( int A_1, int A_2);
 	public delegate void IMdlTempControllerBaseEvents_EvMeasuredConstantPowerChangedEventHandler( int A_1, int A_2);
+#endif
 	#endregion Event handler definitions.
 	#region SinkHelper definition.
 	/// <summary>

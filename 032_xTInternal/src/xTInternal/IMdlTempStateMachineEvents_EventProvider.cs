@@ -56,7 +56,7 @@ namespace xTInternal
 		/// even for a delegate that is already subscribed. Adding a handler twice means it is
 		/// called twice and needs two removes. Every add_ method below follows this pattern.
 		/// </summary>
-		public void add_EvSMStateChanged(IMdlTempStateMachineEvents_EvSMStateChangedEventHandler A_1)
+		public event IMdlTempStateMachineEvents_EvSMStateChangedEventHandler EvSMStateChanged { add
 		{
 			// Every add_ and remove_ locks this instance, so list changes, Init and the final
 			// release never interleave across threads. Enter stays outside try so that Exit runs
@@ -83,7 +83,7 @@ namespace xTInternal
 				tmp.m_dwCookie = tmp_Int32_1;
 				// A helper carries exactly one delegate, so a remove_ for one event never matches
 				// a helper created for another.
-				tmp.m_EvSMStateChangedDelegate = A_1;
+				tmp.m_EvSMStateChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 			finally
@@ -99,7 +99,7 @@ namespace xTInternal
 		/// listeners, does nothing and does not throw. Every remove_ method below follows this
 		/// pattern.
 		/// </summary>
-		public void remove_EvSMStateChanged(IMdlTempStateMachineEvents_EvSMStateChangedEventHandler A_1)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -126,7 +126,7 @@ namespace xTInternal
 							// list for combined delegates. A separately created delegate for the
 							// same method on the same object therefore still matches. Helpers made
 							// for other events have this field null and are skipped.
-							if ((tmp.m_EvSMStateChangedDelegate != null) && (tmp.m_EvSMStateChangedDelegate.Equals(A_1)))
+							if ((tmp.m_EvSMStateChangedDelegate != null) && (tmp.m_EvSMStateChangedDelegate.Equals(value)))
 							{
 								// The helper leaves the list before Unadvise is called. If
 								// Unadvise throws, the helper is already untracked and the
@@ -164,14 +164,14 @@ namespace xTInternal
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 
 		/// <summary>
 		/// Subscribes A_1 to EvSMReceivedEvent with its own helper and cookie. A repeated add gives
 		/// a second connection.
 		/// </summary>
-		public void add_EvSMReceivedEvent(IMdlTempStateMachineEvents_EvSMReceivedEventEventHandler A_1)
+		public event IMdlTempStateMachineEvents_EvSMReceivedEventEventHandler EvSMReceivedEvent { add
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -186,7 +186,7 @@ namespace xTInternal
 				tmp_Int32_1 = 0;
 				m_ConnectionPoint.Advise((System.Object)tmp, out tmp_Int32_1);
 				tmp.m_dwCookie = tmp_Int32_1;
-				tmp.m_EvSMReceivedEventDelegate = A_1;
+				tmp.m_EvSMReceivedEventDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 			finally
@@ -200,7 +200,7 @@ namespace xTInternal
 		/// Removes the first helper whose EvSMReceivedEvent delegate equals A_1. It closes the
 		/// shared connection point only if no helper of any kind remains.
 		/// </summary>
-		public void remove_EvSMReceivedEvent(IMdlTempStateMachineEvents_EvSMReceivedEventEventHandler A_1)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -218,7 +218,7 @@ namespace xTInternal
 						{
 							IMdlTempStateMachineEvents_SinkHelper tmp;
 							tmp = (IMdlTempStateMachineEvents_SinkHelper)(m_aEventSinkHelpers[tmp_Int32_2]);
-							if ((tmp.m_EvSMReceivedEventDelegate != null) && (tmp.m_EvSMReceivedEventDelegate.Equals(A_1)))
+							if ((tmp.m_EvSMReceivedEventDelegate != null) && (tmp.m_EvSMReceivedEventDelegate.Equals(value)))
 							{
 								m_aEventSinkHelpers.RemoveAt(tmp_Int32_2);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -243,14 +243,14 @@ namespace xTInternal
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 
 		/// <summary>
 		/// Subscribes A_1 to EvSMProfileLineChanged with its own helper and cookie. A repeated add
 		/// gives a second connection.
 		/// </summary>
-		public void add_EvSMProfileLineChanged(IMdlTempStateMachineEvents_EvSMProfileLineChangedEventHandler A_1)
+		public event IMdlTempStateMachineEvents_EvSMProfileLineChangedEventHandler EvSMProfileLineChanged { add
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -265,7 +265,7 @@ namespace xTInternal
 				tmp_Int32_1 = 0;
 				m_ConnectionPoint.Advise((System.Object)tmp, out tmp_Int32_1);
 				tmp.m_dwCookie = tmp_Int32_1;
-				tmp.m_EvSMProfileLineChangedDelegate = A_1;
+				tmp.m_EvSMProfileLineChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 			finally
@@ -279,7 +279,7 @@ namespace xTInternal
 		/// Removes the first helper whose EvSMProfileLineChanged delegate equals A_1. It closes the
 		/// connection point only when it was the last helper.
 		/// </summary>
-		public void remove_EvSMProfileLineChanged(IMdlTempStateMachineEvents_EvSMProfileLineChangedEventHandler A_1)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -297,7 +297,7 @@ namespace xTInternal
 						{
 							IMdlTempStateMachineEvents_SinkHelper tmp;
 							tmp = (IMdlTempStateMachineEvents_SinkHelper)(m_aEventSinkHelpers[tmp_Int32_2]);
-							if ((tmp.m_EvSMProfileLineChangedDelegate != null) && (tmp.m_EvSMProfileLineChangedDelegate.Equals(A_1)))
+							if ((tmp.m_EvSMProfileLineChangedDelegate != null) && (tmp.m_EvSMProfileLineChangedDelegate.Equals(value)))
 							{
 								m_aEventSinkHelpers.RemoveAt(tmp_Int32_2);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -322,13 +322,13 @@ namespace xTInternal
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 
 		/// <summary>
 		/// Subscribes A_1 to EvSMProfileStepChanged with its own helper and cookie.
 		/// </summary>
-		public void add_EvSMProfileStepChanged(IMdlTempStateMachineEvents_EvSMProfileStepChangedEventHandler A_1)
+		public event IMdlTempStateMachineEvents_EvSMProfileStepChangedEventHandler EvSMProfileStepChanged { add
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -343,7 +343,7 @@ namespace xTInternal
 				tmp_Int32_1 = 0;
 				m_ConnectionPoint.Advise((System.Object)tmp, out tmp_Int32_1);
 				tmp.m_dwCookie = tmp_Int32_1;
-				tmp.m_EvSMProfileStepChangedDelegate = A_1;
+				tmp.m_EvSMProfileStepChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 			finally
@@ -357,7 +357,7 @@ namespace xTInternal
 		/// Removes the first helper whose EvSMProfileStepChanged delegate equals A_1. It closes the
 		/// connection point when none remain.
 		/// </summary>
-		public void remove_EvSMProfileStepChanged(IMdlTempStateMachineEvents_EvSMProfileStepChangedEventHandler A_1)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -375,7 +375,7 @@ namespace xTInternal
 						{
 							IMdlTempStateMachineEvents_SinkHelper tmp;
 							tmp = (IMdlTempStateMachineEvents_SinkHelper)(m_aEventSinkHelpers[tmp_Int32_2]);
-							if ((tmp.m_EvSMProfileStepChangedDelegate != null) && (tmp.m_EvSMProfileStepChangedDelegate.Equals(A_1)))
+							if ((tmp.m_EvSMProfileStepChangedDelegate != null) && (tmp.m_EvSMProfileStepChangedDelegate.Equals(value)))
 							{
 								m_aEventSinkHelpers.RemoveAt(tmp_Int32_2);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -400,13 +400,13 @@ namespace xTInternal
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 
 		/// <summary>
 		/// Subscribes A_1 to EvSMActiveDeviceChanged with its own helper and cookie.
 		/// </summary>
-		public void add_EvSMActiveDeviceChanged(IMdlTempStateMachineEvents_EvSMActiveDeviceChangedEventHandler A_1)
+		public event IMdlTempStateMachineEvents_EvSMActiveDeviceChangedEventHandler EvSMActiveDeviceChanged { add
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -421,7 +421,7 @@ namespace xTInternal
 				tmp_Int32_1 = 0;
 				m_ConnectionPoint.Advise((System.Object)tmp, out tmp_Int32_1);
 				tmp.m_dwCookie = tmp_Int32_1;
-				tmp.m_EvSMActiveDeviceChangedDelegate = A_1;
+				tmp.m_EvSMActiveDeviceChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 			finally
@@ -435,7 +435,7 @@ namespace xTInternal
 		/// Removes the first helper whose EvSMActiveDeviceChanged delegate equals A_1. It closes
 		/// the connection point when none remain.
 		/// </summary>
-		public void remove_EvSMActiveDeviceChanged(IMdlTempStateMachineEvents_EvSMActiveDeviceChangedEventHandler A_1)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -453,7 +453,7 @@ namespace xTInternal
 						{
 							IMdlTempStateMachineEvents_SinkHelper tmp;
 							tmp = (IMdlTempStateMachineEvents_SinkHelper)(m_aEventSinkHelpers[tmp_Int32_2]);
-							if ((tmp.m_EvSMActiveDeviceChangedDelegate != null) && (tmp.m_EvSMActiveDeviceChangedDelegate.Equals(A_1)))
+							if ((tmp.m_EvSMActiveDeviceChangedDelegate != null) && (tmp.m_EvSMActiveDeviceChangedDelegate.Equals(value)))
 							{
 								m_aEventSinkHelpers.RemoveAt(tmp_Int32_2);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -478,13 +478,13 @@ namespace xTInternal
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 
 		/// <summary>
 		/// Subscribes A_1 to EvSMActualTempChanged with its own helper and cookie.
 		/// </summary>
-		public void add_EvSMActualTempChanged(IMdlTempStateMachineEvents_EvSMActualTempChangedEventHandler A_1)
+		public event IMdlTempStateMachineEvents_EvSMActualTempChangedEventHandler EvSMActualTempChanged { add
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -499,7 +499,7 @@ namespace xTInternal
 				tmp_Int32_1 = 0;
 				m_ConnectionPoint.Advise((System.Object)tmp, out tmp_Int32_1);
 				tmp.m_dwCookie = tmp_Int32_1;
-				tmp.m_EvSMActualTempChangedDelegate = A_1;
+				tmp.m_EvSMActualTempChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 			finally
@@ -513,7 +513,7 @@ namespace xTInternal
 		/// Removes the first helper whose EvSMActualTempChanged delegate equals A_1. It closes the
 		/// connection point when none remain.
 		/// </summary>
-		public void remove_EvSMActualTempChanged(IMdlTempStateMachineEvents_EvSMActualTempChangedEventHandler A_1)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -531,7 +531,7 @@ namespace xTInternal
 						{
 							IMdlTempStateMachineEvents_SinkHelper tmp;
 							tmp = (IMdlTempStateMachineEvents_SinkHelper)(m_aEventSinkHelpers[tmp_Int32_2]);
-							if ((tmp.m_EvSMActualTempChangedDelegate != null) && (tmp.m_EvSMActualTempChangedDelegate.Equals(A_1)))
+							if ((tmp.m_EvSMActualTempChangedDelegate != null) && (tmp.m_EvSMActualTempChangedDelegate.Equals(value)))
 							{
 								m_aEventSinkHelpers.RemoveAt(tmp_Int32_2);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -556,13 +556,13 @@ namespace xTInternal
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 
 		/// <summary>
 		/// Subscribes A_1 to EvSMTargetTempChanged with its own helper and cookie.
 		/// </summary>
-		public void add_EvSMTargetTempChanged(IMdlTempStateMachineEvents_EvSMTargetTempChangedEventHandler A_1)
+		public event IMdlTempStateMachineEvents_EvSMTargetTempChangedEventHandler EvSMTargetTempChanged { add
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -577,7 +577,7 @@ namespace xTInternal
 				tmp_Int32_1 = 0;
 				m_ConnectionPoint.Advise((System.Object)tmp, out tmp_Int32_1);
 				tmp.m_dwCookie = tmp_Int32_1;
-				tmp.m_EvSMTargetTempChangedDelegate = A_1;
+				tmp.m_EvSMTargetTempChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 			finally
@@ -591,7 +591,7 @@ namespace xTInternal
 		/// Removes the first helper whose EvSMTargetTempChanged delegate equals A_1. It closes the
 		/// connection point when none remain.
 		/// </summary>
-		public void remove_EvSMTargetTempChanged(IMdlTempStateMachineEvents_EvSMTargetTempChangedEventHandler A_1)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -609,7 +609,7 @@ namespace xTInternal
 						{
 							IMdlTempStateMachineEvents_SinkHelper tmp;
 							tmp = (IMdlTempStateMachineEvents_SinkHelper)(m_aEventSinkHelpers[tmp_Int32_2]);
-							if ((tmp.m_EvSMTargetTempChangedDelegate != null) && (tmp.m_EvSMTargetTempChangedDelegate.Equals(A_1)))
+							if ((tmp.m_EvSMTargetTempChangedDelegate != null) && (tmp.m_EvSMTargetTempChangedDelegate.Equals(value)))
 							{
 								m_aEventSinkHelpers.RemoveAt(tmp_Int32_2);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -634,13 +634,13 @@ namespace xTInternal
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 
 		/// <summary>
 		/// Subscribes A_1 to EvSMMeasuredTempChanged with its own helper and cookie.
 		/// </summary>
-		public void add_EvSMMeasuredTempChanged(IMdlTempStateMachineEvents_EvSMMeasuredTempChangedEventHandler A_1)
+		public event IMdlTempStateMachineEvents_EvSMMeasuredTempChangedEventHandler EvSMMeasuredTempChanged { add
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -655,7 +655,7 @@ namespace xTInternal
 				tmp_Int32_1 = 0;
 				m_ConnectionPoint.Advise((System.Object)tmp, out tmp_Int32_1);
 				tmp.m_dwCookie = tmp_Int32_1;
-				tmp.m_EvSMMeasuredTempChangedDelegate = A_1;
+				tmp.m_EvSMMeasuredTempChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 			finally
@@ -669,7 +669,7 @@ namespace xTInternal
 		/// Removes the first helper whose EvSMMeasuredTempChanged delegate equals A_1. It closes
 		/// the connection point when none remain.
 		/// </summary>
-		public void remove_EvSMMeasuredTempChanged(IMdlTempStateMachineEvents_EvSMMeasuredTempChangedEventHandler A_1)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -687,7 +687,7 @@ namespace xTInternal
 						{
 							IMdlTempStateMachineEvents_SinkHelper tmp;
 							tmp = (IMdlTempStateMachineEvents_SinkHelper)(m_aEventSinkHelpers[tmp_Int32_2]);
-							if ((tmp.m_EvSMMeasuredTempChangedDelegate != null) && (tmp.m_EvSMMeasuredTempChangedDelegate.Equals(A_1)))
+							if ((tmp.m_EvSMMeasuredTempChangedDelegate != null) && (tmp.m_EvSMMeasuredTempChangedDelegate.Equals(value)))
 							{
 								m_aEventSinkHelpers.RemoveAt(tmp_Int32_2);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -712,13 +712,13 @@ namespace xTInternal
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 
 		/// <summary>
 		/// Subscribes A_1 to EvSMActualRampChanged with its own helper and cookie.
 		/// </summary>
-		public void add_EvSMActualRampChanged(IMdlTempStateMachineEvents_EvSMActualRampChangedEventHandler A_1)
+		public event IMdlTempStateMachineEvents_EvSMActualRampChangedEventHandler EvSMActualRampChanged { add
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -733,7 +733,7 @@ namespace xTInternal
 				tmp_Int32_1 = 0;
 				m_ConnectionPoint.Advise((System.Object)tmp, out tmp_Int32_1);
 				tmp.m_dwCookie = tmp_Int32_1;
-				tmp.m_EvSMActualRampChangedDelegate = A_1;
+				tmp.m_EvSMActualRampChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 			finally
@@ -747,7 +747,7 @@ namespace xTInternal
 		/// Removes the first helper whose EvSMActualRampChanged delegate equals A_1. It closes the
 		/// connection point when none remain.
 		/// </summary>
-		public void remove_EvSMActualRampChanged(IMdlTempStateMachineEvents_EvSMActualRampChangedEventHandler A_1)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -765,7 +765,7 @@ namespace xTInternal
 						{
 							IMdlTempStateMachineEvents_SinkHelper tmp;
 							tmp = (IMdlTempStateMachineEvents_SinkHelper)(m_aEventSinkHelpers[tmp_Int32_2]);
-							if ((tmp.m_EvSMActualRampChangedDelegate != null) && (tmp.m_EvSMActualRampChangedDelegate.Equals(A_1)))
+							if ((tmp.m_EvSMActualRampChangedDelegate != null) && (tmp.m_EvSMActualRampChangedDelegate.Equals(value)))
 							{
 								m_aEventSinkHelpers.RemoveAt(tmp_Int32_2);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -790,13 +790,13 @@ namespace xTInternal
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 
 		/// <summary>
 		/// Subscribes A_1 to EvSMTargetRampChanged with its own helper and cookie.
 		/// </summary>
-		public void add_EvSMTargetRampChanged(IMdlTempStateMachineEvents_EvSMTargetRampChangedEventHandler A_1)
+		public event IMdlTempStateMachineEvents_EvSMTargetRampChangedEventHandler EvSMTargetRampChanged { add
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -811,7 +811,7 @@ namespace xTInternal
 				tmp_Int32_1 = 0;
 				m_ConnectionPoint.Advise((System.Object)tmp, out tmp_Int32_1);
 				tmp.m_dwCookie = tmp_Int32_1;
-				tmp.m_EvSMTargetRampChangedDelegate = A_1;
+				tmp.m_EvSMTargetRampChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 			finally
@@ -825,7 +825,7 @@ namespace xTInternal
 		/// Removes the first helper whose EvSMTargetRampChanged delegate equals A_1. It closes the
 		/// connection point when none remain.
 		/// </summary>
-		public void remove_EvSMTargetRampChanged(IMdlTempStateMachineEvents_EvSMTargetRampChangedEventHandler A_1)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -843,7 +843,7 @@ namespace xTInternal
 						{
 							IMdlTempStateMachineEvents_SinkHelper tmp;
 							tmp = (IMdlTempStateMachineEvents_SinkHelper)(m_aEventSinkHelpers[tmp_Int32_2]);
-							if ((tmp.m_EvSMTargetRampChangedDelegate != null) && (tmp.m_EvSMTargetRampChangedDelegate.Equals(A_1)))
+							if ((tmp.m_EvSMTargetRampChangedDelegate != null) && (tmp.m_EvSMTargetRampChangedDelegate.Equals(value)))
 							{
 								m_aEventSinkHelpers.RemoveAt(tmp_Int32_2);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -868,13 +868,13 @@ namespace xTInternal
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 
 		/// <summary>
 		/// Subscribes A_1 to EvSMMeasuredRampChanged with its own helper and cookie.
 		/// </summary>
-		public void add_EvSMMeasuredRampChanged(IMdlTempStateMachineEvents_EvSMMeasuredRampChangedEventHandler A_1)
+		public event IMdlTempStateMachineEvents_EvSMMeasuredRampChangedEventHandler EvSMMeasuredRampChanged { add
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -889,7 +889,7 @@ namespace xTInternal
 				tmp_Int32_1 = 0;
 				m_ConnectionPoint.Advise((System.Object)tmp, out tmp_Int32_1);
 				tmp.m_dwCookie = tmp_Int32_1;
-				tmp.m_EvSMMeasuredRampChangedDelegate = A_1;
+				tmp.m_EvSMMeasuredRampChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 			finally
@@ -903,7 +903,7 @@ namespace xTInternal
 		/// Removes the first helper whose EvSMMeasuredRampChanged delegate equals A_1. It closes
 		/// the connection point when none remain.
 		/// </summary>
-		public void remove_EvSMMeasuredRampChanged(IMdlTempStateMachineEvents_EvSMMeasuredRampChangedEventHandler A_1)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -921,7 +921,7 @@ namespace xTInternal
 						{
 							IMdlTempStateMachineEvents_SinkHelper tmp;
 							tmp = (IMdlTempStateMachineEvents_SinkHelper)(m_aEventSinkHelpers[tmp_Int32_2]);
-							if ((tmp.m_EvSMMeasuredRampChangedDelegate != null) && (tmp.m_EvSMMeasuredRampChangedDelegate.Equals(A_1)))
+							if ((tmp.m_EvSMMeasuredRampChangedDelegate != null) && (tmp.m_EvSMMeasuredRampChangedDelegate.Equals(value)))
 							{
 								m_aEventSinkHelpers.RemoveAt(tmp_Int32_2);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -946,13 +946,13 @@ namespace xTInternal
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 
 		/// <summary>
 		/// Subscribes A_1 to EvSMActualDeltaChanged with its own helper and cookie.
 		/// </summary>
-		public void add_EvSMActualDeltaChanged(IMdlTempStateMachineEvents_EvSMActualDeltaChangedEventHandler A_1)
+		public event IMdlTempStateMachineEvents_EvSMActualDeltaChangedEventHandler EvSMActualDeltaChanged { add
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -967,7 +967,7 @@ namespace xTInternal
 				tmp_Int32_1 = 0;
 				m_ConnectionPoint.Advise((System.Object)tmp, out tmp_Int32_1);
 				tmp.m_dwCookie = tmp_Int32_1;
-				tmp.m_EvSMActualDeltaChangedDelegate = A_1;
+				tmp.m_EvSMActualDeltaChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 			finally
@@ -981,7 +981,7 @@ namespace xTInternal
 		/// Removes the first helper whose EvSMActualDeltaChanged delegate equals A_1. It closes the
 		/// connection point when none remain.
 		/// </summary>
-		public void remove_EvSMActualDeltaChanged(IMdlTempStateMachineEvents_EvSMActualDeltaChangedEventHandler A_1)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -999,7 +999,7 @@ namespace xTInternal
 						{
 							IMdlTempStateMachineEvents_SinkHelper tmp;
 							tmp = (IMdlTempStateMachineEvents_SinkHelper)(m_aEventSinkHelpers[tmp_Int32_2]);
-							if ((tmp.m_EvSMActualDeltaChangedDelegate != null) && (tmp.m_EvSMActualDeltaChangedDelegate.Equals(A_1)))
+							if ((tmp.m_EvSMActualDeltaChangedDelegate != null) && (tmp.m_EvSMActualDeltaChangedDelegate.Equals(value)))
 							{
 								m_aEventSinkHelpers.RemoveAt(tmp_Int32_2);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -1024,13 +1024,13 @@ namespace xTInternal
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 
 		/// <summary>
 		/// Subscribes A_1 to EvSMTargetDeltaChanged with its own helper and cookie.
 		/// </summary>
-		public void add_EvSMTargetDeltaChanged(IMdlTempStateMachineEvents_EvSMTargetDeltaChangedEventHandler A_1)
+		public event IMdlTempStateMachineEvents_EvSMTargetDeltaChangedEventHandler EvSMTargetDeltaChanged { add
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -1045,7 +1045,7 @@ namespace xTInternal
 				tmp_Int32_1 = 0;
 				m_ConnectionPoint.Advise((System.Object)tmp, out tmp_Int32_1);
 				tmp.m_dwCookie = tmp_Int32_1;
-				tmp.m_EvSMTargetDeltaChangedDelegate = A_1;
+				tmp.m_EvSMTargetDeltaChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 			finally
@@ -1059,7 +1059,7 @@ namespace xTInternal
 		/// Removes the first helper whose EvSMTargetDeltaChanged delegate equals A_1. It closes the
 		/// connection point when none remain.
 		/// </summary>
-		public void remove_EvSMTargetDeltaChanged(IMdlTempStateMachineEvents_EvSMTargetDeltaChangedEventHandler A_1)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -1077,7 +1077,7 @@ namespace xTInternal
 						{
 							IMdlTempStateMachineEvents_SinkHelper tmp;
 							tmp = (IMdlTempStateMachineEvents_SinkHelper)(m_aEventSinkHelpers[tmp_Int32_2]);
-							if ((tmp.m_EvSMTargetDeltaChangedDelegate != null) && (tmp.m_EvSMTargetDeltaChangedDelegate.Equals(A_1)))
+							if ((tmp.m_EvSMTargetDeltaChangedDelegate != null) && (tmp.m_EvSMTargetDeltaChangedDelegate.Equals(value)))
 							{
 								m_aEventSinkHelpers.RemoveAt(tmp_Int32_2);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -1102,13 +1102,13 @@ namespace xTInternal
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 
 		/// <summary>
 		/// Subscribes A_1 to EvSMMeasuredDeltaChanged with its own helper and cookie.
 		/// </summary>
-		public void add_EvSMMeasuredDeltaChanged(IMdlTempStateMachineEvents_EvSMMeasuredDeltaChangedEventHandler A_1)
+		public event IMdlTempStateMachineEvents_EvSMMeasuredDeltaChangedEventHandler EvSMMeasuredDeltaChanged { add
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -1123,7 +1123,7 @@ namespace xTInternal
 				tmp_Int32_1 = 0;
 				m_ConnectionPoint.Advise((System.Object)tmp, out tmp_Int32_1);
 				tmp.m_dwCookie = tmp_Int32_1;
-				tmp.m_EvSMMeasuredDeltaChangedDelegate = A_1;
+				tmp.m_EvSMMeasuredDeltaChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 			finally
@@ -1137,7 +1137,7 @@ namespace xTInternal
 		/// Removes the first helper whose EvSMMeasuredDeltaChanged delegate equals A_1. It closes
 		/// the connection point when none remain.
 		/// </summary>
-		public void remove_EvSMMeasuredDeltaChanged(IMdlTempStateMachineEvents_EvSMMeasuredDeltaChangedEventHandler A_1)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -1155,7 +1155,7 @@ namespace xTInternal
 						{
 							IMdlTempStateMachineEvents_SinkHelper tmp;
 							tmp = (IMdlTempStateMachineEvents_SinkHelper)(m_aEventSinkHelpers[tmp_Int32_2]);
-							if ((tmp.m_EvSMMeasuredDeltaChangedDelegate != null) && (tmp.m_EvSMMeasuredDeltaChangedDelegate.Equals(A_1)))
+							if ((tmp.m_EvSMMeasuredDeltaChangedDelegate != null) && (tmp.m_EvSMMeasuredDeltaChangedDelegate.Equals(value)))
 							{
 								m_aEventSinkHelpers.RemoveAt(tmp_Int32_2);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -1180,13 +1180,13 @@ namespace xTInternal
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 
 		/// <summary>
 		/// Subscribes A_1 to EvSMActualHumidityChanged with its own helper and cookie.
 		/// </summary>
-		public void add_EvSMActualHumidityChanged(IMdlTempStateMachineEvents_EvSMActualHumidityChangedEventHandler A_1)
+		public event IMdlTempStateMachineEvents_EvSMActualHumidityChangedEventHandler EvSMActualHumidityChanged { add
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -1201,7 +1201,7 @@ namespace xTInternal
 				tmp_Int32_1 = 0;
 				m_ConnectionPoint.Advise((System.Object)tmp, out tmp_Int32_1);
 				tmp.m_dwCookie = tmp_Int32_1;
-				tmp.m_EvSMActualHumidityChangedDelegate = A_1;
+				tmp.m_EvSMActualHumidityChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 			finally
@@ -1215,7 +1215,7 @@ namespace xTInternal
 		/// Removes the first helper whose EvSMActualHumidityChanged delegate equals A_1. It closes
 		/// the connection point when none remain.
 		/// </summary>
-		public void remove_EvSMActualHumidityChanged(IMdlTempStateMachineEvents_EvSMActualHumidityChangedEventHandler A_1)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -1233,7 +1233,7 @@ namespace xTInternal
 						{
 							IMdlTempStateMachineEvents_SinkHelper tmp;
 							tmp = (IMdlTempStateMachineEvents_SinkHelper)(m_aEventSinkHelpers[tmp_Int32_2]);
-							if ((tmp.m_EvSMActualHumidityChangedDelegate != null) && (tmp.m_EvSMActualHumidityChangedDelegate.Equals(A_1)))
+							if ((tmp.m_EvSMActualHumidityChangedDelegate != null) && (tmp.m_EvSMActualHumidityChangedDelegate.Equals(value)))
 							{
 								m_aEventSinkHelpers.RemoveAt(tmp_Int32_2);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -1258,13 +1258,13 @@ namespace xTInternal
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 
 		/// <summary>
 		/// Subscribes A_1 to EvSMTargetHumidityChanged with its own helper and cookie.
 		/// </summary>
-		public void add_EvSMTargetHumidityChanged(IMdlTempStateMachineEvents_EvSMTargetHumidityChangedEventHandler A_1)
+		public event IMdlTempStateMachineEvents_EvSMTargetHumidityChangedEventHandler EvSMTargetHumidityChanged { add
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -1279,7 +1279,7 @@ namespace xTInternal
 				tmp_Int32_1 = 0;
 				m_ConnectionPoint.Advise((System.Object)tmp, out tmp_Int32_1);
 				tmp.m_dwCookie = tmp_Int32_1;
-				tmp.m_EvSMTargetHumidityChangedDelegate = A_1;
+				tmp.m_EvSMTargetHumidityChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 			finally
@@ -1293,7 +1293,7 @@ namespace xTInternal
 		/// Removes the first helper whose EvSMTargetHumidityChanged delegate equals A_1. It closes
 		/// the connection point when none remain.
 		/// </summary>
-		public void remove_EvSMTargetHumidityChanged(IMdlTempStateMachineEvents_EvSMTargetHumidityChangedEventHandler A_1)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -1311,7 +1311,7 @@ namespace xTInternal
 						{
 							IMdlTempStateMachineEvents_SinkHelper tmp;
 							tmp = (IMdlTempStateMachineEvents_SinkHelper)(m_aEventSinkHelpers[tmp_Int32_2]);
-							if ((tmp.m_EvSMTargetHumidityChangedDelegate != null) && (tmp.m_EvSMTargetHumidityChangedDelegate.Equals(A_1)))
+							if ((tmp.m_EvSMTargetHumidityChangedDelegate != null) && (tmp.m_EvSMTargetHumidityChangedDelegate.Equals(value)))
 							{
 								m_aEventSinkHelpers.RemoveAt(tmp_Int32_2);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -1336,13 +1336,13 @@ namespace xTInternal
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 
 		/// <summary>
 		/// Subscribes A_1 to EvSMMeasuredHumidityChanged with its own helper and cookie.
 		/// </summary>
-		public void add_EvSMMeasuredHumidityChanged(IMdlTempStateMachineEvents_EvSMMeasuredHumidityChangedEventHandler A_1)
+		public event IMdlTempStateMachineEvents_EvSMMeasuredHumidityChangedEventHandler EvSMMeasuredHumidityChanged { add
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -1357,7 +1357,7 @@ namespace xTInternal
 				tmp_Int32_1 = 0;
 				m_ConnectionPoint.Advise((System.Object)tmp, out tmp_Int32_1);
 				tmp.m_dwCookie = tmp_Int32_1;
-				tmp.m_EvSMMeasuredHumidityChangedDelegate = A_1;
+				tmp.m_EvSMMeasuredHumidityChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 			finally
@@ -1371,7 +1371,7 @@ namespace xTInternal
 		/// Removes the first helper whose EvSMMeasuredHumidityChanged delegate equals A_1. It
 		/// closes the connection point when none remain.
 		/// </summary>
-		public void remove_EvSMMeasuredHumidityChanged(IMdlTempStateMachineEvents_EvSMMeasuredHumidityChangedEventHandler A_1)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -1389,7 +1389,7 @@ namespace xTInternal
 						{
 							IMdlTempStateMachineEvents_SinkHelper tmp;
 							tmp = (IMdlTempStateMachineEvents_SinkHelper)(m_aEventSinkHelpers[tmp_Int32_2]);
-							if ((tmp.m_EvSMMeasuredHumidityChangedDelegate != null) && (tmp.m_EvSMMeasuredHumidityChangedDelegate.Equals(A_1)))
+							if ((tmp.m_EvSMMeasuredHumidityChangedDelegate != null) && (tmp.m_EvSMMeasuredHumidityChangedDelegate.Equals(value)))
 							{
 								m_aEventSinkHelpers.RemoveAt(tmp_Int32_2);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -1414,13 +1414,13 @@ namespace xTInternal
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 
 		/// <summary>
 		/// Subscribes A_1 to EvSMControllerEnabledChanged with its own helper and cookie.
 		/// </summary>
-		public void add_EvSMControllerEnabledChanged(IMdlTempStateMachineEvents_EvSMControllerEnabledChangedEventHandler A_1)
+		public event IMdlTempStateMachineEvents_EvSMControllerEnabledChangedEventHandler EvSMControllerEnabledChanged { add
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -1435,7 +1435,7 @@ namespace xTInternal
 				tmp_Int32_1 = 0;
 				m_ConnectionPoint.Advise((System.Object)tmp, out tmp_Int32_1);
 				tmp.m_dwCookie = tmp_Int32_1;
-				tmp.m_EvSMControllerEnabledChangedDelegate = A_1;
+				tmp.m_EvSMControllerEnabledChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 			finally
@@ -1449,7 +1449,7 @@ namespace xTInternal
 		/// Removes the first helper whose EvSMControllerEnabledChanged delegate equals A_1. It
 		/// closes the connection point when none remain.
 		/// </summary>
-		public void remove_EvSMControllerEnabledChanged(IMdlTempStateMachineEvents_EvSMControllerEnabledChangedEventHandler A_1)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -1467,7 +1467,7 @@ namespace xTInternal
 						{
 							IMdlTempStateMachineEvents_SinkHelper tmp;
 							tmp = (IMdlTempStateMachineEvents_SinkHelper)(m_aEventSinkHelpers[tmp_Int32_2]);
-							if ((tmp.m_EvSMControllerEnabledChangedDelegate != null) && (tmp.m_EvSMControllerEnabledChangedDelegate.Equals(A_1)))
+							if ((tmp.m_EvSMControllerEnabledChangedDelegate != null) && (tmp.m_EvSMControllerEnabledChangedDelegate.Equals(value)))
 							{
 								m_aEventSinkHelpers.RemoveAt(tmp_Int32_2);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -1492,13 +1492,13 @@ namespace xTInternal
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 
 		/// <summary>
 		/// Subscribes A_1 to EvSMRemainingTimeChanged with its own helper and cookie.
 		/// </summary>
-		public void add_EvSMRemainingTimeChanged(IMdlTempStateMachineEvents_EvSMRemainingTimeChangedEventHandler A_1)
+		public event IMdlTempStateMachineEvents_EvSMRemainingTimeChangedEventHandler EvSMRemainingTimeChanged { add
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -1513,7 +1513,7 @@ namespace xTInternal
 				tmp_Int32_1 = 0;
 				m_ConnectionPoint.Advise((System.Object)tmp, out tmp_Int32_1);
 				tmp.m_dwCookie = tmp_Int32_1;
-				tmp.m_EvSMRemainingTimeChangedDelegate = A_1;
+				tmp.m_EvSMRemainingTimeChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 			finally
@@ -1527,7 +1527,7 @@ namespace xTInternal
 		/// Removes the first helper whose EvSMRemainingTimeChanged delegate equals A_1. It closes
 		/// the connection point when none remain.
 		/// </summary>
-		public void remove_EvSMRemainingTimeChanged(IMdlTempStateMachineEvents_EvSMRemainingTimeChangedEventHandler A_1)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -1545,7 +1545,7 @@ namespace xTInternal
 						{
 							IMdlTempStateMachineEvents_SinkHelper tmp;
 							tmp = (IMdlTempStateMachineEvents_SinkHelper)(m_aEventSinkHelpers[tmp_Int32_2]);
-							if ((tmp.m_EvSMRemainingTimeChangedDelegate != null) && (tmp.m_EvSMRemainingTimeChangedDelegate.Equals(A_1)))
+							if ((tmp.m_EvSMRemainingTimeChangedDelegate != null) && (tmp.m_EvSMRemainingTimeChangedDelegate.Equals(value)))
 							{
 								m_aEventSinkHelpers.RemoveAt(tmp_Int32_2);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -1570,13 +1570,13 @@ namespace xTInternal
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 
 		/// <summary>
 		/// Subscribes A_1 to EvSMStatusChanged with its own helper and cookie.
 		/// </summary>
-		public void add_EvSMStatusChanged(IMdlTempStateMachineEvents_EvSMStatusChangedEventHandler A_1)
+		public event IMdlTempStateMachineEvents_EvSMStatusChangedEventHandler EvSMStatusChanged { add
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -1591,7 +1591,7 @@ namespace xTInternal
 				tmp_Int32_1 = 0;
 				m_ConnectionPoint.Advise((System.Object)tmp, out tmp_Int32_1);
 				tmp.m_dwCookie = tmp_Int32_1;
-				tmp.m_EvSMStatusChangedDelegate = A_1;
+				tmp.m_EvSMStatusChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 			finally
@@ -1605,7 +1605,7 @@ namespace xTInternal
 		/// Removes the first helper whose EvSMStatusChanged delegate equals A_1. It closes the
 		/// connection point when none remain.
 		/// </summary>
-		public void remove_EvSMStatusChanged(IMdlTempStateMachineEvents_EvSMStatusChangedEventHandler A_1)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -1623,7 +1623,7 @@ namespace xTInternal
 						{
 							IMdlTempStateMachineEvents_SinkHelper tmp;
 							tmp = (IMdlTempStateMachineEvents_SinkHelper)(m_aEventSinkHelpers[tmp_Int32_2]);
-							if ((tmp.m_EvSMStatusChangedDelegate != null) && (tmp.m_EvSMStatusChangedDelegate.Equals(A_1)))
+							if ((tmp.m_EvSMStatusChangedDelegate != null) && (tmp.m_EvSMStatusChangedDelegate.Equals(value)))
 							{
 								m_aEventSinkHelpers.RemoveAt(tmp_Int32_2);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -1648,13 +1648,13 @@ namespace xTInternal
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 
 		/// <summary>
 		/// Subscribes A_1 to EvSMDeviceOnChanged with its own helper and cookie.
 		/// </summary>
-		public void add_EvSMDeviceOnChanged(IMdlTempStateMachineEvents_EvSMDeviceOnChangedEventHandler A_1)
+		public event IMdlTempStateMachineEvents_EvSMDeviceOnChangedEventHandler EvSMDeviceOnChanged { add
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -1669,7 +1669,7 @@ namespace xTInternal
 				tmp_Int32_1 = 0;
 				m_ConnectionPoint.Advise((System.Object)tmp, out tmp_Int32_1);
 				tmp.m_dwCookie = tmp_Int32_1;
-				tmp.m_EvSMDeviceOnChangedDelegate = A_1;
+				tmp.m_EvSMDeviceOnChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 			finally
@@ -1683,7 +1683,7 @@ namespace xTInternal
 		/// Removes the first helper whose EvSMDeviceOnChanged delegate equals A_1. It closes the
 		/// connection point when none remain.
 		/// </summary>
-		public void remove_EvSMDeviceOnChanged(IMdlTempStateMachineEvents_EvSMDeviceOnChangedEventHandler A_1)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -1701,7 +1701,7 @@ namespace xTInternal
 						{
 							IMdlTempStateMachineEvents_SinkHelper tmp;
 							tmp = (IMdlTempStateMachineEvents_SinkHelper)(m_aEventSinkHelpers[tmp_Int32_2]);
-							if ((tmp.m_EvSMDeviceOnChangedDelegate != null) && (tmp.m_EvSMDeviceOnChangedDelegate.Equals(A_1)))
+							if ((tmp.m_EvSMDeviceOnChangedDelegate != null) && (tmp.m_EvSMDeviceOnChangedDelegate.Equals(value)))
 							{
 								m_aEventSinkHelpers.RemoveAt(tmp_Int32_2);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -1726,13 +1726,13 @@ namespace xTInternal
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 
 		/// <summary>
 		/// Subscribes A_1 to EvSMValidProfileLinesCountChanged with its own helper and cookie.
 		/// </summary>
-		public void add_EvSMValidProfileLinesCountChanged(IMdlTempStateMachineEvents_EvSMValidProfileLinesCountChangedEventHandler A_1)
+		public event IMdlTempStateMachineEvents_EvSMValidProfileLinesCountChangedEventHandler EvSMValidProfileLinesCountChanged { add
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -1747,7 +1747,7 @@ namespace xTInternal
 				tmp_Int32_1 = 0;
 				m_ConnectionPoint.Advise((System.Object)tmp, out tmp_Int32_1);
 				tmp.m_dwCookie = tmp_Int32_1;
-				tmp.m_EvSMValidProfileLinesCountChangedDelegate = A_1;
+				tmp.m_EvSMValidProfileLinesCountChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 			finally
@@ -1761,7 +1761,7 @@ namespace xTInternal
 		/// Removes the first helper whose EvSMValidProfileLinesCountChanged delegate equals A_1. It
 		/// closes the connection point when none remain.
 		/// </summary>
-		public void remove_EvSMValidProfileLinesCountChanged(IMdlTempStateMachineEvents_EvSMValidProfileLinesCountChangedEventHandler A_1)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -1779,7 +1779,7 @@ namespace xTInternal
 						{
 							IMdlTempStateMachineEvents_SinkHelper tmp;
 							tmp = (IMdlTempStateMachineEvents_SinkHelper)(m_aEventSinkHelpers[tmp_Int32_2]);
-							if ((tmp.m_EvSMValidProfileLinesCountChangedDelegate != null) && (tmp.m_EvSMValidProfileLinesCountChangedDelegate.Equals(A_1)))
+							if ((tmp.m_EvSMValidProfileLinesCountChangedDelegate != null) && (tmp.m_EvSMValidProfileLinesCountChangedDelegate.Equals(value)))
 							{
 								m_aEventSinkHelpers.RemoveAt(tmp_Int32_2);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -1804,14 +1804,14 @@ namespace xTInternal
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 
 		/// <summary>
 		/// Subscribes A_1 to EvDeviceStatusChanged with its own helper and cookie. This event
 		/// shares the same connection point as the EvSM events.
 		/// </summary>
-		public void add_EvDeviceStatusChanged(IMdlTempStateMachineEvents_EvDeviceStatusChangedEventHandler A_1)
+		public event IMdlTempStateMachineEvents_EvDeviceStatusChangedEventHandler EvDeviceStatusChanged { add
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -1826,7 +1826,7 @@ namespace xTInternal
 				tmp_Int32_1 = 0;
 				m_ConnectionPoint.Advise((System.Object)tmp, out tmp_Int32_1);
 				tmp.m_dwCookie = tmp_Int32_1;
-				tmp.m_EvDeviceStatusChangedDelegate = A_1;
+				tmp.m_EvDeviceStatusChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 			finally
@@ -1840,7 +1840,7 @@ namespace xTInternal
 		/// Removes the first helper whose EvDeviceStatusChanged delegate equals A_1. It closes the
 		/// connection point when none remain.
 		/// </summary>
-		public void remove_EvDeviceStatusChanged(IMdlTempStateMachineEvents_EvDeviceStatusChangedEventHandler A_1)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -1858,7 +1858,7 @@ namespace xTInternal
 						{
 							IMdlTempStateMachineEvents_SinkHelper tmp;
 							tmp = (IMdlTempStateMachineEvents_SinkHelper)(m_aEventSinkHelpers[tmp_Int32_2]);
-							if ((tmp.m_EvDeviceStatusChangedDelegate != null) && (tmp.m_EvDeviceStatusChangedDelegate.Equals(A_1)))
+							if ((tmp.m_EvDeviceStatusChangedDelegate != null) && (tmp.m_EvDeviceStatusChangedDelegate.Equals(value)))
 							{
 								m_aEventSinkHelpers.RemoveAt(tmp_Int32_2);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -1883,13 +1883,13 @@ namespace xTInternal
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 
 		/// <summary>
 		/// Subscribes A_1 to EvSMActualConstantPowerChanged with its own helper and cookie.
 		/// </summary>
-		public void add_EvSMActualConstantPowerChanged(IMdlTempStateMachineEvents_EvSMActualConstantPowerChangedEventHandler A_1)
+		public event IMdlTempStateMachineEvents_EvSMActualConstantPowerChangedEventHandler EvSMActualConstantPowerChanged { add
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -1904,7 +1904,7 @@ namespace xTInternal
 				tmp_Int32_1 = 0;
 				m_ConnectionPoint.Advise((System.Object)tmp, out tmp_Int32_1);
 				tmp.m_dwCookie = tmp_Int32_1;
-				tmp.m_EvSMActualConstantPowerChangedDelegate = A_1;
+				tmp.m_EvSMActualConstantPowerChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 			finally
@@ -1918,7 +1918,7 @@ namespace xTInternal
 		/// Removes the first helper whose EvSMActualConstantPowerChanged delegate equals A_1. It
 		/// closes the connection point when none remain.
 		/// </summary>
-		public void remove_EvSMActualConstantPowerChanged(IMdlTempStateMachineEvents_EvSMActualConstantPowerChangedEventHandler A_1)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -1936,7 +1936,7 @@ namespace xTInternal
 						{
 							IMdlTempStateMachineEvents_SinkHelper tmp;
 							tmp = (IMdlTempStateMachineEvents_SinkHelper)(m_aEventSinkHelpers[tmp_Int32_2]);
-							if ((tmp.m_EvSMActualConstantPowerChangedDelegate != null) && (tmp.m_EvSMActualConstantPowerChangedDelegate.Equals(A_1)))
+							if ((tmp.m_EvSMActualConstantPowerChangedDelegate != null) && (tmp.m_EvSMActualConstantPowerChangedDelegate.Equals(value)))
 							{
 								m_aEventSinkHelpers.RemoveAt(tmp_Int32_2);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -1961,13 +1961,13 @@ namespace xTInternal
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 
 		/// <summary>
 		/// Subscribes A_1 to EvSMTargetConstantPowerChanged with its own helper and cookie.
 		/// </summary>
-		public void add_EvSMTargetConstantPowerChanged(IMdlTempStateMachineEvents_EvSMTargetConstantPowerChangedEventHandler A_1)
+		public event IMdlTempStateMachineEvents_EvSMTargetConstantPowerChangedEventHandler EvSMTargetConstantPowerChanged { add
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -1982,7 +1982,7 @@ namespace xTInternal
 				tmp_Int32_1 = 0;
 				m_ConnectionPoint.Advise((System.Object)tmp, out tmp_Int32_1);
 				tmp.m_dwCookie = tmp_Int32_1;
-				tmp.m_EvSMTargetConstantPowerChangedDelegate = A_1;
+				tmp.m_EvSMTargetConstantPowerChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 			finally
@@ -1996,7 +1996,7 @@ namespace xTInternal
 		/// Removes the first helper whose EvSMTargetConstantPowerChanged delegate equals A_1. It
 		/// closes the connection point when none remain.
 		/// </summary>
-		public void remove_EvSMTargetConstantPowerChanged(IMdlTempStateMachineEvents_EvSMTargetConstantPowerChangedEventHandler A_1)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -2014,7 +2014,7 @@ namespace xTInternal
 						{
 							IMdlTempStateMachineEvents_SinkHelper tmp;
 							tmp = (IMdlTempStateMachineEvents_SinkHelper)(m_aEventSinkHelpers[tmp_Int32_2]);
-							if ((tmp.m_EvSMTargetConstantPowerChangedDelegate != null) && (tmp.m_EvSMTargetConstantPowerChangedDelegate.Equals(A_1)))
+							if ((tmp.m_EvSMTargetConstantPowerChangedDelegate != null) && (tmp.m_EvSMTargetConstantPowerChangedDelegate.Equals(value)))
 							{
 								m_aEventSinkHelpers.RemoveAt(tmp_Int32_2);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -2039,13 +2039,13 @@ namespace xTInternal
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 
 		/// <summary>
 		/// Subscribes A_1 to EvSMMeasuredConstantPowerChanged with its own helper and cookie.
 		/// </summary>
-		public void add_EvSMMeasuredConstantPowerChanged(IMdlTempStateMachineEvents_EvSMMeasuredConstantPowerChangedEventHandler A_1)
+		public event IMdlTempStateMachineEvents_EvSMMeasuredConstantPowerChangedEventHandler EvSMMeasuredConstantPowerChanged { add
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -2060,7 +2060,7 @@ namespace xTInternal
 				tmp_Int32_1 = 0;
 				m_ConnectionPoint.Advise((System.Object)tmp, out tmp_Int32_1);
 				tmp.m_dwCookie = tmp_Int32_1;
-				tmp.m_EvSMMeasuredConstantPowerChangedDelegate = A_1;
+				tmp.m_EvSMMeasuredConstantPowerChangedDelegate = value;
 				m_aEventSinkHelpers.Add(tmp);
 			}
 			finally
@@ -2074,7 +2074,7 @@ namespace xTInternal
 		/// Removes the first helper whose EvSMMeasuredConstantPowerChanged delegate equals A_1. It
 		/// closes the connection point when none remain.
 		/// </summary>
-		public void remove_EvSMMeasuredConstantPowerChanged(IMdlTempStateMachineEvents_EvSMMeasuredConstantPowerChangedEventHandler A_1)
+		remove
 		{
 			System.Threading.Monitor.Enter(this);
 			try
@@ -2092,7 +2092,7 @@ namespace xTInternal
 						{
 							IMdlTempStateMachineEvents_SinkHelper tmp;
 							tmp = (IMdlTempStateMachineEvents_SinkHelper)(m_aEventSinkHelpers[tmp_Int32_2]);
-							if ((tmp.m_EvSMMeasuredConstantPowerChangedDelegate != null) && (tmp.m_EvSMMeasuredConstantPowerChangedDelegate.Equals(A_1)))
+							if ((tmp.m_EvSMMeasuredConstantPowerChangedDelegate != null) && (tmp.m_EvSMMeasuredConstantPowerChangedDelegate.Equals(value)))
 							{
 								m_aEventSinkHelpers.RemoveAt(tmp_Int32_2);
 								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
@@ -2117,7 +2117,7 @@ namespace xTInternal
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 
 		/// <summary>

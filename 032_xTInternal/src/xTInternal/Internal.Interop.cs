@@ -171,7 +171,7 @@ namespace xTInternal {
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("xTInternal.IBhvPatternParametersEvents\0")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("C7676439-6822-49A8-891E-4A3686D82145")]
-    public class BhvPatternParametersClass : IBhvPatternParameters, BhvPatternParameters, IBhvPatternParametersEvents_Event, System.Collections.IEnumerable {
+    public partial class BhvPatternParametersClass : IBhvPatternParameters, BhvPatternParameters, IBhvPatternParametersEvents_Event, System.Collections.IEnumerable {
         
         /// <summary>
         /// DispId -4 is the standard COM new-enumerator ID. The custom marshaler wraps the returned

@@ -5,6 +5,7 @@ namespace xTInternal
 {
     #pragma warning disable 1591
     
+#if false // Left out: repeats of the IMdlGISArrayEvents handler delegates, built from IEventProviders.cs.
     /// <summary>The delegate to register event EvGISChanged.</summary>
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void IMdlGISArrayEvents_EvGISChangedEventHandler(int nEventID, int nData);
@@ -28,6 +29,7 @@ namespace xTInternal
     /// <summary>The delegate to register event EvGISRetracted.</summary>
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void IMdlGISArrayEvents_EvGISRetractedEventHandler(int nEventID, int nData);
+#endif
     
     /// <summary>
     /// Early-bound IUnknown interface (InterfaceType 1): calls go through vtable slots in

@@ -127,6 +127,7 @@ namespace xTInternal {
         void SetRemainingLifetimeErrorLevel([System.Runtime.InteropServices.In] int ErrorLevelSeconds);
     }
     
+#if false // Left out: repeats of IMdlGISPortEvents and its handler delegates, built from Event_xT.snk.cs.
     /// <summary>
     ///Event interface for  Port Object Events.
     /// </summary>
@@ -350,6 +351,7 @@ namespace xTInternal {
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IMdlGISPortEvents_EvValveStateChangedEventHandler(int nEventID, int nData);
+#endif
     /// <summary>
     /// Unlike IMdlGISPort, these methods return their values directly. Without PreserveSig the
     /// interop layer still treats the native HRESULT as the call status and maps the declared

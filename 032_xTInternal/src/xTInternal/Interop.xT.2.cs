@@ -66,7 +66,7 @@ namespace xTInternal
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
-        public void add_EvDetectorBiasChanged(IBhvDetectorListEvents_EvDetectorBiasChangedEventHandler A_1)
+        public event IBhvDetectorListEvents_EvDetectorBiasChangedEventHandler EvDetectorBiasChanged { add
         {
             // All adds and removes for this provider are serialized on the provider instance, so
             // the list and the connection point always change together.
@@ -87,12 +87,12 @@ namespace xTInternal
                 // statement.
                 m_ConnectionPoint.Advise(EventSinkHelper, out dwCookie);
                 EventSinkHelper.m_dwCookie = dwCookie;
-                EventSinkHelper.m_EvDetectorBiasChangedDelegate = A_1;
+                EventSinkHelper.m_EvDetectorBiasChangedDelegate = value;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
         }
 
-        public void remove_EvDetectorBiasChanged(IBhvDetectorListEvents_EvDetectorBiasChangedEventHandler A_1)
+        remove
         {
             lock (this)
             {
@@ -107,7 +107,7 @@ namespace xTInternal
                         // Only the first helper whose delegate equals the handler is removed. A
                         // handler that was added twice needs two removes, because every add
                         // creates its own helper and its own advise cookie.
-                        if (EventSinkHelper.m_EvDetectorBiasChangedDelegate != null && EventSinkHelper.m_EvDetectorBiasChangedDelegate.Equals(A_1))
+                        if (EventSinkHelper.m_EvDetectorBiasChangedDelegate != null && EventSinkHelper.m_EvDetectorBiasChangedDelegate.Equals(value))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             // Unadvise takes the cookie that Advise returned for this sink, so
@@ -131,7 +131,7 @@ namespace xTInternal
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// The container must be the COM object's IConnectionPointContainer, or the cast throws. No
@@ -218,7 +218,7 @@ namespace xTInternal
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
-        public void add_OnUserDataChanged(IBhvUserDataEvents_OnUserDataChangedEventHandler A_1)
+        public event IBhvUserDataEvents_OnUserDataChangedEventHandler OnUserDataChanged { add
         {
             lock (this)
             {
@@ -232,12 +232,12 @@ namespace xTInternal
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(EventSinkHelper, out dwCookie);
                 EventSinkHelper.m_dwCookie = dwCookie;
-                EventSinkHelper.m_OnUserDataChangedDelegate = A_1;
+                EventSinkHelper.m_OnUserDataChangedDelegate = value;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
         }
 
-        public void remove_OnUserDataChanged(IBhvUserDataEvents_OnUserDataChangedEventHandler A_1)
+        remove
         {
             lock (this)
             {
@@ -249,7 +249,7 @@ namespace xTInternal
                         IBhvUserDataEvents_SinkHelper EventSinkHelper = (IBhvUserDataEvents_SinkHelper)m_aEventSinkHelpers[i];
                         // Only helpers created by add_OnUserDataChanged match here, because
                         // helpers for the invalid event keep this delegate null.
-                        if (EventSinkHelper.m_OnUserDataChangedDelegate != null && EventSinkHelper.m_OnUserDataChangedDelegate.Equals(A_1))
+                        if (EventSinkHelper.m_OnUserDataChangedDelegate != null && EventSinkHelper.m_OnUserDataChangedDelegate.Equals(value))
                         {
                             // Count was read before RemoveAt. A value of 1 below means the list is
                             // now empty, so the shared point can be released.
@@ -268,9 +268,9 @@ namespace xTInternal
                     }
                 }
             }
-        }
+        } }
 
-        public void add_OnUserDataInvalid(IBhvUserDataEvents_OnUserDataInvalidEventHandler A_1)
+        public event IBhvUserDataEvents_OnUserDataInvalidEventHandler OnUserDataInvalid { add
         {
             lock (this)
             {
@@ -282,12 +282,12 @@ namespace xTInternal
                 int dwCookie = 0;
                 m_ConnectionPoint.Advise(EventSinkHelper, out dwCookie);
                 EventSinkHelper.m_dwCookie = dwCookie;
-                EventSinkHelper.m_OnUserDataInvalidDelegate = A_1;
+                EventSinkHelper.m_OnUserDataInvalidDelegate = value;
                 m_aEventSinkHelpers.Add(EventSinkHelper);
             }
         }
 
-        public void remove_OnUserDataInvalid(IBhvUserDataEvents_OnUserDataInvalidEventHandler A_1)
+        remove
         {
             lock (this)
             {
@@ -299,7 +299,7 @@ namespace xTInternal
                         IBhvUserDataEvents_SinkHelper EventSinkHelper = (IBhvUserDataEvents_SinkHelper)m_aEventSinkHelpers[i];
                         // Only helpers created by add_OnUserDataInvalid match here, because
                         // helpers for the changed event keep this delegate null.
-                        if (EventSinkHelper.m_OnUserDataInvalidDelegate != null && EventSinkHelper.m_OnUserDataInvalidDelegate.Equals(A_1))
+                        if (EventSinkHelper.m_OnUserDataInvalidDelegate != null && EventSinkHelper.m_OnUserDataInvalidDelegate.Equals(value))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
@@ -314,7 +314,7 @@ namespace xTInternal
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// The container must be the COM object's IConnectionPointContainer, or the cast throws. No

@@ -171,7 +171,7 @@ namespace xTInternal
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
-        public void add_OnUserLoggedIn(IBhvSessionManagerEvents_OnUserLoggedInEventHandler A_1)
+        public event IBhvSessionManagerEvents_OnUserLoggedInEventHandler OnUserLoggedIn { add
         {
             // The lock is on the provider instance itself. Any outside code that locks on this
             // object contends with add_ and remove_.
@@ -194,7 +194,7 @@ namespace xTInternal
                 sinkHelper.m_dwCookie = cookie;
                 // Combine with a null first argument returns A_1 itself. The stored delegate is
                 // therefore the same instance that remove_ later compares against.
-                sinkHelper.m_OnUserLoggedInDelegate = ((IBhvSessionManagerEvents_OnUserLoggedInEventHandler)(System.Delegate.Combine(sinkHelper.m_OnUserLoggedInDelegate, A_1)));
+                sinkHelper.m_OnUserLoggedInDelegate = ((IBhvSessionManagerEvents_OnUserLoggedInEventHandler)(System.Delegate.Combine(sinkHelper.m_OnUserLoggedInDelegate, value)));
                 // The helper is added to the list only after Advise succeeds. If Advise throws,
                 // nothing is tracked and the lock is still released by the finally block.
                 this.m_aEventSinkHelpers.Add(((object)(sinkHelper)));
@@ -205,7 +205,7 @@ namespace xTInternal
             }
         }
 
-        public void remove_OnUserLoggedIn(IBhvSessionManagerEvents_OnUserLoggedInEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -229,7 +229,7 @@ namespace xTInternal
                                 // when A_1 is the same delegate object that was passed to add_,
                                 // because each sink helper holds exactly one handler. An equal
                                 // delegate built separately does not match here.
-                                if (((sinkHelper.m_OnUserLoggedInDelegate == A_1) == true))
+                                if (((sinkHelper.m_OnUserLoggedInDelegate == value) == true))
                                 {
                                     // The helper is taken out of the list before Unadvise. If
                                     // Unadvise throws, the helper is no longer tracked, and its
@@ -264,9 +264,9 @@ namespace xTInternal
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
-        public void add_OnUserLoggedOut(IBhvSessionManagerEvents_OnUserLoggedOutEventHandler A_1)
+        public event IBhvSessionManagerEvents_OnUserLoggedOutEventHandler OnUserLoggedOut { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -279,7 +279,7 @@ namespace xTInternal
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(((object)(sinkHelper)), out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnUserLoggedOutDelegate = ((IBhvSessionManagerEvents_OnUserLoggedOutEventHandler)(System.Delegate.Combine(sinkHelper.m_OnUserLoggedOutDelegate, A_1)));
+                sinkHelper.m_OnUserLoggedOutDelegate = ((IBhvSessionManagerEvents_OnUserLoggedOutEventHandler)(System.Delegate.Combine(sinkHelper.m_OnUserLoggedOutDelegate, value)));
                 this.m_aEventSinkHelpers.Add(((object)(sinkHelper)));
             }
             finally
@@ -288,7 +288,7 @@ namespace xTInternal
             }
         }
 
-        public void remove_OnUserLoggedOut(IBhvSessionManagerEvents_OnUserLoggedOutEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -304,7 +304,7 @@ namespace xTInternal
                             IBhvSessionManagerEvents_SinkHelper sinkHelper = ((IBhvSessionManagerEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if ((sinkHelper.m_OnUserLoggedOutDelegate != null))
                             {
-                                if (((sinkHelper.m_OnUserLoggedOutDelegate == A_1) == true))
+                                if (((sinkHelper.m_OnUserLoggedOutDelegate == value) == true))
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -329,9 +329,9 @@ namespace xTInternal
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
-        public void add_OnUserLevelChanged(IBhvSessionManagerEvents_OnUserLevelChangedEventHandler A_1)
+        public event IBhvSessionManagerEvents_OnUserLevelChangedEventHandler OnUserLevelChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -344,7 +344,7 @@ namespace xTInternal
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(((object)(sinkHelper)), out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnUserLevelChangedDelegate = ((IBhvSessionManagerEvents_OnUserLevelChangedEventHandler)(System.Delegate.Combine(sinkHelper.m_OnUserLevelChangedDelegate, A_1)));
+                sinkHelper.m_OnUserLevelChangedDelegate = ((IBhvSessionManagerEvents_OnUserLevelChangedEventHandler)(System.Delegate.Combine(sinkHelper.m_OnUserLevelChangedDelegate, value)));
                 this.m_aEventSinkHelpers.Add(((object)(sinkHelper)));
             }
             finally
@@ -353,7 +353,7 @@ namespace xTInternal
             }
         }
 
-        public void remove_OnUserLevelChanged(IBhvSessionManagerEvents_OnUserLevelChangedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -369,7 +369,7 @@ namespace xTInternal
                             IBhvSessionManagerEvents_SinkHelper sinkHelper = ((IBhvSessionManagerEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if ((sinkHelper.m_OnUserLevelChangedDelegate != null))
                             {
-                                if (((sinkHelper.m_OnUserLevelChangedDelegate == A_1) == true))
+                                if (((sinkHelper.m_OnUserLevelChangedDelegate == value) == true))
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -394,9 +394,9 @@ namespace xTInternal
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
-        public void add_OnSessionStarted(IBhvSessionManagerEvents_OnSessionStartedEventHandler A_1)
+        public event IBhvSessionManagerEvents_OnSessionStartedEventHandler OnSessionStarted { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -409,7 +409,7 @@ namespace xTInternal
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(((object)(sinkHelper)), out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnSessionStartedDelegate = ((IBhvSessionManagerEvents_OnSessionStartedEventHandler)(System.Delegate.Combine(sinkHelper.m_OnSessionStartedDelegate, A_1)));
+                sinkHelper.m_OnSessionStartedDelegate = ((IBhvSessionManagerEvents_OnSessionStartedEventHandler)(System.Delegate.Combine(sinkHelper.m_OnSessionStartedDelegate, value)));
                 this.m_aEventSinkHelpers.Add(((object)(sinkHelper)));
             }
             finally
@@ -418,7 +418,7 @@ namespace xTInternal
             }
         }
 
-        public void remove_OnSessionStarted(IBhvSessionManagerEvents_OnSessionStartedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -434,7 +434,7 @@ namespace xTInternal
                             IBhvSessionManagerEvents_SinkHelper sinkHelper = ((IBhvSessionManagerEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if ((sinkHelper.m_OnSessionStartedDelegate != null))
                             {
-                                if (((sinkHelper.m_OnSessionStartedDelegate == A_1) == true))
+                                if (((sinkHelper.m_OnSessionStartedDelegate == value) == true))
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -459,9 +459,9 @@ namespace xTInternal
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
-        public void add_OnSessionStopped(IBhvSessionManagerEvents_OnSessionStoppedEventHandler A_1)
+        public event IBhvSessionManagerEvents_OnSessionStoppedEventHandler OnSessionStopped { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -474,7 +474,7 @@ namespace xTInternal
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(((object)(sinkHelper)), out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnSessionStoppedDelegate = ((IBhvSessionManagerEvents_OnSessionStoppedEventHandler)(System.Delegate.Combine(sinkHelper.m_OnSessionStoppedDelegate, A_1)));
+                sinkHelper.m_OnSessionStoppedDelegate = ((IBhvSessionManagerEvents_OnSessionStoppedEventHandler)(System.Delegate.Combine(sinkHelper.m_OnSessionStoppedDelegate, value)));
                 this.m_aEventSinkHelpers.Add(((object)(sinkHelper)));
             }
             finally
@@ -483,7 +483,7 @@ namespace xTInternal
             }
         }
 
-        public void remove_OnSessionStopped(IBhvSessionManagerEvents_OnSessionStoppedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -499,7 +499,7 @@ namespace xTInternal
                             IBhvSessionManagerEvents_SinkHelper sinkHelper = ((IBhvSessionManagerEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if ((sinkHelper.m_OnSessionStoppedDelegate != null))
                             {
-                                if (((sinkHelper.m_OnSessionStoppedDelegate == A_1) == true))
+                                if (((sinkHelper.m_OnSessionStoppedDelegate == value) == true))
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -524,9 +524,9 @@ namespace xTInternal
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
-        public void add_OnUserJoined(IBhvSessionManagerEvents_OnUserJoinedEventHandler A_1)
+        public event IBhvSessionManagerEvents_OnUserJoinedEventHandler OnUserJoined { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -539,7 +539,7 @@ namespace xTInternal
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(((object)(sinkHelper)), out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnUserJoinedDelegate = ((IBhvSessionManagerEvents_OnUserJoinedEventHandler)(System.Delegate.Combine(sinkHelper.m_OnUserJoinedDelegate, A_1)));
+                sinkHelper.m_OnUserJoinedDelegate = ((IBhvSessionManagerEvents_OnUserJoinedEventHandler)(System.Delegate.Combine(sinkHelper.m_OnUserJoinedDelegate, value)));
                 this.m_aEventSinkHelpers.Add(((object)(sinkHelper)));
             }
             finally
@@ -548,7 +548,7 @@ namespace xTInternal
             }
         }
 
-        public void remove_OnUserJoined(IBhvSessionManagerEvents_OnUserJoinedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -564,7 +564,7 @@ namespace xTInternal
                             IBhvSessionManagerEvents_SinkHelper sinkHelper = ((IBhvSessionManagerEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if ((sinkHelper.m_OnUserJoinedDelegate != null))
                             {
-                                if (((sinkHelper.m_OnUserJoinedDelegate == A_1) == true))
+                                if (((sinkHelper.m_OnUserJoinedDelegate == value) == true))
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -589,9 +589,9 @@ namespace xTInternal
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
-        public void add_OnUserDisjoined(IBhvSessionManagerEvents_OnUserDisjoinedEventHandler A_1)
+        public event IBhvSessionManagerEvents_OnUserDisjoinedEventHandler OnUserDisjoined { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -604,7 +604,7 @@ namespace xTInternal
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(((object)(sinkHelper)), out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnUserDisjoinedDelegate = ((IBhvSessionManagerEvents_OnUserDisjoinedEventHandler)(System.Delegate.Combine(sinkHelper.m_OnUserDisjoinedDelegate, A_1)));
+                sinkHelper.m_OnUserDisjoinedDelegate = ((IBhvSessionManagerEvents_OnUserDisjoinedEventHandler)(System.Delegate.Combine(sinkHelper.m_OnUserDisjoinedDelegate, value)));
                 this.m_aEventSinkHelpers.Add(((object)(sinkHelper)));
             }
             finally
@@ -613,7 +613,7 @@ namespace xTInternal
             }
         }
 
-        public void remove_OnUserDisjoined(IBhvSessionManagerEvents_OnUserDisjoinedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -629,7 +629,7 @@ namespace xTInternal
                             IBhvSessionManagerEvents_SinkHelper sinkHelper = ((IBhvSessionManagerEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if ((sinkHelper.m_OnUserDisjoinedDelegate != null))
                             {
-                                if (((sinkHelper.m_OnUserDisjoinedDelegate == A_1) == true))
+                                if (((sinkHelper.m_OnUserDisjoinedDelegate == value) == true))
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -654,9 +654,9 @@ namespace xTInternal
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
-        public void add_OnClientDisconnected(IBhvSessionManagerEvents_OnClientDisconnectedEventHandler A_1)
+        public event IBhvSessionManagerEvents_OnClientDisconnectedEventHandler OnClientDisconnected { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -669,7 +669,7 @@ namespace xTInternal
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(((object)(sinkHelper)), out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnClientDisconnectedDelegate = ((IBhvSessionManagerEvents_OnClientDisconnectedEventHandler)(System.Delegate.Combine(sinkHelper.m_OnClientDisconnectedDelegate, A_1)));
+                sinkHelper.m_OnClientDisconnectedDelegate = ((IBhvSessionManagerEvents_OnClientDisconnectedEventHandler)(System.Delegate.Combine(sinkHelper.m_OnClientDisconnectedDelegate, value)));
                 this.m_aEventSinkHelpers.Add(((object)(sinkHelper)));
             }
             finally
@@ -678,7 +678,7 @@ namespace xTInternal
             }
         }
 
-        public void remove_OnClientDisconnected(IBhvSessionManagerEvents_OnClientDisconnectedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -694,7 +694,7 @@ namespace xTInternal
                             IBhvSessionManagerEvents_SinkHelper sinkHelper = ((IBhvSessionManagerEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if ((sinkHelper.m_OnClientDisconnectedDelegate != null))
                             {
-                                if (((sinkHelper.m_OnClientDisconnectedDelegate == A_1) == true))
+                                if (((sinkHelper.m_OnClientDisconnectedDelegate == value) == true))
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -719,9 +719,9 @@ namespace xTInternal
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
-        public void add_OnInstrumentLocked(IBhvSessionManagerEvents_OnInstrumentLockedEventHandler A_1)
+        public event IBhvSessionManagerEvents_OnInstrumentLockedEventHandler OnInstrumentLocked { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -734,7 +734,7 @@ namespace xTInternal
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(((object)(sinkHelper)), out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnInstrumentLockedDelegate = ((IBhvSessionManagerEvents_OnInstrumentLockedEventHandler)(System.Delegate.Combine(sinkHelper.m_OnInstrumentLockedDelegate, A_1)));
+                sinkHelper.m_OnInstrumentLockedDelegate = ((IBhvSessionManagerEvents_OnInstrumentLockedEventHandler)(System.Delegate.Combine(sinkHelper.m_OnInstrumentLockedDelegate, value)));
                 this.m_aEventSinkHelpers.Add(((object)(sinkHelper)));
             }
             finally
@@ -743,7 +743,7 @@ namespace xTInternal
             }
         }
 
-        public void remove_OnInstrumentLocked(IBhvSessionManagerEvents_OnInstrumentLockedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -759,7 +759,7 @@ namespace xTInternal
                             IBhvSessionManagerEvents_SinkHelper sinkHelper = ((IBhvSessionManagerEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if ((sinkHelper.m_OnInstrumentLockedDelegate != null))
                             {
-                                if (((sinkHelper.m_OnInstrumentLockedDelegate == A_1) == true))
+                                if (((sinkHelper.m_OnInstrumentLockedDelegate == value) == true))
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -784,9 +784,9 @@ namespace xTInternal
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
-        public void add_OnInstrumentUnlocked(IBhvSessionManagerEvents_OnInstrumentUnlockedEventHandler A_1)
+        public event IBhvSessionManagerEvents_OnInstrumentUnlockedEventHandler OnInstrumentUnlocked { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -799,7 +799,7 @@ namespace xTInternal
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(((object)(sinkHelper)), out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnInstrumentUnlockedDelegate = ((IBhvSessionManagerEvents_OnInstrumentUnlockedEventHandler)(System.Delegate.Combine(sinkHelper.m_OnInstrumentUnlockedDelegate, A_1)));
+                sinkHelper.m_OnInstrumentUnlockedDelegate = ((IBhvSessionManagerEvents_OnInstrumentUnlockedEventHandler)(System.Delegate.Combine(sinkHelper.m_OnInstrumentUnlockedDelegate, value)));
                 this.m_aEventSinkHelpers.Add(((object)(sinkHelper)));
             }
             finally
@@ -808,7 +808,7 @@ namespace xTInternal
             }
         }
 
-        public void remove_OnInstrumentUnlocked(IBhvSessionManagerEvents_OnInstrumentUnlockedEventHandler A_1)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -824,7 +824,7 @@ namespace xTInternal
                             IBhvSessionManagerEvents_SinkHelper sinkHelper = ((IBhvSessionManagerEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if ((sinkHelper.m_OnInstrumentUnlockedDelegate != null))
                             {
-                                if (((sinkHelper.m_OnInstrumentUnlockedDelegate == A_1) == true))
+                                if (((sinkHelper.m_OnInstrumentUnlockedDelegate == value) == true))
                                 {
                                     this.m_aEventSinkHelpers.RemoveAt(index);
                                     this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -849,7 +849,7 @@ namespace xTInternal
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         /// <summary>
         /// A_1 must implement IConnectionPointContainer. Otherwise the cast throws here, before any
         /// event is subscribed. Nothing is connected until the first add_.

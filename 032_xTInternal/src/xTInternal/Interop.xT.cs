@@ -66,7 +66,7 @@ namespace xTInternal {
         /// handler twice gives two sinks, two cookies and two calls per event, and it takes two
         /// remove calls to undo.
         /// </summary>
-        public void add_EvActualTempChanged(IMdlTempControllerBaseEvents_EvActualTempChangedEventHandler A_1) {
+        public event IMdlTempControllerBaseEvents_EvActualTempChangedEventHandler EvActualTempChanged { add {
             // All add and remove accessors lock this instance, so the lazy Init, the Advise and
             // the list update cannot interleave with another add or remove.
             System.Threading.Monitor.Enter(this);
@@ -84,7 +84,7 @@ namespace xTInternal {
                 // Unadvise needs this cookie later, so it must be kept on the same sink object
                 // that goes into the list.
                 SinkHelper.m_dwCookie = cookie;
-                SinkHelper.m_EvActualTempChangedDelegate = A_1;
+                SinkHelper.m_EvActualTempChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
@@ -96,7 +96,7 @@ namespace xTInternal {
         /// Removes at most one sink whose delegate for this event equals the handler. Removing a
         /// handler that was never added, or removing after teardown, does nothing.
         /// </summary>
-        public void remove_EvActualTempChanged(IMdlTempControllerBaseEvents_EvActualTempChangedEventHandler A_1) {
+        remove {
             System.Threading.Monitor.Enter(this);
             try {
                 // The list is null before any add and after the last sink of any kind was removed.
@@ -110,7 +110,7 @@ namespace xTInternal {
                         // Delegate Equals compares target and method, so a delegate built
                         // separately but equal to the one added still matches.
                         if (((SinkHelper.m_EvActualTempChangedDelegate != null) 
-                                    && (System.Convert.ToBoolean(SinkHelper.m_EvActualTempChangedDelegate.Equals(A_1)) == true))) {
+                                    && (System.Convert.ToBoolean(SinkHelper.m_EvActualTempChangedDelegate.Equals(value)) == true))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
                             // Count was taken before RemoveAt, so Count > 1 means sinks of some
@@ -136,14 +136,14 @@ namespace xTInternal {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// This follows the actual-temperature add, with the handler stored in
         /// m_EvTargetTempChangedDelegate. The new sink shares the one list and connection point
         /// with every other event kind.
         /// </summary>
-        public void add_EvTargetTempChanged(IMdlTempControllerBaseEvents_EvTargetTempChangedEventHandler A_1) {
+        public event IMdlTempControllerBaseEvents_EvTargetTempChangedEventHandler EvTargetTempChanged { add {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -153,7 +153,7 @@ namespace xTInternal {
                 int cookie;
                 this.m_ConnectionPoint.Advise(((object)(SinkHelper)), out cookie);
                 SinkHelper.m_dwCookie = cookie;
-                SinkHelper.m_EvTargetTempChangedDelegate = A_1;
+                SinkHelper.m_EvTargetTempChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
@@ -165,7 +165,7 @@ namespace xTInternal {
         /// Only sinks whose target-temperature field is set can match here. Unsubscribing the last
         /// sink of any kind also closes the connection for all other events.
         /// </summary>
-        public void remove_EvTargetTempChanged(IMdlTempControllerBaseEvents_EvTargetTempChangedEventHandler A_1) {
+        remove {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -173,7 +173,7 @@ namespace xTInternal {
                     for (int index = 0; (index < Count); index = (index + 1)) {
                         IMdlTempControllerBaseEvents_SinkHelper SinkHelper = ((IMdlTempControllerBaseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((SinkHelper.m_EvTargetTempChangedDelegate != null) 
-                                    && (System.Convert.ToBoolean(SinkHelper.m_EvTargetTempChangedDelegate.Equals(A_1)) == true))) {
+                                    && (System.Convert.ToBoolean(SinkHelper.m_EvTargetTempChangedDelegate.Equals(value)) == true))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
                             if ((Count > 1)) {
@@ -190,13 +190,13 @@ namespace xTInternal {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Stores the handler in m_EvMeasuredTempChangedDelegate on its own sink. Each call adds a
         /// separate advise, so duplicates are not merged.
         /// </summary>
-        public void add_EvMeasuredTempChanged(IMdlTempControllerBaseEvents_EvMeasuredTempChangedEventHandler A_1) {
+        public event IMdlTempControllerBaseEvents_EvMeasuredTempChangedEventHandler EvMeasuredTempChanged { add {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -206,7 +206,7 @@ namespace xTInternal {
                 int cookie;
                 this.m_ConnectionPoint.Advise(((object)(SinkHelper)), out cookie);
                 SinkHelper.m_dwCookie = cookie;
-                SinkHelper.m_EvMeasuredTempChangedDelegate = A_1;
+                SinkHelper.m_EvMeasuredTempChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
@@ -218,7 +218,7 @@ namespace xTInternal {
         /// Removes only the first matching sink, because the loop breaks right after RemoveAt. A
         /// handler added twice stays subscribed once.
         /// </summary>
-        public void remove_EvMeasuredTempChanged(IMdlTempControllerBaseEvents_EvMeasuredTempChangedEventHandler A_1) {
+        remove {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -226,7 +226,7 @@ namespace xTInternal {
                     for (int index = 0; (index < Count); index = (index + 1)) {
                         IMdlTempControllerBaseEvents_SinkHelper SinkHelper = ((IMdlTempControllerBaseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((SinkHelper.m_EvMeasuredTempChangedDelegate != null) 
-                                    && (System.Convert.ToBoolean(SinkHelper.m_EvMeasuredTempChangedDelegate.Equals(A_1)) == true))) {
+                                    && (System.Convert.ToBoolean(SinkHelper.m_EvMeasuredTempChangedDelegate.Equals(value)) == true))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
                             if ((Count > 1)) {
@@ -243,13 +243,13 @@ namespace xTInternal {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Same lazy-connect and advise sequence, with the handler in
         /// m_EvActualRampChangedDelegate.
         /// </summary>
-        public void add_EvActualRampChanged(IMdlTempControllerBaseEvents_EvActualRampChangedEventHandler A_1) {
+        public event IMdlTempControllerBaseEvents_EvActualRampChangedEventHandler EvActualRampChanged { add {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -259,7 +259,7 @@ namespace xTInternal {
                 int cookie;
                 this.m_ConnectionPoint.Advise(((object)(SinkHelper)), out cookie);
                 SinkHelper.m_dwCookie = cookie;
-                SinkHelper.m_EvActualRampChangedDelegate = A_1;
+                SinkHelper.m_EvActualRampChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
@@ -271,7 +271,7 @@ namespace xTInternal {
         /// A handler that was never added leaves the list and the connection untouched. A match
         /// that was the only sink left tears the connection down.
         /// </summary>
-        public void remove_EvActualRampChanged(IMdlTempControllerBaseEvents_EvActualRampChangedEventHandler A_1) {
+        remove {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -279,7 +279,7 @@ namespace xTInternal {
                     for (int index = 0; (index < Count); index = (index + 1)) {
                         IMdlTempControllerBaseEvents_SinkHelper SinkHelper = ((IMdlTempControllerBaseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((SinkHelper.m_EvActualRampChangedDelegate != null) 
-                                    && (System.Convert.ToBoolean(SinkHelper.m_EvActualRampChangedDelegate.Equals(A_1)) == true))) {
+                                    && (System.Convert.ToBoolean(SinkHelper.m_EvActualRampChangedDelegate.Equals(value)) == true))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
                             if ((Count > 1)) {
@@ -296,13 +296,13 @@ namespace xTInternal {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// The handler goes into m_EvTargetRampChangedDelegate. The cookie is kept on the sink so
         /// this exact advise can be undone later.
         /// </summary>
-        public void add_EvTargetRampChanged(IMdlTempControllerBaseEvents_EvTargetRampChangedEventHandler A_1) {
+        public event IMdlTempControllerBaseEvents_EvTargetRampChangedEventHandler EvTargetRampChanged { add {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -312,7 +312,7 @@ namespace xTInternal {
                 int cookie;
                 this.m_ConnectionPoint.Advise(((object)(SinkHelper)), out cookie);
                 SinkHelper.m_dwCookie = cookie;
-                SinkHelper.m_EvTargetRampChangedDelegate = A_1;
+                SinkHelper.m_EvTargetRampChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
@@ -324,7 +324,7 @@ namespace xTInternal {
         /// This matches by delegate equality on m_EvTargetRampChangedDelegate. After teardown the
         /// list is null and the call returns without doing anything.
         /// </summary>
-        public void remove_EvTargetRampChanged(IMdlTempControllerBaseEvents_EvTargetRampChangedEventHandler A_1) {
+        remove {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -332,7 +332,7 @@ namespace xTInternal {
                     for (int index = 0; (index < Count); index = (index + 1)) {
                         IMdlTempControllerBaseEvents_SinkHelper SinkHelper = ((IMdlTempControllerBaseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((SinkHelper.m_EvTargetRampChangedDelegate != null) 
-                                    && (System.Convert.ToBoolean(SinkHelper.m_EvTargetRampChangedDelegate.Equals(A_1)) == true))) {
+                                    && (System.Convert.ToBoolean(SinkHelper.m_EvTargetRampChangedDelegate.Equals(value)) == true))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
                             if ((Count > 1)) {
@@ -349,13 +349,13 @@ namespace xTInternal {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Stores the handler in m_EvMeasuredRampChangedDelegate. The connection point is looked up
         /// first if none is open.
         /// </summary>
-        public void add_EvMeasuredRampChanged(IMdlTempControllerBaseEvents_EvMeasuredRampChangedEventHandler A_1) {
+        public event IMdlTempControllerBaseEvents_EvMeasuredRampChangedEventHandler EvMeasuredRampChanged { add {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -365,7 +365,7 @@ namespace xTInternal {
                 int cookie;
                 this.m_ConnectionPoint.Advise(((object)(SinkHelper)), out cookie);
                 SinkHelper.m_dwCookie = cookie;
-                SinkHelper.m_EvMeasuredRampChangedDelegate = A_1;
+                SinkHelper.m_EvMeasuredRampChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
@@ -377,7 +377,7 @@ namespace xTInternal {
         /// The decision to keep the connection open uses the total sink count across all events,
         /// not only the measured-ramp sinks.
         /// </summary>
-        public void remove_EvMeasuredRampChanged(IMdlTempControllerBaseEvents_EvMeasuredRampChangedEventHandler A_1) {
+        remove {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -385,7 +385,7 @@ namespace xTInternal {
                     for (int index = 0; (index < Count); index = (index + 1)) {
                         IMdlTempControllerBaseEvents_SinkHelper SinkHelper = ((IMdlTempControllerBaseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((SinkHelper.m_EvMeasuredRampChangedDelegate != null) 
-                                    && (System.Convert.ToBoolean(SinkHelper.m_EvMeasuredRampChangedDelegate.Equals(A_1)) == true))) {
+                                    && (System.Convert.ToBoolean(SinkHelper.m_EvMeasuredRampChangedDelegate.Equals(value)) == true))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
                             if ((Count > 1)) {
@@ -402,13 +402,13 @@ namespace xTInternal {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// The handler goes into m_EvActualDeltaChangedDelegate on a fresh sink advised under the
         /// instance lock.
         /// </summary>
-        public void add_EvActualDeltaChanged(IMdlTempControllerBaseEvents_EvActualDeltaChangedEventHandler A_1) {
+        public event IMdlTempControllerBaseEvents_EvActualDeltaChangedEventHandler EvActualDeltaChanged { add {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -418,7 +418,7 @@ namespace xTInternal {
                 int cookie;
                 this.m_ConnectionPoint.Advise(((object)(SinkHelper)), out cookie);
                 SinkHelper.m_dwCookie = cookie;
-                SinkHelper.m_EvActualDeltaChangedDelegate = A_1;
+                SinkHelper.m_EvActualDeltaChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
@@ -430,7 +430,7 @@ namespace xTInternal {
         /// At most one matching sink is unadvised per call. Its cookie identifies it to the
         /// connection point.
         /// </summary>
-        public void remove_EvActualDeltaChanged(IMdlTempControllerBaseEvents_EvActualDeltaChangedEventHandler A_1) {
+        remove {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -438,7 +438,7 @@ namespace xTInternal {
                     for (int index = 0; (index < Count); index = (index + 1)) {
                         IMdlTempControllerBaseEvents_SinkHelper SinkHelper = ((IMdlTempControllerBaseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((SinkHelper.m_EvActualDeltaChangedDelegate != null) 
-                                    && (System.Convert.ToBoolean(SinkHelper.m_EvActualDeltaChangedDelegate.Equals(A_1)) == true))) {
+                                    && (System.Convert.ToBoolean(SinkHelper.m_EvActualDeltaChangedDelegate.Equals(value)) == true))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
                             if ((Count > 1)) {
@@ -455,13 +455,13 @@ namespace xTInternal {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Stores the handler in m_EvTargetDeltaChangedDelegate. If Advise throws, nothing is added
         /// to the list.
         /// </summary>
-        public void add_EvTargetDeltaChanged(IMdlTempControllerBaseEvents_EvTargetDeltaChangedEventHandler A_1) {
+        public event IMdlTempControllerBaseEvents_EvTargetDeltaChangedEventHandler EvTargetDeltaChanged { add {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -471,7 +471,7 @@ namespace xTInternal {
                 int cookie;
                 this.m_ConnectionPoint.Advise(((object)(SinkHelper)), out cookie);
                 SinkHelper.m_dwCookie = cookie;
-                SinkHelper.m_EvTargetDeltaChangedDelegate = A_1;
+                SinkHelper.m_EvTargetDeltaChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
@@ -483,7 +483,7 @@ namespace xTInternal {
         /// Sinks registered for other events never match here, because their target-delta field is
         /// null.
         /// </summary>
-        public void remove_EvTargetDeltaChanged(IMdlTempControllerBaseEvents_EvTargetDeltaChangedEventHandler A_1) {
+        remove {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -491,7 +491,7 @@ namespace xTInternal {
                     for (int index = 0; (index < Count); index = (index + 1)) {
                         IMdlTempControllerBaseEvents_SinkHelper SinkHelper = ((IMdlTempControllerBaseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((SinkHelper.m_EvTargetDeltaChangedDelegate != null) 
-                                    && (System.Convert.ToBoolean(SinkHelper.m_EvTargetDeltaChangedDelegate.Equals(A_1)) == true))) {
+                                    && (System.Convert.ToBoolean(SinkHelper.m_EvTargetDeltaChangedDelegate.Equals(value)) == true))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
                             if ((Count > 1)) {
@@ -508,13 +508,13 @@ namespace xTInternal {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// The handler goes into m_EvMeasuredDeltaChangedDelegate. Init runs first only when no
         /// connection is open.
         /// </summary>
-        public void add_EvMeasuredDeltaChanged(IMdlTempControllerBaseEvents_EvMeasuredDeltaChangedEventHandler A_1) {
+        public event IMdlTempControllerBaseEvents_EvMeasuredDeltaChangedEventHandler EvMeasuredDeltaChanged { add {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -524,7 +524,7 @@ namespace xTInternal {
                 int cookie;
                 this.m_ConnectionPoint.Advise(((object)(SinkHelper)), out cookie);
                 SinkHelper.m_dwCookie = cookie;
-                SinkHelper.m_EvMeasuredDeltaChangedDelegate = A_1;
+                SinkHelper.m_EvMeasuredDeltaChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
@@ -536,7 +536,7 @@ namespace xTInternal {
         /// If this removes the last remaining sink, the connection point is released and both
         /// fields are cleared.
         /// </summary>
-        public void remove_EvMeasuredDeltaChanged(IMdlTempControllerBaseEvents_EvMeasuredDeltaChangedEventHandler A_1) {
+        remove {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -544,7 +544,7 @@ namespace xTInternal {
                     for (int index = 0; (index < Count); index = (index + 1)) {
                         IMdlTempControllerBaseEvents_SinkHelper SinkHelper = ((IMdlTempControllerBaseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((SinkHelper.m_EvMeasuredDeltaChangedDelegate != null) 
-                                    && (System.Convert.ToBoolean(SinkHelper.m_EvMeasuredDeltaChangedDelegate.Equals(A_1)) == true))) {
+                                    && (System.Convert.ToBoolean(SinkHelper.m_EvMeasuredDeltaChangedDelegate.Equals(value)) == true))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
                             if ((Count > 1)) {
@@ -561,13 +561,13 @@ namespace xTInternal {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Stores the handler in m_EvActualHumidityChangedDelegate. Each add costs one advise on
         /// the shared connection point.
         /// </summary>
-        public void add_EvActualHumidityChanged(IMdlTempControllerBaseEvents_EvActualHumidityChangedEventHandler A_1) {
+        public event IMdlTempControllerBaseEvents_EvActualHumidityChangedEventHandler EvActualHumidityChanged { add {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -577,7 +577,7 @@ namespace xTInternal {
                 int cookie;
                 this.m_ConnectionPoint.Advise(((object)(SinkHelper)), out cookie);
                 SinkHelper.m_dwCookie = cookie;
-                SinkHelper.m_EvActualHumidityChangedDelegate = A_1;
+                SinkHelper.m_EvActualHumidityChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
@@ -589,7 +589,7 @@ namespace xTInternal {
         /// Matches the first sink whose actual-humidity delegate equals the handler, and stops
         /// there.
         /// </summary>
-        public void remove_EvActualHumidityChanged(IMdlTempControllerBaseEvents_EvActualHumidityChangedEventHandler A_1) {
+        remove {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -597,7 +597,7 @@ namespace xTInternal {
                     for (int index = 0; (index < Count); index = (index + 1)) {
                         IMdlTempControllerBaseEvents_SinkHelper SinkHelper = ((IMdlTempControllerBaseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((SinkHelper.m_EvActualHumidityChangedDelegate != null) 
-                                    && (System.Convert.ToBoolean(SinkHelper.m_EvActualHumidityChangedDelegate.Equals(A_1)) == true))) {
+                                    && (System.Convert.ToBoolean(SinkHelper.m_EvActualHumidityChangedDelegate.Equals(value)) == true))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
                             if ((Count > 1)) {
@@ -614,13 +614,13 @@ namespace xTInternal {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// The handler goes into m_EvTargetHumidityChangedDelegate. The cookie returned by Advise
         /// is saved before the sink is listed.
         /// </summary>
-        public void add_EvTargetHumidityChanged(IMdlTempControllerBaseEvents_EvTargetHumidityChangedEventHandler A_1) {
+        public event IMdlTempControllerBaseEvents_EvTargetHumidityChangedEventHandler EvTargetHumidityChanged { add {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -630,7 +630,7 @@ namespace xTInternal {
                 int cookie;
                 this.m_ConnectionPoint.Advise(((object)(SinkHelper)), out cookie);
                 SinkHelper.m_dwCookie = cookie;
-                SinkHelper.m_EvTargetHumidityChangedDelegate = A_1;
+                SinkHelper.m_EvTargetHumidityChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
@@ -642,7 +642,7 @@ namespace xTInternal {
         /// Does nothing when no sinks are listed. Otherwise it removes one match and keeps the
         /// connection open while other sinks remain.
         /// </summary>
-        public void remove_EvTargetHumidityChanged(IMdlTempControllerBaseEvents_EvTargetHumidityChangedEventHandler A_1) {
+        remove {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -650,7 +650,7 @@ namespace xTInternal {
                     for (int index = 0; (index < Count); index = (index + 1)) {
                         IMdlTempControllerBaseEvents_SinkHelper SinkHelper = ((IMdlTempControllerBaseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((SinkHelper.m_EvTargetHumidityChangedDelegate != null) 
-                                    && (System.Convert.ToBoolean(SinkHelper.m_EvTargetHumidityChangedDelegate.Equals(A_1)) == true))) {
+                                    && (System.Convert.ToBoolean(SinkHelper.m_EvTargetHumidityChangedDelegate.Equals(value)) == true))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
                             if ((Count > 1)) {
@@ -667,12 +667,12 @@ namespace xTInternal {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Stores the handler in m_EvMeasuredHumidityChangedDelegate on its own advised sink.
         /// </summary>
-        public void add_EvMeasuredHumidityChanged(IMdlTempControllerBaseEvents_EvMeasuredHumidityChangedEventHandler A_1) {
+        public event IMdlTempControllerBaseEvents_EvMeasuredHumidityChangedEventHandler EvMeasuredHumidityChanged { add {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -682,7 +682,7 @@ namespace xTInternal {
                 int cookie;
                 this.m_ConnectionPoint.Advise(((object)(SinkHelper)), out cookie);
                 SinkHelper.m_dwCookie = cookie;
-                SinkHelper.m_EvMeasuredHumidityChangedDelegate = A_1;
+                SinkHelper.m_EvMeasuredHumidityChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
@@ -694,7 +694,7 @@ namespace xTInternal {
         /// Removal is by delegate equality, so an equal but separately built delegate also
         /// unsubscribes.
         /// </summary>
-        public void remove_EvMeasuredHumidityChanged(IMdlTempControllerBaseEvents_EvMeasuredHumidityChangedEventHandler A_1) {
+        remove {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -702,7 +702,7 @@ namespace xTInternal {
                     for (int index = 0; (index < Count); index = (index + 1)) {
                         IMdlTempControllerBaseEvents_SinkHelper SinkHelper = ((IMdlTempControllerBaseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((SinkHelper.m_EvMeasuredHumidityChangedDelegate != null) 
-                                    && (System.Convert.ToBoolean(SinkHelper.m_EvMeasuredHumidityChangedDelegate.Equals(A_1)) == true))) {
+                                    && (System.Convert.ToBoolean(SinkHelper.m_EvMeasuredHumidityChangedDelegate.Equals(value)) == true))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
                             if ((Count > 1)) {
@@ -719,13 +719,13 @@ namespace xTInternal {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// The handler goes into m_EvStatusChangedDelegate. Status sinks share the list and
         /// connection with the value-change events.
         /// </summary>
-        public void add_EvStatusChanged(IMdlTempControllerBaseEvents_EvStatusChangedEventHandler A_1) {
+        public event IMdlTempControllerBaseEvents_EvStatusChangedEventHandler EvStatusChanged { add {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -735,7 +735,7 @@ namespace xTInternal {
                 int cookie;
                 this.m_ConnectionPoint.Advise(((object)(SinkHelper)), out cookie);
                 SinkHelper.m_dwCookie = cookie;
-                SinkHelper.m_EvStatusChangedDelegate = A_1;
+                SinkHelper.m_EvStatusChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
@@ -747,7 +747,7 @@ namespace xTInternal {
         /// Removing the last status handler releases the connection only if no sink of any other
         /// kind is left.
         /// </summary>
-        public void remove_EvStatusChanged(IMdlTempControllerBaseEvents_EvStatusChangedEventHandler A_1) {
+        remove {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -755,7 +755,7 @@ namespace xTInternal {
                     for (int index = 0; (index < Count); index = (index + 1)) {
                         IMdlTempControllerBaseEvents_SinkHelper SinkHelper = ((IMdlTempControllerBaseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((SinkHelper.m_EvStatusChangedDelegate != null) 
-                                    && (System.Convert.ToBoolean(SinkHelper.m_EvStatusChangedDelegate.Equals(A_1)) == true))) {
+                                    && (System.Convert.ToBoolean(SinkHelper.m_EvStatusChangedDelegate.Equals(value)) == true))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
                             if ((Count > 1)) {
@@ -772,13 +772,13 @@ namespace xTInternal {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Stores the handler in m_EvActualConstantPowerChangedDelegate. Reconnects through Init if
         /// an earlier teardown cleared the connection point.
         /// </summary>
-        public void add_EvActualConstantPowerChanged(IMdlTempControllerBaseEvents_EvActualConstantPowerChangedEventHandler A_1) {
+        public event IMdlTempControllerBaseEvents_EvActualConstantPowerChangedEventHandler EvActualConstantPowerChanged { add {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -788,7 +788,7 @@ namespace xTInternal {
                 int cookie;
                 this.m_ConnectionPoint.Advise(((object)(SinkHelper)), out cookie);
                 SinkHelper.m_dwCookie = cookie;
-                SinkHelper.m_EvActualConstantPowerChangedDelegate = A_1;
+                SinkHelper.m_EvActualConstantPowerChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
@@ -800,7 +800,7 @@ namespace xTInternal {
         /// Only the first matching sink is removed, because the list shifts after RemoveAt and the
         /// loop stops.
         /// </summary>
-        public void remove_EvActualConstantPowerChanged(IMdlTempControllerBaseEvents_EvActualConstantPowerChangedEventHandler A_1) {
+        remove {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -808,7 +808,7 @@ namespace xTInternal {
                     for (int index = 0; (index < Count); index = (index + 1)) {
                         IMdlTempControllerBaseEvents_SinkHelper SinkHelper = ((IMdlTempControllerBaseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((SinkHelper.m_EvActualConstantPowerChangedDelegate != null) 
-                                    && (System.Convert.ToBoolean(SinkHelper.m_EvActualConstantPowerChangedDelegate.Equals(A_1)) == true))) {
+                                    && (System.Convert.ToBoolean(SinkHelper.m_EvActualConstantPowerChangedDelegate.Equals(value)) == true))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
                             if ((Count > 1)) {
@@ -825,13 +825,13 @@ namespace xTInternal {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// The handler goes into m_EvTargetConstantPowerChangedDelegate, advised under the instance
         /// lock like every other add.
         /// </summary>
-        public void add_EvTargetConstantPowerChanged(IMdlTempControllerBaseEvents_EvTargetConstantPowerChangedEventHandler A_1) {
+        public event IMdlTempControllerBaseEvents_EvTargetConstantPowerChangedEventHandler EvTargetConstantPowerChanged { add {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -841,7 +841,7 @@ namespace xTInternal {
                 int cookie;
                 this.m_ConnectionPoint.Advise(((object)(SinkHelper)), out cookie);
                 SinkHelper.m_dwCookie = cookie;
-                SinkHelper.m_EvTargetConstantPowerChangedDelegate = A_1;
+                SinkHelper.m_EvTargetConstantPowerChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
@@ -853,7 +853,7 @@ namespace xTInternal {
         /// The count checked before teardown includes sinks of every event kind, taken before this
         /// removal.
         /// </summary>
-        public void remove_EvTargetConstantPowerChanged(IMdlTempControllerBaseEvents_EvTargetConstantPowerChangedEventHandler A_1) {
+        remove {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -861,7 +861,7 @@ namespace xTInternal {
                     for (int index = 0; (index < Count); index = (index + 1)) {
                         IMdlTempControllerBaseEvents_SinkHelper SinkHelper = ((IMdlTempControllerBaseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((SinkHelper.m_EvTargetConstantPowerChangedDelegate != null) 
-                                    && (System.Convert.ToBoolean(SinkHelper.m_EvTargetConstantPowerChangedDelegate.Equals(A_1)) == true))) {
+                                    && (System.Convert.ToBoolean(SinkHelper.m_EvTargetConstantPowerChangedDelegate.Equals(value)) == true))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
                             if ((Count > 1)) {
@@ -878,13 +878,13 @@ namespace xTInternal {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Stores the handler in m_EvMeasuredConstantPowerChangedDelegate. A second add of the same
         /// handler gives a second sink.
         /// </summary>
-        public void add_EvMeasuredConstantPowerChanged(IMdlTempControllerBaseEvents_EvMeasuredConstantPowerChangedEventHandler A_1) {
+        public event IMdlTempControllerBaseEvents_EvMeasuredConstantPowerChangedEventHandler EvMeasuredConstantPowerChanged { add {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -894,7 +894,7 @@ namespace xTInternal {
                 int cookie;
                 this.m_ConnectionPoint.Advise(((object)(SinkHelper)), out cookie);
                 SinkHelper.m_dwCookie = cookie;
-                SinkHelper.m_EvMeasuredConstantPowerChangedDelegate = A_1;
+                SinkHelper.m_EvMeasuredConstantPowerChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(SinkHelper);
             }
             finally {
@@ -905,7 +905,7 @@ namespace xTInternal {
         /// <summary>
         /// A handler not in the list, or a call after teardown, leaves everything as it is.
         /// </summary>
-        public void remove_EvMeasuredConstantPowerChanged(IMdlTempControllerBaseEvents_EvMeasuredConstantPowerChangedEventHandler A_1) {
+        remove {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -913,7 +913,7 @@ namespace xTInternal {
                     for (int index = 0; (index < Count); index = (index + 1)) {
                         IMdlTempControllerBaseEvents_SinkHelper SinkHelper = ((IMdlTempControllerBaseEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((SinkHelper.m_EvMeasuredConstantPowerChangedDelegate != null) 
-                                    && (System.Convert.ToBoolean(SinkHelper.m_EvMeasuredConstantPowerChangedDelegate.Equals(A_1)) == true))) {
+                                    && (System.Convert.ToBoolean(SinkHelper.m_EvMeasuredConstantPowerChangedDelegate.Equals(value)) == true))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
                             if ((Count > 1)) {
@@ -930,7 +930,7 @@ namespace xTInternal {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Only casts the given object; no connection point is looked up and nothing is advised

@@ -61,7 +61,7 @@ namespace xTInternal
 
 
 		// Add/Remove methods
-		public void add_EvMicroscopeStateChanged(IBhvMicroscopeStateEvents_EvMicroscopeStateChangedEventHandler A_1)
+		public event IBhvMicroscopeStateEvents_EvMicroscopeStateChangedEventHandler EvMicroscopeStateChanged { add
 		{
 	 
 			// Locking on this serializes add and remove, so Init, the list and the connection
@@ -87,7 +87,7 @@ namespace xTInternal
 				
 				// The delegate is set only after Advise returns; an event raised in between
 				// reaches a sink with a null delegate and is dropped by the check in the helper.
-				tmp.m_EvMicroscopeStateChangedDelegate = A_1;
+				tmp.m_EvMicroscopeStateChangedDelegate = value;
 				
 				m_aEventSinkHelpers.Add(tmp);
 			}
@@ -100,7 +100,7 @@ namespace xTInternal
 
 
 		// Add/Remove methods
-		public void remove_EvMicroscopeStateChanged(IBhvMicroscopeStateEvents_EvMicroscopeStateChangedEventHandler A_1)
+		remove
 		{
 	 
 			System.Threading.Monitor.Enter(this);
@@ -120,7 +120,7 @@ namespace xTInternal
 						
 						// look for matching delegate
 						
-						if (tmp.m_EvMicroscopeStateChangedDelegate != null && (((System.Delegate)tmp.m_EvMicroscopeStateChangedDelegate).Equals(A_1 )==true))
+						if (tmp.m_EvMicroscopeStateChangedDelegate != null && (((System.Delegate)tmp.m_EvMicroscopeStateChangedDelegate).Equals(value )==true))
 						{
 							// Removing from the list shifts later items down, so the loop must
 							// stop right after a match, which the break below does.
@@ -146,7 +146,7 @@ namespace xTInternal
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 
 		// constructor to get the connection point container interface ptr from the parent
@@ -222,7 +222,7 @@ namespace xTInternal
 
 
 		// Add/Remove methods
-		public void add_EvYourEvent(IBhvUserManagerEvents_EvYourEventEventHandler A_1)
+		public event IBhvUserManagerEvents_EvYourEventEventHandler EvYourEvent { add
 		{
 	 
 			System.Threading.Monitor.Enter(this);
@@ -243,7 +243,7 @@ namespace xTInternal
 				
 				// Assigned after Advise, so an event arriving in between is dropped by the null
 				// check in the sink.
-				tmp.m_EvYourEventDelegate = A_1;
+				tmp.m_EvYourEventDelegate = value;
 				
 				m_aEventSinkHelpers.Add(tmp);
 			}
@@ -256,7 +256,7 @@ namespace xTInternal
 
 
 		// Add/Remove methods
-		public void remove_EvYourEvent(IBhvUserManagerEvents_EvYourEventEventHandler A_1)
+		remove
 		{
 	 
 			System.Threading.Monitor.Enter(this);
@@ -273,7 +273,7 @@ namespace xTInternal
 						
 						// look for matching delegate
 						
-						if (tmp.m_EvYourEventDelegate != null && (((System.Delegate)tmp.m_EvYourEventDelegate).Equals(A_1 )==true))
+						if (tmp.m_EvYourEventDelegate != null && (((System.Delegate)tmp.m_EvYourEventDelegate).Equals(value )==true))
 						{
 							// The break below is needed because RemoveAt shifts the remaining
 							// items.
@@ -298,7 +298,7 @@ namespace xTInternal
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 
 		// constructor to get the connection point container interface ptr from the parent
@@ -374,7 +374,7 @@ namespace xTInternal
 
 
 		// Add/Remove methods
-		public void add_EvYourEvent(IBhvStateManagerEvents_EvYourEventEventHandler A_1)
+		public event IBhvStateManagerEvents_EvYourEventEventHandler EvYourEvent { add
 		{
 	 
 			System.Threading.Monitor.Enter(this);
@@ -394,7 +394,7 @@ namespace xTInternal
 				tmp.m_dwCookie = cookie;
 				
 				// Set after Advise, so early events are dropped by the sink's null check.
-				tmp.m_EvYourEventDelegate = A_1;
+				tmp.m_EvYourEventDelegate = value;
 				
 				m_aEventSinkHelpers.Add(tmp);
 			}
@@ -407,7 +407,7 @@ namespace xTInternal
 
 
 		// Add/Remove methods
-		public void remove_EvYourEvent(IBhvStateManagerEvents_EvYourEventEventHandler A_1)
+		remove
 		{
 	 
 			System.Threading.Monitor.Enter(this);
@@ -424,7 +424,7 @@ namespace xTInternal
 						
 						// look for matching delegate
 						
-						if (tmp.m_EvYourEventDelegate != null && (((System.Delegate)tmp.m_EvYourEventDelegate).Equals(A_1 )==true))
+						if (tmp.m_EvYourEventDelegate != null && (((System.Delegate)tmp.m_EvYourEventDelegate).Equals(value )==true))
 						{
 							// Only the first equal delegate is removed; the break below keeps the
 							// shifted list from being read further.
@@ -449,7 +449,7 @@ namespace xTInternal
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 
 		// constructor to get the connection point container interface ptr from the parent
@@ -468,6 +468,7 @@ namespace xTInternal
 	}
 
 
+#if false // Left out: a repeat of IMdlGISPortEvents_SinkHelper, built from Event_xT.snk.cs.
 	// Event Sink Helper class for handling IMdlGISPortEvents events
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	public sealed class IMdlGISPortEvents_SinkHelper :IMdlGISPortEvents
@@ -704,4 +705,5 @@ namespace xTInternal
 			m_EvPortValveOpenTimeChangedDelegate = null;
 		}
 	}
+#endif
 }
