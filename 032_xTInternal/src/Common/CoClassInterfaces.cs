@@ -9,7 +9,6 @@ namespace Common
     {
     }
 
-    [CoClass(typeof(ConditionClass))]
     public interface Condition : ICondition, IConditionEvents_Event
     {
     }
@@ -21,17 +20,14 @@ namespace Common
     {
     }
 
-    [CoClass(typeof(ControlItemBooleanClass))]
     public interface ControlItemBoolean : IControlItemBoolean, IControlItemBooleanEvents_Event
     {
     }
 
-    [CoClass(typeof(ControlItemFloatClass))]
     public interface ControlItemFloat : IControlItemFloat, IControlItemFloatEvents_Event
     {
     }
 
-    [CoClass(typeof(ControlItemFloatPairClass))]
     public interface ControlItemFloatPair : IControlItemFloatPair, IControlItemFloatPairEvents_Event
     {
     }
@@ -78,12 +74,10 @@ namespace Common
     {
     }
 
-    [CoClass(typeof(ParameterBooleanClass))]
     public interface ParameterBoolean : IParameterBoolean, IParameterBooleanEvents_Event
     {
     }
 
-    [CoClass(typeof(ParameterStringClass))]
     public interface ParameterString : IParameterString, IParameterStringEvents_Event
     {
     }

@@ -19,7 +19,7 @@ namespace Common
 
     /// <summary>
     /// The standard COM IConnectionPoint as this type library imports it; the method order is the
-    /// vtable layout.
+    /// vtable layout. The cookie is an int, as this namespace's event providers pass it.
     /// </summary>
     [ComImport, Guid("B196B286-BAB4-101A-B69C-00AA00341D07"), InterfaceType((short) 1)]
     public interface IConnectionPoint
@@ -29,9 +29,9 @@ namespace Common
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void GetConnectionPointContainer([MarshalAs(UnmanagedType.Interface)] out IConnectionPointContainer ppCPC);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void Advise([In, MarshalAs(UnmanagedType.IUnknown)] object pUnkSink, out uint pdwCookie);
+        void Advise([In, MarshalAs(UnmanagedType.IUnknown)] object pUnkSink, out int pdwCookie);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void Unadvise([In] uint dwCookie);
+        void Unadvise([In] int dwCookie);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void EnumConnections([MarshalAs(UnmanagedType.Interface)] out IEnumConnections ppEnum);
     }

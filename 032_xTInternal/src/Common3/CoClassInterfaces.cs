@@ -86,62 +86,50 @@ namespace Common3
     {
     }
 
-    [CoClass(typeof(CoRendarioObjectListControlItemCPClass))]
     public interface CoRendarioObjectListControlItemCP : IRendarioObjectListControlItem3, IRendarioObjectListControlItemCPEvents_Event
     {
     }
 
-    [CoClass(typeof(CoRendarioObjectListControlItemClass))]
     public interface CoRendarioObjectListControlItem : IRendarioObjectListControlItem3
     {
     }
 
-    [CoClass(typeof(CoRendarioObjectListControlItemFCLClass))]
     public interface CoRendarioObjectListControlItemFCL : IRendarioObjectListControlItem3, IRendarioObjectListControlItem3FCLEvents_Event
     {
     }
 
-    [CoClass(typeof(CoRendarioStateControlItemCPClass))]
     public interface CoRendarioStateControlItemCP : IRendarioStateControlItem3, IRendarioStateControlItemCPEvents_Event
     {
     }
 
-    [CoClass(typeof(CoRendarioStateControlItemClass))]
     public interface CoRendarioStateControlItem : IRendarioStateControlItem3
     {
     }
 
-    [CoClass(typeof(CoRendarioStateControlItemFCLClass))]
     public interface CoRendarioStateControlItemFCL : IRendarioStateControlItem3, IRendarioStateControlItem3FCLEvents_Event
     {
     }
 
-    [CoClass(typeof(CoRendarioStringControlItemCPClass))]
     public interface CoRendarioStringControlItemCP : IRendarioStringControlItem3, IRendarioStringControlItemCPEvents_Event
     {
     }
 
-    [CoClass(typeof(CoRendarioStringControlItemClass))]
     public interface CoRendarioStringControlItem : IRendarioStringControlItem3
     {
     }
 
-    [CoClass(typeof(CoRendarioStringControlItemFCLClass))]
     public interface CoRendarioStringControlItemFCL : IRendarioStringControlItem3, IRendarioStringControlItem3FCLEvents_Event
     {
     }
 
-    [CoClass(typeof(CoRendarioVariantControlItemCPClass))]
     public interface CoRendarioVariantControlItemCP : IRendarioVariantControlItem3, IRendarioVariantControlItemCPEvents_Event
     {
     }
 
-    [CoClass(typeof(CoRendarioVariantControlItemClass))]
     public interface CoRendarioVariantControlItem : IRendarioVariantControlItem3
     {
     }
 
-    [CoClass(typeof(CoRendarioVariantControlItemFCLClass))]
     public interface CoRendarioVariantControlItemFCL : IRendarioVariantControlItem3, IRendarioVariantControlItem3FCLEvents_Event
     {
     }

@@ -18,7 +18,6 @@ namespace DatabarConfigLib {
     [ComImportAttribute()]
     [CoClassAttribute(typeof(ConfiguratorClass))]
     [GuidAttribute("6D68EE6B-ED90-4153-A0E4-8D2F413C80C7")]
-    [DefaultEventAttribute("OnConfigurationChanged")]
     public interface Configurator : IConfigurator, IConfiguratorEvents_Event {
     }
     
@@ -28,7 +27,6 @@ namespace DatabarConfigLib {
     /// </summary>
     [ComImportAttribute()]
     [CoClassAttribute(typeof(UserMementoClass))]
-    [DefaultEventAttribute("OnUserMementoChanged")]
     [GuidAttribute("19DD841C-4A7B-4AD1-A1C8-9C54DC0BD192")]
     public interface UserMemento : IUserMemento, IUserMementoEvents_Event {
     }

@@ -3,6 +3,7 @@ namespace HalPIABrickLib
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using RawImageLib;
 
     /// <summary>
     /// COM callback sink for scan device changes; vtable order must match the native interface, so

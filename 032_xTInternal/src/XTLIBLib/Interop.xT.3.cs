@@ -254,9 +254,10 @@ namespace XTLIBLib
                     var num = 0;
                     if (0 < count)
                     {
+                        _IElectronBeamControl3Events_SinkHelper electronBeamControl3Events_SinkHelper;
                         while (true)
                         {
-                            var electronBeamControl3Events_SinkHelper =
+                            electronBeamControl3Events_SinkHelper =
                                 (_IElectronBeamControl3Events_SinkHelper) m_aEventSinkHelpers[num];
                             // Delegate equality compares the target and the method, so an
                             // equivalent new delegate matches. Sinks created for other events are
@@ -339,9 +340,10 @@ namespace XTLIBLib
                     var num = 0;
                     if (0 < count)
                     {
+                        _IElectronBeamControl3Events_SinkHelper electronBeamControl3Events_SinkHelper;
                         while (true)
                         {
-                            var electronBeamControl3Events_SinkHelper =
+                            electronBeamControl3Events_SinkHelper =
                                 (_IElectronBeamControl3Events_SinkHelper) m_aEventSinkHelpers[num];
                             if (electronBeamControl3Events_SinkHelper.m_LandingEnergyTargetValueChangedDelegate != null &&
                                 (electronBeamControl3Events_SinkHelper.m_LandingEnergyTargetValueChangedDelegate.Equals(value) ? 1 : 0) != 0)
@@ -414,9 +416,10 @@ namespace XTLIBLib
                     var num = 0;
                     if (0 < count)
                     {
+                        _IElectronBeamControl3Events_SinkHelper electronBeamControl3Events_SinkHelper;
                         while (true)
                         {
-                            var electronBeamControl3Events_SinkHelper =
+                            electronBeamControl3Events_SinkHelper =
                                 (_IElectronBeamControl3Events_SinkHelper) m_aEventSinkHelpers[num];
                             if (electronBeamControl3Events_SinkHelper.m_BeamDecelerationActualValueChangedDelegate != null &&
                                 (electronBeamControl3Events_SinkHelper.m_BeamDecelerationActualValueChangedDelegate.Equals(value) ? 1 : 0) != 0)
@@ -489,9 +492,10 @@ namespace XTLIBLib
                     var num = 0;
                     if (0 < count)
                     {
+                        _IElectronBeamControl3Events_SinkHelper electronBeamControl3Events_SinkHelper;
                         while (true)
                         {
-                            var electronBeamControl3Events_SinkHelper =
+                            electronBeamControl3Events_SinkHelper =
                                 (_IElectronBeamControl3Events_SinkHelper) m_aEventSinkHelpers[num];
                             if (electronBeamControl3Events_SinkHelper.m_BeamDecelerationTargetValueChangedDelegate != null &&
                                 (electronBeamControl3Events_SinkHelper.m_BeamDecelerationTargetValueChangedDelegate.Equals(value) ? 1 : 0) != 0)
@@ -564,9 +568,10 @@ namespace XTLIBLib
                     var num = 0;
                     if (0 < count)
                     {
+                        _IElectronBeamControl3Events_SinkHelper electronBeamControl3Events_SinkHelper;
                         while (true)
                         {
-                            var electronBeamControl3Events_SinkHelper =
+                            electronBeamControl3Events_SinkHelper =
                                 (_IElectronBeamControl3Events_SinkHelper) m_aEventSinkHelpers[num];
                             if (electronBeamControl3Events_SinkHelper.m_StageBiasActualValueChangedDelegate != null &&
                                 (electronBeamControl3Events_SinkHelper.m_StageBiasActualValueChangedDelegate.Equals(value) ? 1 : 0) != 0)
@@ -637,9 +642,10 @@ namespace XTLIBLib
                     var num = 0;
                     if (0 < count)
                     {
+                        _IElectronBeamControl3Events_SinkHelper electronBeamControl3Events_SinkHelper;
                         while (true)
                         {
-                            var electronBeamControl3Events_SinkHelper =
+                            electronBeamControl3Events_SinkHelper =
                                 (_IElectronBeamControl3Events_SinkHelper) m_aEventSinkHelpers[num];
                             if (electronBeamControl3Events_SinkHelper.m_StageBiasTargetValueChangedDelegate != null &&
                                 (electronBeamControl3Events_SinkHelper.m_StageBiasTargetValueChangedDelegate.Equals(value) ? 1 : 0) != 0)
@@ -712,9 +718,10 @@ namespace XTLIBLib
                     var num = 0;
                     if (0 < count)
                     {
+                        _IElectronBeamControl3Events_SinkHelper electronBeamControl3Events_SinkHelper;
                         while (true)
                         {
-                            var electronBeamControl3Events_SinkHelper =
+                            electronBeamControl3Events_SinkHelper =
                                 (_IElectronBeamControl3Events_SinkHelper) m_aEventSinkHelpers[num];
                             if (electronBeamControl3Events_SinkHelper.m_LensModeActualValueChangedDelegate != null &&
                                 (electronBeamControl3Events_SinkHelper.m_LensModeActualValueChangedDelegate.Equals(value) ? 1 : 0) != 0)
@@ -786,9 +793,10 @@ namespace XTLIBLib
                     var num = 0;
                     if (0 < count)
                     {
+                        _IElectronBeamControl3Events_SinkHelper electronBeamControl3Events_SinkHelper;
                         while (true)
                         {
-                            var electronBeamControl3Events_SinkHelper =
+                            electronBeamControl3Events_SinkHelper =
                                 (_IElectronBeamControl3Events_SinkHelper) m_aEventSinkHelpers[num];
                             if (electronBeamControl3Events_SinkHelper.m_LensModeTargetValueChangedDelegate != null &&
                                 (electronBeamControl3Events_SinkHelper.m_LensModeTargetValueChangedDelegate.Equals(value) ? 1 : 0) != 0)
@@ -964,9 +972,10 @@ namespace XTLIBLib
                     var num = 0;
                     if (0 < count)
                     {
+                        _IElectronBeamControl4Events_SinkHelper electronBeamControl4Events_SinkHelper;
                         while (true)
                         {
-                            var electronBeamControl4Events_SinkHelper =
+                            electronBeamControl4Events_SinkHelper =
                                 (_IElectronBeamControl4Events_SinkHelper) m_aEventSinkHelpers[num];
                             if (electronBeamControl4Events_SinkHelper.m_ActiveApertureChangedDelegate != null &&
                                 (electronBeamControl4Events_SinkHelper.m_ActiveApertureChangedDelegate.Equals(value) ? 1 : 0) != 0)

@@ -135,9 +135,10 @@ namespace XTLIBLib
                     var num = 0;
                     if (0 < count)
                     {
+                        _IConsoleControlEvents_SinkHelper consoleControlEvents_SinkHelper;
                         while (true)
                         {
-                            var consoleControlEvents_SinkHelper = (_IConsoleControlEvents_SinkHelper) m_aEventSinkHelpers[num];
+                            consoleControlEvents_SinkHelper = (_IConsoleControlEvents_SinkHelper) m_aEventSinkHelpers[num];
                             if (consoleControlEvents_SinkHelper.m_LevelingActualValueChangedDelegate != null &&
                                 (consoleControlEvents_SinkHelper.m_LevelingActualValueChangedDelegate.Equals(value) ? 1 : 0) != 0)
                             {
@@ -211,9 +212,10 @@ namespace XTLIBLib
                     var num = 0;
                     if (0 < count)
                     {
+                        _IConsoleControlEvents_SinkHelper consoleControlEvents_SinkHelper;
                         while (true)
                         {
-                            var consoleControlEvents_SinkHelper = (_IConsoleControlEvents_SinkHelper) m_aEventSinkHelpers[num];
+                            consoleControlEvents_SinkHelper = (_IConsoleControlEvents_SinkHelper) m_aEventSinkHelpers[num];
                             if (consoleControlEvents_SinkHelper.m_LevelingTargetValueChangedDelegate != null &&
                                 (consoleControlEvents_SinkHelper.m_LevelingTargetValueChangedDelegate.Equals(value) ? 1 : 0) != 0)
                             {

@@ -142,7 +142,6 @@ namespace xTInstrument
     {
     }
 
-    [CoClass(typeof(GISPortClass))]
     public interface GISPort : IGISPort, IGISPortEvents_Event
     {
     }
@@ -154,17 +153,14 @@ namespace xTInstrument
     {
     }
 
-    [CoClass(typeof(GrabFrameActionClass))]
     public interface GrabFrameAction : IGrabFrameAction, IActionEvents_Event
     {
     }
 
-    [CoClass(typeof(HolderClass))]
     public interface Holder : IHolder, IHolderEvents_Event
     {
     }
 
-    [CoClass(typeof(ImageDataSourceClass))]
     public interface ImageDataSource : IImageDataSource, IImageDataSourceEvents_Event
     {
     }
@@ -190,12 +186,10 @@ namespace xTInstrument
     {
     }
 
-    [CoClass(typeof(InstalledPLAControlClass))]
     public interface InstalledPLAControl : IControlItemInstalledPLAMode, IPlaInsertTypeModeEvents_Event
     {
     }
 
-    [CoClass(typeof(ICEClass))]
     public interface ICE : IICE, IDetectorEvents_Event
     {
     }
@@ -347,7 +341,6 @@ namespace xTInstrument
     {
     }
 
-    [CoClass(typeof(ParameterAreaCalculationClass))]
     public interface ParameterAreaCalculation : global::xTInstrument.IParameterAreaCalculation, global::xTInstrument.IParameterAreaCalculationEvents_Event
     {
     }
@@ -359,52 +352,42 @@ namespace xTInstrument
     {
     }
 
-    [CoClass(typeof(ParameterCircularScanDirectionClass))]
     public interface ParameterCircularScanDirection : global::xTInstrument.IParameterCircularScanDirection, global::xTInstrument.IParameterCircularScanDirectionEvents_Event
     {
     }
 
-    [CoClass(typeof(ParameterCircularScanTypeClass))]
     public interface ParameterCircularScanType : global::xTInstrument.IParameterCircularScanType, global::xTInstrument.IParameterCircularScanTypeEvents_Event
     {
     }
 
-    [CoClass(typeof(ParameterDBBeamTypeClass))]
     public interface ParameterDBBeamType : global::xTInstrument.IParameterDBBeamType, global::xTInstrument.IParameterDBBeamTypeEvents_Event
     {
     }
 
-    [CoClass(typeof(ParameterFillStyleClass))]
     public interface ParameterFillStyle : global::xTInstrument.IParameterFillStyle, global::xTInstrument.IParameterFillStyleEvents_Event
     {
     }
 
-    [CoClass(typeof(ParameterMillModeClass))]
     public interface ParameterMillMode : global::xTInstrument.IParameterMillMode, global::xTInstrument.IParameterMillModeEvents_Event
     {
     }
 
-    [CoClass(typeof(ParameterPolygonScanTypeClass))]
     public interface ParameterPolygonScanType : IParameterPolygonScanType, IParameterPolygonScanTypeEvents_Event
     {
     }
 
-    [CoClass(typeof(ParameterRCSScanMethodClass))]
     public interface ParameterRCSScanMethod : IParameterRCSScanMethod, IParameterRCSScanMethodEvents_Event
     {
     }
 
-    [CoClass(typeof(ParameterRectangularScanDirectionClass))]
     public interface ParameterRectangularScanDirection : IParameterRectangularScanDirection, IParameterRectangularScanDirectionEvents_Event
     {
     }
 
-    [CoClass(typeof(ParameterRectangularScanTypeClass))]
     public interface ParameterRectangularScanType : IParameterRectangularScanType, IParameterRectangularScanTypeEvents_Event
     {
     }
 
-    [CoClass(typeof(ParameterScanDirectionClass))]
     public interface ParameterScanDirection : IParameterScanDirection, IParameterScanDirectionEvents_Event
     {
     }
@@ -451,32 +434,26 @@ namespace xTInstrument
     {
     }
 
-    [CoClass(typeof(PatternFactoryClass))]
     public interface PatternFactory : IPatternFactory
     {
     }
 
-    [CoClass(typeof(PatternGroupClass))]
     public interface PatternGroup : IPatternGroup, IPatternGroupEvents_Event
     {
     }
 
-    [CoClass(typeof(PatternLineClass))]
     public interface PatternLine : IPatternLine, IPatternLineEvents_Event
     {
     }
 
-    [CoClass(typeof(QuadBSDClass))]
     public interface QuadBSD : IQuadBSD, IDetectorEvents_Event
     {
     }
 
-    [CoClass(typeof(ReducedAreaSettingsClass))]
     public interface ReducedAreaSettings : IReducedAreaSettings, IReducedAreaSettingsEvents_Event
     {
     }
 
-    [CoClass(typeof(RetractableDetectorClass))]
     public interface RetractableDetector : IRetractableDetector, IRetractableDetectorEvents_Event
     {
     }
@@ -509,17 +486,14 @@ namespace xTInstrument
     {
     }
 
-    [CoClass(typeof(STEM3Class))]
     public interface STEM3 : ISTEM3, IDetectorEvents_Event
     {
     }
 
-    [CoClass(typeof(SpecimenExchangeClass))]
     public interface SpecimenExchange : ISpecimenExchange, ISpecimenExchangeEvents_Event
     {
     }
 
-    [CoClass(typeof(SessionClass))]
     public interface Session : ISession, ISessionEvents_Event
     {
     }
@@ -566,22 +540,18 @@ namespace xTInstrument
     {
     }
 
-    [CoClass(typeof(StatusNodeClass))]
     public interface StatusNode : IStatusNode
     {
     }
 
-    [CoClass(typeof(SystemStatusClass))]
     public interface SystemStatus : ISystemStatus, ISystemStatusEvents_Event
     {
     }
 
-    [CoClass(typeof(StemSampleHolderSelectorClass))]
     public interface StemSampleHolderSelector : IStemSampleHolderSelector, IStemSampleHolderSelectorEvents_Event
     {
     }
 
-    [CoClass(typeof(SpotModeSettingsClass))]
     public interface SpotModeSettings : ISpotModeSettings, ISpotModeSettingsEvents_Event
     {
     }
@@ -614,27 +584,22 @@ namespace xTInstrument
     {
     }
 
-    [CoClass(typeof(SidewinderLensModeClass))]
     public interface SidewinderLensMode : ISidewinderLensModeControl, ISidewinderLensModeControlEvents_Event
     {
     }
 
-    [CoClass(typeof(ElectronBeamClass))]
     public interface ElectronBeam : IElectronBeam, ICPBeamEvents_Event
     {
     }
 
-    [CoClass(typeof(ElectronBeamLensModeClass))]
     public interface ElectronBeamLensMode : IElectronBeamLensModeControl, IElectronBeamLensModeControlEvents_Event
     {
     }
 
-    [CoClass(typeof(ElectronBeamBeamModeControlClass))]
     public interface ElectronBeamBeamModeControl : IElectronBeamBeamModeControl, IElectronBeamBeamModeControlEvents_Event
     {
     }
 
-    [CoClass(typeof(EBeamChargeNeutralizerClass))]
     public interface EBeamChargeNeutralizer : IEBeamChargeNeutralizer, IEBeamChargeNeutralizerEvents_Event
     {
     }
@@ -653,22 +618,18 @@ namespace xTInstrument
     {
     }
 
-    [CoClass(typeof(DBInfraredBeamPositioningClass))]
     public interface DBInfraredBeamPositioning : IDBInfraRedBeamPositioning, IDBBeamPositioningEvents_Event
     {
     }
 
-    [CoClass(typeof(DBIonBeamPositioningClass))]
     public interface DBIonBeamPositioning : IDBIonBeamPositioning, IDBBeamPositioningEvents_Event
     {
     }
 
-    [CoClass(typeof(ETDClass))]
     public interface ETD : IETD, IDetectorEvents_Event
     {
     }
 
-    [CoClass(typeof(ESEMClass))]
     public interface ESEM : IESEM, IDetectorEvents_Event
     {
     }
@@ -715,67 +676,54 @@ namespace xTInstrument
     {
     }
 
-    [CoClass(typeof(LoadlockExchangeDeviceClass))]
     public interface LoadlockExchangeDevice : ILoadlockExchangeDevice, ILoadlockExchangeDeviceEvents_Event
     {
     }
 
-    [CoClass(typeof(PatternListClass))]
     public interface PatternList : IPatternList, IPatternListEvents_Event
     {
     }
 
-    [CoClass(typeof(PatternListsClass))]
     public interface PatternLists : IPatternLists
     {
     }
 
-    [CoClass(typeof(PatternPointsClass))]
     public interface PatternPoints : IPatternPoints, IPatternPointsEvents_Event
     {
     }
 
-    [CoClass(typeof(PatternPolyLineClass))]
     public interface PatternPolyLine : IPatternPolyLine, IPatternPolyLineEvents_Event
     {
     }
 
-    [CoClass(typeof(PatternPolygonClass))]
     public interface PatternPolygon : IPatternPolygon, IPatternPolygonEvents_Event
     {
     }
 
-    [CoClass(typeof(PatternRectangleBaseClass))]
     public interface PatternRectangleBase : IPatternRectangleBase, IPatternShapeEvents_Event
     {
     }
 
-    [CoClass(typeof(PatternRectangleClass))]
     public interface PatternRectangle : IPatternRectangle, IPatternRectangleEvents_Event
     {
     }
 
-    [CoClass(typeof(PatternRegularCrossSectionClass))]
     public interface PatternRegularCrossSection : IPatternRegularCrossSection, IPatternRegularCrossSectionEvents_Event
     {
     }
 
-    [CoClass(typeof(PatternShapeClass))]
     public interface PatternShape : IPatternShape, IPatternShapeEvents_Event
     {
     }
 
-    [CoClass(typeof(PatternStreamFileClass))]
     public interface PatternStreamFile : IPatternStreamFile, IPatternStreamFileEvents_Event
     {
     }
 
-    [CoClass(typeof(PatterningClass))]
     public interface Patterning : IPatterning
     {
     }
 
-    [CoClass(typeof(PositioningClass))]
     public interface Positioning : IDBPositioning, IDBPositioningEvents_Event
     {
     }

@@ -180,6 +180,21 @@ namespace xTInstrument
         IPatternShape Clone();
     }
 
+    [TypeLibType(((short)(4096)))]
+    [Guid("818F650D-1E50-4E9A-8DBF-473960D4EF73")]
+    [InterfaceType(((short)(2)))]
+    [ComImport()]
+    public interface IPatternPolyLineEvents {
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(1)]
+        void OnError([In(), MarshalAs(UnmanagedType.Error)] int Error);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(2)]
+        void OnStateChanged([In()] enPatternState State);
+    }
+
     [TypeLibType(((short)(4160)))]
     [Guid("68B184B2-C4B2-4F21-B3CE-95AEEB4DA415")]
     [ComImport()]

@@ -23,7 +23,7 @@ namespace xTInternal
 		/// object and no copy.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		void SetFixedPatterningOffset([In][MarshalAs(UnmanagedType.Interface)] Memento Memento, [In] enDetectorType DetectorType);
+		void SetFixedPatterningOffset([In][MarshalAs(UnmanagedType.Interface)] xTInstrument.Memento Memento, [In] enDetectorType DetectorType);
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		void ResetFixedPatterningOffset();

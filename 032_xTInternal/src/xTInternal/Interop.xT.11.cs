@@ -97,32 +97,32 @@ namespace xTInternal
     {
         
         /// <summary>
-        /// Every event carries the same pair of ints. Their meaning is defined by the server, not
-        /// by this declaration.
+        /// Each event carries the arguments of its handler delegate, as the sink helper receives
+        /// them.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1)]
         [System.Runtime.InteropServices.PreserveSigAttribute()]
-        void EvGISChanged(int nEventID, int nData);
+        void EvGISChanged(string A_1);
         
         [System.Runtime.InteropServices.DispIdAttribute(2)]
         [System.Runtime.InteropServices.PreserveSigAttribute()]
-        void EvGISError(int nEventID, int nData);
+        void EvGISError(xTLib.xTError A_1, string A_2);
         
         [System.Runtime.InteropServices.DispIdAttribute(3)]
         [System.Runtime.InteropServices.PreserveSigAttribute()]
-        void EvGISOpened(int nEventID, int nData);
+        void EvGISOpened(string A_1);
         
         [System.Runtime.InteropServices.DispIdAttribute(4)]
         [System.Runtime.InteropServices.PreserveSigAttribute()]
-        void EvGISClosed(int nEventID, int nData);
+        void EvGISClosed();
         
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         [System.Runtime.InteropServices.PreserveSigAttribute()]
-        void EvGISInserted(int nEventID, int nData);
+        void EvGISInserted();
         
         [System.Runtime.InteropServices.DispIdAttribute(6)]
         [System.Runtime.InteropServices.PreserveSigAttribute()]
-        void EvGISRetracted(int nEventID, int nData);
+        void EvGISRetracted();
     }
     
     /// <summary>

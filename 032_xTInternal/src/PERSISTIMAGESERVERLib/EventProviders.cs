@@ -1,0 +1,37 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Threading;
+
+namespace PERSISTIMAGESERVERLib
+{
+    internal sealed partial class _IPersistImageEvents_EventProvider
+    {
+        /// <summary>
+        /// Unadvises every sink still registered and releases the connection point; Dispose calls it.
+        /// </summary>
+        public void Finalize()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        _IPersistImageEvents_SinkHelper helper = (_IPersistImageEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+    }
+}

@@ -1,0 +1,21 @@
+// Types of this type library that these files name but hold nowhere. No member of them shows here and
+// their Guids do not either, so they are declared empty and without ComImport.
+
+namespace ViewServerLib
+{
+    public interface DetectorList
+    {
+    }
+
+    public interface DetectorType
+    {
+    }
+
+    public interface IDataSource
+    {
+    }
+
+    public interface VirtualImageDataSource
+    {
+    }
+}
