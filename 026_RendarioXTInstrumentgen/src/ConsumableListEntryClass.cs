@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 using Microsoft.Win32;
 using System.Runtime.InteropServices.ComTypes;
 using System.Runtime.InteropServices.CustomMarshalers;
+using xTInstrument;
 
 namespace Rendario.XT.Instrument.gen
 {

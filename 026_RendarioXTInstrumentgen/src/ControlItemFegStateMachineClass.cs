@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using Microsoft.Win32;
 using System.Runtime.InteropServices.ComTypes;
 using Rendario.XT.Common.gen;
+using xTInstrument;
 
 namespace Rendario.XT.Instrument.gen
 {

@@ -34,7 +34,7 @@ namespace Rendario.XT.Instrument.gen
 		/// Each handler gets its own sink helper and its own Advise cookie, so adding the same
 		/// handler twice yields two subscriptions.
 		/// </summary>
-		public void add_ActiveStageChanged(IActiveStageEvents_ActiveStageChangedEventHandler handler)
+		public event IActiveStageEvents_ActiveStageChangedEventHandler ActiveStageChanged { add
 		{
 			// Locks on this provider so adds and removes cannot race on the connection point or
 			// the helper list.
@@ -49,7 +49,7 @@ namespace Rendario.XT.Instrument.gen
 				int cookie = 0;
 				this.m_ConnectionPoint.Advise(activeStageEventsSinkHelper, out cookie);
 				activeStageEventsSinkHelper.m_dwCookie = cookie;
-				activeStageEventsSinkHelper.m_ActiveStageChangedDelegate = handler;
+				activeStageEventsSinkHelper.m_ActiveStageChangedDelegate = value;
 				this.m_aEventSinkHelpers.Add(activeStageEventsSinkHelper);
 			}
 			finally
@@ -58,7 +58,7 @@ namespace Rendario.XT.Instrument.gen
 			}
 		}
 
-		public void remove_ActiveStageChanged(IActiveStageEvents_ActiveStageChangedEventHandler handler)
+		remove
 		{
 			Monitor.Enter(this);
 			try
@@ -74,7 +74,7 @@ namespace Rendario.XT.Instrument.gen
 							IActiveStageEvents_SinkHelper item = (IActiveStageEvents_SinkHelper)this.m_aEventSinkHelpers[num];
 							// Only the first matching helper is removed, so a handler added twice
 							// must be removed twice.
-							if (item.m_ActiveStageChangedDelegate != null && item.m_ActiveStageChangedDelegate.Equals(handler))
+							if (item.m_ActiveStageChangedDelegate != null && item.m_ActiveStageChangedDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(num);
 								this.m_ConnectionPoint.Unadvise(item.m_dwCookie);
@@ -99,7 +99,7 @@ namespace Rendario.XT.Instrument.gen
 			{
 				Monitor.Exit(this);
 			}
-		}
+		} }
 
 		public IActiveStageEvents_EventProvider(object RCWofParentObject)
 		{

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using Rendario.XT.Instrument.gen;
+using xTInstrument;
 
 namespace Rendario.XT.Instrument.gen
 {

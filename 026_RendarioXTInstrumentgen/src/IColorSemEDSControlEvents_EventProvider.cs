@@ -38,7 +38,7 @@ namespace Rendario.XT.Instrument.gen
         /// Each call advises a separate helper, so duplicate handlers are called once per
         /// registration.
         /// </summary>
-        public void add_ActiveColoringModeChanged(IColorSemEDSControlEvents_ActiveColoringModeChangedEventHandler eventSink)
+        public event IColorSemEDSControlEvents_ActiveColoringModeChangedEventHandler ActiveColoringModeChanged { add
         {
             Monitor.Enter(this);
             try 
@@ -55,7 +55,7 @@ namespace Rendario.XT.Instrument.gen
                 m_ConnectionPoint.Advise(pEventSinkHelper, out iCookie);
 
                 pEventSinkHelper.m_dwCookie = iCookie;
-                pEventSinkHelper.m_ActiveColoringModeChangedDelegate = eventSink; 
+                pEventSinkHelper.m_ActiveColoringModeChangedDelegate = value; 
 
                 m_aEventSinkHelpers.Add(pEventSinkHelper);
             }
@@ -69,7 +69,7 @@ namespace Rendario.XT.Instrument.gen
         /// Removes the first matching helper only; releases the connection point when it was the
         /// last one.
         /// </summary>
-        public void remove_ActiveColoringModeChanged(IColorSemEDSControlEvents_ActiveColoringModeChangedEventHandler eventSink)
+        remove
         {
             Monitor.Enter(this);
             try 
@@ -80,7 +80,7 @@ namespace Rendario.XT.Instrument.gen
                     for (Int32 i = 0; i < cEventSinkHelpers; i++) 
                     { 
                         IColorSemEDSControlEvents_SinkHelper pEventSinkHelper = (IColorSemEDSControlEvents_SinkHelper)m_aEventSinkHelpers[i]; 
-                        if (pEventSinkHelper.m_ActiveColoringModeChangedDelegate != null && pEventSinkHelper.m_ActiveColoringModeChangedDelegate.Equals(eventSink)) 
+                        if (pEventSinkHelper.m_ActiveColoringModeChangedDelegate != null && pEventSinkHelper.m_ActiveColoringModeChangedDelegate.Equals(value)) 
                         { 
                             m_aEventSinkHelpers.RemoveAt(i);                     
                             m_ConnectionPoint.Unadvise(pEventSinkHelper.m_dwCookie);
@@ -104,12 +104,12 @@ namespace Rendario.XT.Instrument.gen
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Same pattern as add_ActiveColoringModeChanged, setting only the resolution delegate.
         /// </summary>
-        public void add_ResolutionChanged(IColorSemEDSControlEvents_ResolutionChangedEventHandler eventSink)
+        public event IColorSemEDSControlEvents_ResolutionChangedEventHandler ResolutionChanged { add
         {
             Monitor.Enter(this);
             try 
@@ -125,7 +125,7 @@ namespace Rendario.XT.Instrument.gen
                 m_ConnectionPoint.Advise(pEventSinkHelper, out iCookie);
 
                 pEventSinkHelper.m_dwCookie = iCookie;
-                pEventSinkHelper.m_ResolutionChangedDelegate = eventSink; 
+                pEventSinkHelper.m_ResolutionChangedDelegate = value; 
 
                 m_aEventSinkHelpers.Add(pEventSinkHelper);
             }
@@ -139,7 +139,7 @@ namespace Rendario.XT.Instrument.gen
         /// Same removal rules as remove_ActiveColoringModeChanged, matching only on the resolution
         /// delegate.
         /// </summary>
-        public void remove_ResolutionChanged(IColorSemEDSControlEvents_ResolutionChangedEventHandler eventSink)
+        remove
         {
             Monitor.Enter(this);
             try 
@@ -150,7 +150,7 @@ namespace Rendario.XT.Instrument.gen
                     for (Int32 i = 0; i < cEventSinkHelpers; i++) 
                     { 
                         IColorSemEDSControlEvents_SinkHelper pEventSinkHelper = (IColorSemEDSControlEvents_SinkHelper)m_aEventSinkHelpers[i]; 
-                        if (pEventSinkHelper.m_ResolutionChangedDelegate != null && pEventSinkHelper.m_ResolutionChangedDelegate.Equals(eventSink)) 
+                        if (pEventSinkHelper.m_ResolutionChangedDelegate != null && pEventSinkHelper.m_ResolutionChangedDelegate.Equals(value)) 
                         { 
                             m_aEventSinkHelpers.RemoveAt(i);                     
                             m_ConnectionPoint.Unadvise(pEventSinkHelper.m_dwCookie);
@@ -172,7 +172,7 @@ namespace Rendario.XT.Instrument.gen
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         public IColorSemEDSControlEvents_EventProvider(Object pUnk)
         {

@@ -55,7 +55,7 @@ namespace Rendario.XT.Instrument.gen
         /// Each handler gets its own sink and its own Advise cookie, so a handler added twice is
         /// advised twice. The lock on this is shared with every other add_ and remove_ call.
         /// </summary>
-        public void add_AnalysisConfigChanged(IElementMapColoringModeConfigEvents_AnalysisConfigChangedEventHandler value)
+        public event IElementMapColoringModeConfigEvents_AnalysisConfigChangedEventHandler AnalysisConfigChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -83,7 +83,7 @@ namespace Rendario.XT.Instrument.gen
         /// Removes only the first matching sink per call. An unknown handler, or a call before any
         /// add_, does nothing. The null check skips sinks created for ColorConfigChanged.
         /// </summary>
-        public void remove_AnalysisConfigChanged(IElementMapColoringModeConfigEvents_AnalysisConfigChangedEventHandler value)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -128,12 +128,12 @@ namespace Rendario.XT.Instrument.gen
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Same as add_AnalysisConfigChanged, storing the handler in m_ColorConfigChangedDelegate.
         /// </summary>
-        public void add_ColorConfigChanged(IElementMapColoringModeConfigEvents_ColorConfigChangedEventHandler value)
+        public event IElementMapColoringModeConfigEvents_ColorConfigChangedEventHandler ColorConfigChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -158,7 +158,7 @@ namespace Rendario.XT.Instrument.gen
         /// <summary>
         /// Same as remove_AnalysisConfigChanged, matching on m_ColorConfigChangedDelegate.
         /// </summary>
-        public void remove_ColorConfigChanged(IElementMapColoringModeConfigEvents_ColorConfigChangedEventHandler value)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -197,7 +197,7 @@ namespace Rendario.XT.Instrument.gen
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// The container must implement IConnectionPointContainer, otherwise this cast throws.

@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.CustomMarshalers;
 using System.Runtime.CompilerServices;
 using Microsoft.Win32;
+using xTInstrument;
 
 namespace Rendario.XT.Instrument.gen
 {

@@ -62,7 +62,7 @@ namespace Rendario.XT.Instrument.gen
         /// described in full; the others differ only in which delegate field of the sink they set
         /// and compare.
         /// </summary>
-        public void add_OnValueChanged(IVacuumEBVRequestStateControlEvents_OnValueChangedEventHandler value)
+        public event IVacuumEBVRequestStateControlEvents_OnValueChangedEventHandler OnValueChanged { add
         {
             // Locking on this serialises all add_ and remove_ calls, across every event of this
             // provider, because they share one list and one connection point.
@@ -100,7 +100,7 @@ namespace Rendario.XT.Instrument.gen
         /// method. If the same handler was added twice, each call removes only one. An unknown
         /// handler, or a call before any add_, does nothing.
         /// </summary>
-        public void remove_OnValueChanged(IVacuumEBVRequestStateControlEvents_OnValueChangedEventHandler value)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -148,13 +148,13 @@ namespace Rendario.XT.Instrument.gen
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Same pattern as add_OnValueChanged, storing the handler in
         /// m_OnTargetValueChangedDelegate.
         /// </summary>
-        public void add_OnTargetValueChanged(IVacuumEBVRequestStateControlEvents_OnTargetValueChangedEventHandler value)
+        public event IVacuumEBVRequestStateControlEvents_OnTargetValueChangedEventHandler OnTargetValueChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -179,7 +179,7 @@ namespace Rendario.XT.Instrument.gen
         /// <summary>
         /// Same pattern as remove_OnValueChanged, matching on m_OnTargetValueChangedDelegate.
         /// </summary>
-        public void remove_OnTargetValueChanged(IVacuumEBVRequestStateControlEvents_OnTargetValueChangedEventHandler value)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -215,12 +215,12 @@ namespace Rendario.XT.Instrument.gen
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Same pattern as add_OnValueChanged, storing the handler in m_OnFinishedDelegate.
         /// </summary>
-        public void add_OnFinished(IVacuumEBVRequestStateControlEvents_OnFinishedEventHandler value)
+        public event IVacuumEBVRequestStateControlEvents_OnFinishedEventHandler OnFinished { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -245,7 +245,7 @@ namespace Rendario.XT.Instrument.gen
         /// <summary>
         /// Same pattern as remove_OnValueChanged, matching on m_OnFinishedDelegate.
         /// </summary>
-        public void remove_OnFinished(IVacuumEBVRequestStateControlEvents_OnFinishedEventHandler value)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -281,13 +281,13 @@ namespace Rendario.XT.Instrument.gen
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Same pattern as add_OnValueChanged, storing the handler in
         /// m_OnControllableChangedDelegate.
         /// </summary>
-        public void add_OnControllableChanged(IVacuumEBVRequestStateControlEvents_OnControllableChangedEventHandler value)
+        public event IVacuumEBVRequestStateControlEvents_OnControllableChangedEventHandler OnControllableChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -312,7 +312,7 @@ namespace Rendario.XT.Instrument.gen
         /// <summary>
         /// Same pattern as remove_OnValueChanged, matching on m_OnControllableChangedDelegate.
         /// </summary>
-        public void remove_OnControllableChanged(IVacuumEBVRequestStateControlEvents_OnControllableChangedEventHandler value)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -348,12 +348,12 @@ namespace Rendario.XT.Instrument.gen
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Same pattern as add_OnValueChanged, storing the handler in m_OnAbortableChangedDelegate.
         /// </summary>
-        public void add_OnAbortableChanged(IVacuumEBVRequestStateControlEvents_OnAbortableChangedEventHandler value)
+        public event IVacuumEBVRequestStateControlEvents_OnAbortableChangedEventHandler OnAbortableChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -378,7 +378,7 @@ namespace Rendario.XT.Instrument.gen
         /// <summary>
         /// Same pattern as remove_OnValueChanged, matching on m_OnAbortableChangedDelegate.
         /// </summary>
-        public void remove_OnAbortableChanged(IVacuumEBVRequestStateControlEvents_OnAbortableChangedEventHandler value)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -414,13 +414,13 @@ namespace Rendario.XT.Instrument.gen
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Same pattern as add_OnValueChanged, storing the handler in
         /// m_OnStateAllowedChangedDelegate.
         /// </summary>
-        public void add_OnStateAllowedChanged(IVacuumEBVRequestStateControlEvents_OnStateAllowedChangedEventHandler value)
+        public event IVacuumEBVRequestStateControlEvents_OnStateAllowedChangedEventHandler OnStateAllowedChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -445,7 +445,7 @@ namespace Rendario.XT.Instrument.gen
         /// <summary>
         /// Same pattern as remove_OnValueChanged, matching on m_OnStateAllowedChangedDelegate.
         /// </summary>
-        public void remove_OnStateAllowedChanged(IVacuumEBVRequestStateControlEvents_OnStateAllowedChangedEventHandler value)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -481,13 +481,13 @@ namespace Rendario.XT.Instrument.gen
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Same pattern as add_OnValueChanged, storing the handler in
         /// m_OnStateDisallowedChangedDelegate.
         /// </summary>
-        public void add_OnStateDisallowedChanged(IVacuumEBVRequestStateControlEvents_OnStateDisallowedChangedEventHandler value)
+        public event IVacuumEBVRequestStateControlEvents_OnStateDisallowedChangedEventHandler OnStateDisallowedChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -512,7 +512,7 @@ namespace Rendario.XT.Instrument.gen
         /// <summary>
         /// Same pattern as remove_OnValueChanged, matching on m_OnStateDisallowedChangedDelegate.
         /// </summary>
-        public void remove_OnStateDisallowedChanged(IVacuumEBVRequestStateControlEvents_OnStateDisallowedChangedEventHandler value)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -548,12 +548,12 @@ namespace Rendario.XT.Instrument.gen
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Same pattern as add_OnValueChanged, storing the handler in m_OnErrorDelegate.
         /// </summary>
-        public void add_OnError(IVacuumEBVRequestStateControlEvents_OnErrorEventHandler value)
+        public event IVacuumEBVRequestStateControlEvents_OnErrorEventHandler OnError { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -578,7 +578,7 @@ namespace Rendario.XT.Instrument.gen
         /// <summary>
         /// Same pattern as remove_OnValueChanged, matching on m_OnErrorDelegate.
         /// </summary>
-        public void remove_OnError(IVacuumEBVRequestStateControlEvents_OnErrorEventHandler value)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -614,14 +614,14 @@ namespace Rendario.XT.Instrument.gen
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Same pattern as add_OnValueChanged, storing the handler in
         /// m_OnSynchronizedChangedDelegate. The double underscore in the name is part of the event
         /// name.
         /// </summary>
-        public void add__OnSynchronizedChanged(IVacuumEBVRequestStateControlEvents__OnSynchronizedChangedEventHandler value)
+        public event IVacuumEBVRequestStateControlEvents__OnSynchronizedChangedEventHandler _OnSynchronizedChanged { add
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -646,7 +646,7 @@ namespace Rendario.XT.Instrument.gen
         /// <summary>
         /// Same pattern as remove_OnValueChanged, matching on m__OnSynchronizedChangedDelegate.
         /// </summary>
-        public void remove__OnSynchronizedChanged(IVacuumEBVRequestStateControlEvents__OnSynchronizedChangedEventHandler value)
+        remove
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -682,7 +682,7 @@ namespace Rendario.XT.Instrument.gen
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// The container must implement IConnectionPointContainer, otherwise this cast throws. No

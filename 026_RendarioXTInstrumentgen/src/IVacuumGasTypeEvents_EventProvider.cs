@@ -3,6 +3,7 @@ using System.Collections;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using System.Threading;
+using xTInstrument;
 
 namespace Rendario.XT.Instrument.gen
 {
@@ -40,7 +41,7 @@ namespace Rendario.XT.Instrument.gen
         /// Each call advises a new helper, so adding the same handler twice gives two registrations
         /// and two calls per event.
         /// </summary>
-        public void add_OnValueChanged(IVacuumGasTypeEvents_OnValueChangedEventHandler eventSink)
+        public event IVacuumGasTypeEvents_OnValueChangedEventHandler OnValueChanged { add
         {
             // Locks on this instance so that add_ and remove_ for every event share one lock and
             // the list and connection point change together.
@@ -60,7 +61,7 @@ namespace Rendario.XT.Instrument.gen
                 m_ConnectionPoint.Advise(pEventSinkHelper, out iCookie);
 
                 pEventSinkHelper.m_dwCookie = iCookie;
-                pEventSinkHelper.m_OnValueChangedDelegate = eventSink; 
+                pEventSinkHelper.m_OnValueChangedDelegate = value; 
 
                 m_aEventSinkHelpers.Add(pEventSinkHelper);
             }
@@ -74,7 +75,7 @@ namespace Rendario.XT.Instrument.gen
         /// Removes only the first helper whose delegate equals the handler; a handler added twice
         /// needs two remove_ calls. An unknown handler is ignored.
         /// </summary>
-        public void remove_OnValueChanged(IVacuumGasTypeEvents_OnValueChangedEventHandler eventSink)
+        remove
         {
             Monitor.Enter(this);
             try 
@@ -89,7 +90,7 @@ namespace Rendario.XT.Instrument.gen
                         IVacuumGasTypeEvents_SinkHelper pEventSinkHelper = (IVacuumGasTypeEvents_SinkHelper)m_aEventSinkHelpers[i]; 
                         // Delegate Equals compares target and method, so a fresh delegate for the
                         // same method still matches.
-                        if (pEventSinkHelper.m_OnValueChangedDelegate != null && pEventSinkHelper.m_OnValueChangedDelegate.Equals(eventSink)) 
+                        if (pEventSinkHelper.m_OnValueChangedDelegate != null && pEventSinkHelper.m_OnValueChangedDelegate.Equals(value)) 
                         { 
                             m_aEventSinkHelpers.RemoveAt(i);                     
                             m_ConnectionPoint.Unadvise(pEventSinkHelper.m_dwCookie);
@@ -115,12 +116,12 @@ namespace Rendario.XT.Instrument.gen
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Same pattern as add_OnValueChanged, setting only the target-value delegate.
         /// </summary>
-        public void add_OnTargetValueChanged(IVacuumGasTypeEvents_OnTargetValueChangedEventHandler eventSink)
+        public event IVacuumGasTypeEvents_OnTargetValueChangedEventHandler OnTargetValueChanged { add
         {
             Monitor.Enter(this);
             try 
@@ -136,7 +137,7 @@ namespace Rendario.XT.Instrument.gen
                 m_ConnectionPoint.Advise(pEventSinkHelper, out iCookie);
 
                 pEventSinkHelper.m_dwCookie = iCookie;
-                pEventSinkHelper.m_OnTargetValueChangedDelegate = eventSink; 
+                pEventSinkHelper.m_OnTargetValueChangedDelegate = value; 
 
                 m_aEventSinkHelpers.Add(pEventSinkHelper);
             }
@@ -149,7 +150,7 @@ namespace Rendario.XT.Instrument.gen
         /// <summary>
         /// Same removal rules as remove_OnValueChanged, matching only on the target-value delegate.
         /// </summary>
-        public void remove_OnTargetValueChanged(IVacuumGasTypeEvents_OnTargetValueChangedEventHandler eventSink)
+        remove
         {
             Monitor.Enter(this);
             try 
@@ -160,7 +161,7 @@ namespace Rendario.XT.Instrument.gen
                     for (Int32 i = 0; i < cEventSinkHelpers; i++) 
                     { 
                         IVacuumGasTypeEvents_SinkHelper pEventSinkHelper = (IVacuumGasTypeEvents_SinkHelper)m_aEventSinkHelpers[i]; 
-                        if (pEventSinkHelper.m_OnTargetValueChangedDelegate != null && pEventSinkHelper.m_OnTargetValueChangedDelegate.Equals(eventSink)) 
+                        if (pEventSinkHelper.m_OnTargetValueChangedDelegate != null && pEventSinkHelper.m_OnTargetValueChangedDelegate.Equals(value)) 
                         { 
                             m_aEventSinkHelpers.RemoveAt(i);                     
                             m_ConnectionPoint.Unadvise(pEventSinkHelper.m_dwCookie);
@@ -182,12 +183,12 @@ namespace Rendario.XT.Instrument.gen
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Same pattern as add_OnValueChanged, setting only the finished delegate.
         /// </summary>
-        public void add_OnFinished(IVacuumGasTypeEvents_OnFinishedEventHandler eventSink)
+        public event IVacuumGasTypeEvents_OnFinishedEventHandler OnFinished { add
         {
             Monitor.Enter(this);
             try 
@@ -203,7 +204,7 @@ namespace Rendario.XT.Instrument.gen
                 m_ConnectionPoint.Advise(pEventSinkHelper, out iCookie);
 
                 pEventSinkHelper.m_dwCookie = iCookie;
-                pEventSinkHelper.m_OnFinishedDelegate = eventSink; 
+                pEventSinkHelper.m_OnFinishedDelegate = value; 
 
                 m_aEventSinkHelpers.Add(pEventSinkHelper);
             }
@@ -216,7 +217,7 @@ namespace Rendario.XT.Instrument.gen
         /// <summary>
         /// Same removal rules as remove_OnValueChanged, matching only on the finished delegate.
         /// </summary>
-        public void remove_OnFinished(IVacuumGasTypeEvents_OnFinishedEventHandler eventSink)
+        remove
         {
             Monitor.Enter(this);
             try 
@@ -227,7 +228,7 @@ namespace Rendario.XT.Instrument.gen
                     for (Int32 i = 0; i < cEventSinkHelpers; i++) 
                     { 
                         IVacuumGasTypeEvents_SinkHelper pEventSinkHelper = (IVacuumGasTypeEvents_SinkHelper)m_aEventSinkHelpers[i]; 
-                        if (pEventSinkHelper.m_OnFinishedDelegate != null && pEventSinkHelper.m_OnFinishedDelegate.Equals(eventSink)) 
+                        if (pEventSinkHelper.m_OnFinishedDelegate != null && pEventSinkHelper.m_OnFinishedDelegate.Equals(value)) 
                         { 
                             m_aEventSinkHelpers.RemoveAt(i);                     
                             m_ConnectionPoint.Unadvise(pEventSinkHelper.m_dwCookie);
@@ -249,12 +250,12 @@ namespace Rendario.XT.Instrument.gen
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Same pattern as add_OnValueChanged, setting only the controllable delegate.
         /// </summary>
-        public void add_OnControllableChanged(IVacuumGasTypeEvents_OnControllableChangedEventHandler eventSink)
+        public event IVacuumGasTypeEvents_OnControllableChangedEventHandler OnControllableChanged { add
         {
             Monitor.Enter(this);
             try 
@@ -270,7 +271,7 @@ namespace Rendario.XT.Instrument.gen
                 m_ConnectionPoint.Advise(pEventSinkHelper, out iCookie);
 
                 pEventSinkHelper.m_dwCookie = iCookie;
-                pEventSinkHelper.m_OnControllableChangedDelegate = eventSink; 
+                pEventSinkHelper.m_OnControllableChangedDelegate = value; 
 
                 m_aEventSinkHelpers.Add(pEventSinkHelper);
             }
@@ -283,7 +284,7 @@ namespace Rendario.XT.Instrument.gen
         /// <summary>
         /// Same removal rules as remove_OnValueChanged, matching only on the controllable delegate.
         /// </summary>
-        public void remove_OnControllableChanged(IVacuumGasTypeEvents_OnControllableChangedEventHandler eventSink)
+        remove
         {
             Monitor.Enter(this);
             try 
@@ -294,7 +295,7 @@ namespace Rendario.XT.Instrument.gen
                     for (Int32 i = 0; i < cEventSinkHelpers; i++) 
                     { 
                         IVacuumGasTypeEvents_SinkHelper pEventSinkHelper = (IVacuumGasTypeEvents_SinkHelper)m_aEventSinkHelpers[i]; 
-                        if (pEventSinkHelper.m_OnControllableChangedDelegate != null && pEventSinkHelper.m_OnControllableChangedDelegate.Equals(eventSink)) 
+                        if (pEventSinkHelper.m_OnControllableChangedDelegate != null && pEventSinkHelper.m_OnControllableChangedDelegate.Equals(value)) 
                         { 
                             m_aEventSinkHelpers.RemoveAt(i);                     
                             m_ConnectionPoint.Unadvise(pEventSinkHelper.m_dwCookie);
@@ -316,12 +317,12 @@ namespace Rendario.XT.Instrument.gen
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Same pattern as add_OnValueChanged, setting only the abortable delegate.
         /// </summary>
-        public void add_OnAbortableChanged(IVacuumGasTypeEvents_OnAbortableChangedEventHandler eventSink)
+        public event IVacuumGasTypeEvents_OnAbortableChangedEventHandler OnAbortableChanged { add
         {
             Monitor.Enter(this);
             try 
@@ -337,7 +338,7 @@ namespace Rendario.XT.Instrument.gen
                 m_ConnectionPoint.Advise(pEventSinkHelper, out iCookie);
 
                 pEventSinkHelper.m_dwCookie = iCookie;
-                pEventSinkHelper.m_OnAbortableChangedDelegate = eventSink; 
+                pEventSinkHelper.m_OnAbortableChangedDelegate = value; 
 
                 m_aEventSinkHelpers.Add(pEventSinkHelper);
             }
@@ -350,7 +351,7 @@ namespace Rendario.XT.Instrument.gen
         /// <summary>
         /// Same removal rules as remove_OnValueChanged, matching only on the abortable delegate.
         /// </summary>
-        public void remove_OnAbortableChanged(IVacuumGasTypeEvents_OnAbortableChangedEventHandler eventSink)
+        remove
         {
             Monitor.Enter(this);
             try 
@@ -361,7 +362,7 @@ namespace Rendario.XT.Instrument.gen
                     for (Int32 i = 0; i < cEventSinkHelpers; i++) 
                     { 
                         IVacuumGasTypeEvents_SinkHelper pEventSinkHelper = (IVacuumGasTypeEvents_SinkHelper)m_aEventSinkHelpers[i]; 
-                        if (pEventSinkHelper.m_OnAbortableChangedDelegate != null && pEventSinkHelper.m_OnAbortableChangedDelegate.Equals(eventSink)) 
+                        if (pEventSinkHelper.m_OnAbortableChangedDelegate != null && pEventSinkHelper.m_OnAbortableChangedDelegate.Equals(value)) 
                         { 
                             m_aEventSinkHelpers.RemoveAt(i);                     
                             m_ConnectionPoint.Unadvise(pEventSinkHelper.m_dwCookie);
@@ -383,12 +384,12 @@ namespace Rendario.XT.Instrument.gen
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Same pattern as add_OnValueChanged, setting only the state-allowed delegate.
         /// </summary>
-        public void add_OnStateAllowedChanged(IVacuumGasTypeEvents_OnStateAllowedChangedEventHandler eventSink)
+        public event IVacuumGasTypeEvents_OnStateAllowedChangedEventHandler OnStateAllowedChanged { add
         {
             Monitor.Enter(this);
             try 
@@ -404,7 +405,7 @@ namespace Rendario.XT.Instrument.gen
                 m_ConnectionPoint.Advise(pEventSinkHelper, out iCookie);
 
                 pEventSinkHelper.m_dwCookie = iCookie;
-                pEventSinkHelper.m_OnStateAllowedChangedDelegate = eventSink; 
+                pEventSinkHelper.m_OnStateAllowedChangedDelegate = value; 
 
                 m_aEventSinkHelpers.Add(pEventSinkHelper);
             }
@@ -418,7 +419,7 @@ namespace Rendario.XT.Instrument.gen
         /// Same removal rules as remove_OnValueChanged, matching only on the state-allowed
         /// delegate.
         /// </summary>
-        public void remove_OnStateAllowedChanged(IVacuumGasTypeEvents_OnStateAllowedChangedEventHandler eventSink)
+        remove
         {
             Monitor.Enter(this);
             try 
@@ -429,7 +430,7 @@ namespace Rendario.XT.Instrument.gen
                     for (Int32 i = 0; i < cEventSinkHelpers; i++) 
                     { 
                         IVacuumGasTypeEvents_SinkHelper pEventSinkHelper = (IVacuumGasTypeEvents_SinkHelper)m_aEventSinkHelpers[i]; 
-                        if (pEventSinkHelper.m_OnStateAllowedChangedDelegate != null && pEventSinkHelper.m_OnStateAllowedChangedDelegate.Equals(eventSink)) 
+                        if (pEventSinkHelper.m_OnStateAllowedChangedDelegate != null && pEventSinkHelper.m_OnStateAllowedChangedDelegate.Equals(value)) 
                         { 
                             m_aEventSinkHelpers.RemoveAt(i);                     
                             m_ConnectionPoint.Unadvise(pEventSinkHelper.m_dwCookie);
@@ -451,12 +452,12 @@ namespace Rendario.XT.Instrument.gen
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Same pattern as add_OnValueChanged, setting only the state-disallowed delegate.
         /// </summary>
-        public void add_OnStateDisallowedChanged(IVacuumGasTypeEvents_OnStateDisallowedChangedEventHandler eventSink)
+        public event IVacuumGasTypeEvents_OnStateDisallowedChangedEventHandler OnStateDisallowedChanged { add
         {
             Monitor.Enter(this);
             try 
@@ -472,7 +473,7 @@ namespace Rendario.XT.Instrument.gen
                 m_ConnectionPoint.Advise(pEventSinkHelper, out iCookie);
 
                 pEventSinkHelper.m_dwCookie = iCookie;
-                pEventSinkHelper.m_OnStateDisallowedChangedDelegate = eventSink; 
+                pEventSinkHelper.m_OnStateDisallowedChangedDelegate = value; 
 
                 m_aEventSinkHelpers.Add(pEventSinkHelper);
             }
@@ -486,7 +487,7 @@ namespace Rendario.XT.Instrument.gen
         /// Same removal rules as remove_OnValueChanged, matching only on the state-disallowed
         /// delegate.
         /// </summary>
-        public void remove_OnStateDisallowedChanged(IVacuumGasTypeEvents_OnStateDisallowedChangedEventHandler eventSink)
+        remove
         {
             Monitor.Enter(this);
             try 
@@ -497,7 +498,7 @@ namespace Rendario.XT.Instrument.gen
                     for (Int32 i = 0; i < cEventSinkHelpers; i++) 
                     { 
                         IVacuumGasTypeEvents_SinkHelper pEventSinkHelper = (IVacuumGasTypeEvents_SinkHelper)m_aEventSinkHelpers[i]; 
-                        if (pEventSinkHelper.m_OnStateDisallowedChangedDelegate != null && pEventSinkHelper.m_OnStateDisallowedChangedDelegate.Equals(eventSink)) 
+                        if (pEventSinkHelper.m_OnStateDisallowedChangedDelegate != null && pEventSinkHelper.m_OnStateDisallowedChangedDelegate.Equals(value)) 
                         { 
                             m_aEventSinkHelpers.RemoveAt(i);                     
                             m_ConnectionPoint.Unadvise(pEventSinkHelper.m_dwCookie);
@@ -519,12 +520,12 @@ namespace Rendario.XT.Instrument.gen
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Same pattern as add_OnValueChanged, setting only the error delegate.
         /// </summary>
-        public void add_OnError(IVacuumGasTypeEvents_OnErrorEventHandler eventSink)
+        public event IVacuumGasTypeEvents_OnErrorEventHandler OnError { add
         {
             Monitor.Enter(this);
             try 
@@ -540,7 +541,7 @@ namespace Rendario.XT.Instrument.gen
                 m_ConnectionPoint.Advise(pEventSinkHelper, out iCookie);
 
                 pEventSinkHelper.m_dwCookie = iCookie;
-                pEventSinkHelper.m_OnErrorDelegate = eventSink; 
+                pEventSinkHelper.m_OnErrorDelegate = value; 
 
                 m_aEventSinkHelpers.Add(pEventSinkHelper);
             }
@@ -553,7 +554,7 @@ namespace Rendario.XT.Instrument.gen
         /// <summary>
         /// Same removal rules as remove_OnValueChanged, matching only on the error delegate.
         /// </summary>
-        public void remove_OnError(IVacuumGasTypeEvents_OnErrorEventHandler eventSink)
+        remove
         {
             Monitor.Enter(this);
             try 
@@ -564,7 +565,7 @@ namespace Rendario.XT.Instrument.gen
                     for (Int32 i = 0; i < cEventSinkHelpers; i++) 
                     { 
                         IVacuumGasTypeEvents_SinkHelper pEventSinkHelper = (IVacuumGasTypeEvents_SinkHelper)m_aEventSinkHelpers[i]; 
-                        if (pEventSinkHelper.m_OnErrorDelegate != null && pEventSinkHelper.m_OnErrorDelegate.Equals(eventSink)) 
+                        if (pEventSinkHelper.m_OnErrorDelegate != null && pEventSinkHelper.m_OnErrorDelegate.Equals(value)) 
                         { 
                             m_aEventSinkHelpers.RemoveAt(i);                     
                             m_ConnectionPoint.Unadvise(pEventSinkHelper.m_dwCookie);
@@ -586,12 +587,12 @@ namespace Rendario.XT.Instrument.gen
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Same pattern as add_OnValueChanged, setting only the synchronized-changed delegate.
         /// </summary>
-        public void add__OnSynchronizedChanged(IVacuumGasTypeEvents__OnSynchronizedChangedEventHandler eventSink)
+        public event IVacuumGasTypeEvents__OnSynchronizedChangedEventHandler _OnSynchronizedChanged { add
         {
             Monitor.Enter(this);
             try 
@@ -607,7 +608,7 @@ namespace Rendario.XT.Instrument.gen
                 m_ConnectionPoint.Advise(pEventSinkHelper, out iCookie);
 
                 pEventSinkHelper.m_dwCookie = iCookie;
-                pEventSinkHelper.m__OnSynchronizedChangedDelegate = eventSink; 
+                pEventSinkHelper.m__OnSynchronizedChangedDelegate = value; 
 
                 m_aEventSinkHelpers.Add(pEventSinkHelper);
             }
@@ -621,7 +622,7 @@ namespace Rendario.XT.Instrument.gen
         /// Same removal rules as remove_OnValueChanged, matching only on the synchronized-changed
         /// delegate.
         /// </summary>
-        public void remove__OnSynchronizedChanged(IVacuumGasTypeEvents__OnSynchronizedChangedEventHandler eventSink)
+        remove
         {
             Monitor.Enter(this);
             try 
@@ -632,7 +633,7 @@ namespace Rendario.XT.Instrument.gen
                     for (Int32 i = 0; i < cEventSinkHelpers; i++) 
                     { 
                         IVacuumGasTypeEvents_SinkHelper pEventSinkHelper = (IVacuumGasTypeEvents_SinkHelper)m_aEventSinkHelpers[i]; 
-                        if (pEventSinkHelper.m__OnSynchronizedChangedDelegate != null && pEventSinkHelper.m__OnSynchronizedChangedDelegate.Equals(eventSink)) 
+                        if (pEventSinkHelper.m__OnSynchronizedChangedDelegate != null && pEventSinkHelper.m__OnSynchronizedChangedDelegate.Equals(value)) 
                         { 
                             m_aEventSinkHelpers.RemoveAt(i);                     
                             m_ConnectionPoint.Unadvise(pEventSinkHelper.m_dwCookie);
@@ -654,7 +655,7 @@ namespace Rendario.XT.Instrument.gen
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// The cast throws InvalidCastException if the object does not expose

@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using xTInstrument;
 
 namespace Rendario.XT.Instrument.gen
 {

@@ -2,32 +2,28 @@ using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using xTInstrument;
 
 namespace Rendario.XT.Instrument.gen
 {
+#if false // Left out: repeats of the IElectronBeamLensModeControlEvents handler delegates, built from IElectronBeamLensModeControlEvents.cs (with its event interface).
     [ComVisible(false)]
     public delegate void IElectronBeamLensModeControlEvents_OnControllableChangedEventHandler([In] bool Value);
-
     [ComVisible(false)]
     public delegate void IElectronBeamLensModeControlEvents_OnErrorEventHandler([In][MarshalAs(UnmanagedType.Error)] int Error);
-
     [ComVisible(false)]
     public delegate void IElectronBeamLensModeControlEvents_OnFinishedEventHandler();
-
     [ComVisible(false)]
     public delegate void IElectronBeamLensModeControlEvents_OnStateAllowedChangedEventHandler([In] enELensMode State);
-
     [ComVisible(false)]
     public delegate void IElectronBeamLensModeControlEvents_OnStateDisallowedChangedEventHandler([In] enELensMode State);
-
     [ComVisible(false)]
     public delegate void IElectronBeamLensModeControlEvents_OnTargetValueChangedEventHandler([In] enELensMode State);
-
     [ComVisible(false)]
     public delegate void IElectronBeamLensModeControlEvents_OnValueChangedEventHandler([In] enELensMode State);
-
     [ComVisible(false)]
     public delegate void IElectronBeamLensModeControlEvents__OnSynchronizedChangedEventHandler([In] int Value);
+#endif
 
     [ComImport]
     [Guid("1FA40B17-43F9-4AD8-B0B5-E4ACB10251EB")]

@@ -4,6 +4,7 @@ namespace Rendario.XT.Instrument.gen {
     using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using xTInstrument;
     
     
     /// <summary>

@@ -1,5 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using xTInstrument;
 
 namespace Rendario.XT.Instrument.gen
 {
@@ -314,7 +315,7 @@ namespace Rendario.XT.Instrument.gen
     [Guid("5B230F52-D2F1-4601-9064-E0BAE6C62747")]
     public struct PhaseToColorMapping
     {
-        public Rendario.XT.Common.gen.ColorBGR Color;
+        public Rendario.XT.Instrument.gen.ColorBGR Color;
         
         /// <summary>
         /// The definition is marshalled as a COM interface pointer, so the struct holds a reference

@@ -2,6 +2,7 @@ using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using xTInstrument;
 
 namespace Rendario.XT.Instrument.gen
 {

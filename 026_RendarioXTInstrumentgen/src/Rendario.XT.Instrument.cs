@@ -2,6 +2,7 @@ namespace Rendario.XT.Instrument.gen {
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using xTInstrument;
 
     /// <summary>
     /// Runtime-callable wrapper for a COM coclass; the runtime creates the COM object through this

@@ -5,6 +5,7 @@ namespace Rendario.XT.Instrument.gen
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 	using System.Runtime.InteropServices.ComTypes;
+	using xTInstrument;
 
 	/// <summary>
 	/// COM class whose calls are dispatched to the instrument's registered coclass; the managed

@@ -1,6 +1,7 @@
 namespace Rendario.XT.Instrument.gen {
     using System;
     using System.Runtime.InteropServices;
+    using xTInstrument;
     
     
     /// <summary>

@@ -1,3 +1,4 @@
+using xTInstrument;
 namespace Rendario.XT.Instrument.gen {
 
     /// <summary>

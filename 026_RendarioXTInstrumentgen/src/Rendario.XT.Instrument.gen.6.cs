@@ -6,6 +6,7 @@ namespace Rendario.XT.Instrument.gen {
     using Rendario.XT.Imaging.gen;
     using Rendario.Imaging.gen;
     using Rendario.XT.Common.gen;
+    using xTInstrument;
 
     
     /// <summary>

@@ -1,6 +1,7 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Rendario.XT.Common.gen;
+using xTInstrument;
 
 namespace Rendario.XT.Instrument.gen
 {

@@ -5,6 +5,7 @@ namespace Rendario.XT.Instrument.gen
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using Rendario.XT.Common.gen;
+    using xTInstrument;
 
 
     /// <summary>

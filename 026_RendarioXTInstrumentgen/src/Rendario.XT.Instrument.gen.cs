@@ -26,7 +26,7 @@ namespace Rendario.XT.Instrument.gen
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
-        public void add_SpectrumChanged(IEDSDataSourceEvents_SpectrumChangedEventHandler EventDelegate)
+        public event IEDSDataSourceEvents_SpectrumChangedEventHandler SpectrumChanged { add
         {
             // Locks on the provider itself. All events of this provider share one connection point
             // and one sink list, so adds and removes for different events are serialized against
@@ -51,7 +51,7 @@ namespace Rendario.XT.Instrument.gen
                 // The cookie is kept so that removing this one handler can Unadvise exactly this
                 // sink.
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_SpectrumChangedDelegate = EventDelegate;
+                sinkHelper.m_SpectrumChangedDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -65,7 +65,7 @@ namespace Rendario.XT.Instrument.gen
         /// twice must be removed twice. If no sink matches, or nothing is subscribed, the call does
         /// nothing.
         /// </summary>
-        public void remove_SpectrumChanged(IEDSDataSourceEvents_SpectrumChangedEventHandler EventDelegate)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -89,7 +89,7 @@ namespace Rendario.XT.Instrument.gen
                             // same object therefore matches. Sinks made for other events hold null
                             // here and are skipped.
                             if ((!ReferenceEquals(sinkHelper.m_SpectrumChangedDelegate, null)) && sinkHelper.m_SpectrumChangedDelegate
-                                  .Equals(EventDelegate))
+                                  .Equals(value))
                             {
                                 // The sink leaves the list before Unadvise. If Unadvise throws,
                                 // this provider no longer tracks that sink either way.
@@ -117,9 +117,9 @@ namespace Rendario.XT.Instrument.gen
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
-        public void add_StateChanged(IEDSDataSourceEvents_StateChangedEventHandler EventDelegate)
+        public event IEDSDataSourceEvents_StateChangedEventHandler StateChanged { add
         {
             Monitor.Enter(this);
             try
@@ -136,7 +136,7 @@ namespace Rendario.XT.Instrument.gen
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_StateChangedDelegate = EventDelegate;
+                sinkHelper.m_StateChangedDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -149,7 +149,7 @@ namespace Rendario.XT.Instrument.gen
         /// Matches the first sink holding an equal state handler. When the count before removal was
         /// 1, this also releases the connection point.
         /// </summary>
-        public void remove_StateChanged(IEDSDataSourceEvents_StateChangedEventHandler EventDelegate)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -166,7 +166,7 @@ namespace Rendario.XT.Instrument.gen
                             // Only sinks created by the state add method have this field set, so a
                             // handler registered for another event never matches here.
                             if ((!ReferenceEquals(sinkHelper.m_StateChangedDelegate, null)) && sinkHelper.m_StateChangedDelegate
-                                  .Equals(EventDelegate))
+                                  .Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -187,13 +187,13 @@ namespace Rendario.XT.Instrument.gen
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Follows the same subscribe pattern: lazy Init, one sink per handler, and a cookie kept
         /// for Unadvise.
         /// </summary>
-        public void add_OnReset(IEDSDataSourceEvents_OnResetEventHandler EventDelegate)
+        public event IEDSDataSourceEvents_OnResetEventHandler OnReset { add
         {
             Monitor.Enter(this);
             try
@@ -206,7 +206,7 @@ namespace Rendario.XT.Instrument.gen
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnResetDelegate = EventDelegate;
+                sinkHelper.m_OnResetDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -219,7 +219,7 @@ namespace Rendario.XT.Instrument.gen
         /// Removes one matching reset subscription and releases the connection point once none
         /// remain.
         /// </summary>
-        public void remove_OnReset(IEDSDataSourceEvents_OnResetEventHandler EventDelegate)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -234,7 +234,7 @@ namespace Rendario.XT.Instrument.gen
                         {
                             IEDSDataSourceEvents_SinkHelper sinkHelper = (IEDSDataSourceEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if ((!ReferenceEquals(sinkHelper.m_OnResetDelegate, null)) && sinkHelper.m_OnResetDelegate
-                                  .Equals(EventDelegate))
+                                  .Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -255,7 +255,7 @@ namespace Rendario.XT.Instrument.gen
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// The cast fails with InvalidCastException if obj does not implement
@@ -361,7 +361,7 @@ namespace Rendario.XT.Instrument.gen
         /// A new sink is created and advised for every handler. Three handlers on three events mean
         /// three separate connections to the source.
         /// </summary>
-        public void add_SegmentationConfigChanged(IElementQuantificationColoringModeConfigEvents_SegmentationConfigChangedEventHandler EventDelegate)
+        public event IElementQuantificationColoringModeConfigEvents_SegmentationConfigChangedEventHandler SegmentationConfigChanged { add
         {
             Monitor.Enter(this);
             try
@@ -374,7 +374,7 @@ namespace Rendario.XT.Instrument.gen
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_SegmentationConfigChangedDelegate = EventDelegate;
+                sinkHelper.m_SegmentationConfigChangedDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -387,7 +387,7 @@ namespace Rendario.XT.Instrument.gen
         /// Only the segmentation delegate field is compared, so sinks registered for the analysis
         /// or color events are never removed here.
         /// </summary>
-        public void remove_SegmentationConfigChanged(IElementQuantificationColoringModeConfigEvents_SegmentationConfigChangedEventHandler EventDelegate)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -402,7 +402,7 @@ namespace Rendario.XT.Instrument.gen
                         {
                             IElementQuantificationColoringModeConfigEvents_SinkHelper sinkHelper = (IElementQuantificationColoringModeConfigEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if ((!ReferenceEquals(sinkHelper.m_SegmentationConfigChangedDelegate, null)) && sinkHelper.m_SegmentationConfigChangedDelegate
-                                  .Equals(EventDelegate))
+                                  .Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -423,13 +423,13 @@ namespace Rendario.XT.Instrument.gen
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// This event shares the provider lock, connection point and sink list with the
         /// segmentation and color events.
         /// </summary>
-        public void add_AnalysisConfigChanged(IElementQuantificationColoringModeConfigEvents_AnalysisConfigChangedEventHandler EventDelegate)
+        public event IElementQuantificationColoringModeConfigEvents_AnalysisConfigChangedEventHandler AnalysisConfigChanged { add
         {
             Monitor.Enter(this);
             try
@@ -442,7 +442,7 @@ namespace Rendario.XT.Instrument.gen
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_AnalysisConfigChangedDelegate = EventDelegate;
+                sinkHelper.m_AnalysisConfigChangedDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -455,7 +455,7 @@ namespace Rendario.XT.Instrument.gen
         /// When this was the last subscription of any kind on the provider, the connection point is
         /// released.
         /// </summary>
-        public void remove_AnalysisConfigChanged(IElementQuantificationColoringModeConfigEvents_AnalysisConfigChangedEventHandler EventDelegate)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -470,7 +470,7 @@ namespace Rendario.XT.Instrument.gen
                         {
                             IElementQuantificationColoringModeConfigEvents_SinkHelper sinkHelper = (IElementQuantificationColoringModeConfigEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if ((!ReferenceEquals(sinkHelper.m_AnalysisConfigChangedDelegate, null)) && sinkHelper.m_AnalysisConfigChangedDelegate
-                                  .Equals(EventDelegate))
+                                  .Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -491,12 +491,12 @@ namespace Rendario.XT.Instrument.gen
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// The sink gets only the color delegate. The other two callbacks on it do nothing.
         /// </summary>
-        public void add_ColorConfigChanged(IElementQuantificationColoringModeConfigEvents_ColorConfigChangedEventHandler EventDelegate)
+        public event IElementQuantificationColoringModeConfigEvents_ColorConfigChangedEventHandler ColorConfigChanged { add
         {
             Monitor.Enter(this);
             try
@@ -509,7 +509,7 @@ namespace Rendario.XT.Instrument.gen
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_ColorConfigChangedDelegate = EventDelegate;
+                sinkHelper.m_ColorConfigChangedDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -522,7 +522,7 @@ namespace Rendario.XT.Instrument.gen
         /// Removal order does not matter: whichever event loses the final handler triggers the
         /// release.
         /// </summary>
-        public void remove_ColorConfigChanged(IElementQuantificationColoringModeConfigEvents_ColorConfigChangedEventHandler EventDelegate)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -537,7 +537,7 @@ namespace Rendario.XT.Instrument.gen
                         {
                             IElementQuantificationColoringModeConfigEvents_SinkHelper sinkHelper = (IElementQuantificationColoringModeConfigEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if ((!ReferenceEquals(sinkHelper.m_ColorConfigChangedDelegate, null)) && sinkHelper.m_ColorConfigChangedDelegate
-                                  .Equals(EventDelegate))
+                                  .Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -558,7 +558,7 @@ namespace Rendario.XT.Instrument.gen
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// The connection point is looked up only when the first handler is added, not here.
@@ -624,7 +624,7 @@ namespace Rendario.XT.Instrument.gen
         /// Each call advises one more sink on the source, so the source's callback count grows with
         /// the number of handlers.
         /// </summary>
-        public void add_StateChanged(ILiveEdsSourceEvents_StateChangedEventHandler EventDelegate)
+        public event ILiveEdsSourceEvents_StateChangedEventHandler StateChanged { add
         {
             Monitor.Enter(this);
             try
@@ -637,7 +637,7 @@ namespace Rendario.XT.Instrument.gen
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_StateChangedDelegate = EventDelegate;
+                sinkHelper.m_StateChangedDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -650,7 +650,7 @@ namespace Rendario.XT.Instrument.gen
         /// If two equal handlers were added, one call removes only one of them, and the connection
         /// point stays until the second is removed too.
         /// </summary>
-        public void remove_StateChanged(ILiveEdsSourceEvents_StateChangedEventHandler EventDelegate)
+        remove
         {
             Monitor.Enter(this);
             try
@@ -665,7 +665,7 @@ namespace Rendario.XT.Instrument.gen
                         {
                             ILiveEdsSourceEvents_SinkHelper sinkHelper = (ILiveEdsSourceEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if ((!ReferenceEquals(sinkHelper.m_StateChangedDelegate, null)) && sinkHelper.m_StateChangedDelegate
-                                  .Equals(EventDelegate))
+                                  .Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -686,7 +686,7 @@ namespace Rendario.XT.Instrument.gen
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         public ILiveEdsSourceEvents_EventProvider(object obj)
         {

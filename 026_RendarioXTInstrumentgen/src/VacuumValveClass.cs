@@ -1,3 +1,4 @@
+using xTInstrument;
 namespace Rendario.XT.Instrument.gen {
     /// <summary>
     /// COM coclass wrapper with no class interface of its own; members reach the native object

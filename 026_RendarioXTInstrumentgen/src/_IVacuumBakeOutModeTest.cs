@@ -1,5 +1,6 @@
 namespace Rendario.XT.Instrument.gen {
     using System.Runtime.InteropServices;
+    using xTInstrument;
     
     /// <summary>
     /// IUnknown based test hook; declared method order is the vtable layout and must be kept.

@@ -1,5 +1,6 @@
 namespace Rendario.XT.Instrument.gen {
     using System.Runtime.InteropServices;
+    using xTInstrument;
     
     /// <summary>
     /// IUnknown based test hook; declared order is the vtable order.

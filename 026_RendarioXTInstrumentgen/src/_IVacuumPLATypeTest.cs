@@ -1,5 +1,6 @@
 namespace Rendario.XT.Instrument.gen {
     using System.Runtime.InteropServices;
+    using xTInstrument;
     
     /// <summary>
     /// IUnknown based test hook; member order defines the vtable and must not change.
