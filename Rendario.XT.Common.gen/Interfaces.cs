@@ -24,17 +24,88 @@ namespace Rendario.XT.Common.gen
     {
     }
 
-    [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
+    [ComImport]
     [System.Runtime.InteropServices.Guid("A68E17F4-CF3C-4DD1-881C-D54CBB3B1057")]
     public interface IAction
     {
-        [System.Runtime.InteropServices.DispId(1)]
-        void Start([System.Runtime.InteropServices.In] enCallType CallType);
-        [System.Runtime.InteropServices.DispId(5)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        void Start([In] enCallType CallType);
+
+        bool IsStartable
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
+
+        bool IsCancellable
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
+
+        bool IsAbortable
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void Abort();
-        [System.Runtime.InteropServices.DispId(6)]
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void Cancel();
+
+        string Name
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        enActionState State
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
+
+        Conditions Conditions
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        Parameters Parameters
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        double TimeOutTime
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
+
+        double ExpectedExecutionTime
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
+
+        int Progress
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
+
+        int MaximumEventsPerSecond
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
     }
 
     [System.Runtime.InteropServices.ComImport]
@@ -103,6 +174,10 @@ namespace Rendario.XT.Common.gen
     }
 
     public interface IControlItem
+    {
+    }
+
+    public interface IControlItemBoolean
     {
     }
 

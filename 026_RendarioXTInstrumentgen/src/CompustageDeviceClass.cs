@@ -14,7 +14,7 @@ namespace Rendario.XT.Instrument.gen
     [Guid("CF297083-065F-445C-B408-45895CE11609")]
     [ComSourceInterfaces(typeof(ICompustageDeviceEvents))]
     [ComImport]
-    public class CompustageDeviceClass : ICompustageDevice, CompustageDevice, ICompustageDeviceEvents_Event
+    public partial class CompustageDeviceClass : ICompustageDevice, CompustageDevice, ICompustageDeviceEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void Stop();

@@ -13,7 +13,7 @@ namespace Rendario.XT.Instrument.gen
     [Guid("1848FB62-6288-4AA2-8ABB-36B5AAB296DA")]
     [ComSourceInterfaces(typeof(ICompustageNavigationEvents))]
     [ComImport]
-    public class CompustageNavigationClass : ICompustageNavigation, CompustageNavigation, ICompustageNavigationEvents_Event
+    public partial class CompustageNavigationClass : ICompustageNavigation, CompustageNavigation, ICompustageNavigationEvents_Event
     {
         /// <summary>
         /// Returns the current linking state as an enum value.

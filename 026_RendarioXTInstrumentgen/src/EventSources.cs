@@ -53,11 +53,33 @@ namespace Rendario.XT.Instrument.gen
         void OnColorChanged(VacuumDeviceColor _color);
     }
 
+    /// <summary>
+    /// The heat shield code control's events, as every state control of this library raises them
+    /// (IElectronBeamLensModeControlEvents and the others), with the heat shield code as the state.
+    /// </summary>
     [ComImport]
     [Guid("243E174A-DB7B-4131-8E7E-8DD189FAED4B")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ITemperatureStageHeatShieldCodeControlEvents
     {
+        [DispId(4)]
+        void OnValueChanged([In] enTemperatureStageHeatShieldCode State);
+        [DispId(5)]
+        void OnTargetValueChanged([In] enTemperatureStageHeatShieldCode State);
+        [DispId(9)]
+        void OnFinished();
+        [DispId(2)]
+        void OnControllableChanged([In] bool Value);
+        [DispId(3)]
+        void OnAbortableChanged([In] bool Value);
+        [DispId(6)]
+        void OnStateAllowedChanged([In] enTemperatureStageHeatShieldCode State);
+        [DispId(7)]
+        void OnStateDisallowedChanged([In] enTemperatureStageHeatShieldCode State);
+        [DispId(8)]
+        void OnError([In, MarshalAs(UnmanagedType.Error)] int Error);
+        [DispId(1)]
+        void _OnSynchronizedChanged([In] int Value);
     }
 
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]

@@ -10,7 +10,7 @@ namespace Rendario.XT.Instrument.gen
     [GuidAttribute("ED8D04F2-493D-482E-AFB8-1B211F857EB1")]
     [ComImport()]
     [TypeLibType(4160)]
-    public interface IESEM : Rendario.XT.Instrument.gen.IDetector
+    public interface IESEM : xTInstrument.IDetector
     {
         /// <summary>
         /// The control is returned through an out parameter, not as a return value. The caller owns

@@ -10,7 +10,7 @@ namespace Rendario.XT.Instrument.gen
     [GuidAttribute("1E9BF165-953E-4EEF-A88A-C0412BC9141D")]
     [ComImport()]
     [TypeLibType(4160)]
-    public interface IETD : Rendario.XT.Instrument.gen.IDetector
+    public interface IETD : xTInstrument.IDetector
     {
         /// <summary>
         /// Returns the scintillator voltage control through the out parameter.

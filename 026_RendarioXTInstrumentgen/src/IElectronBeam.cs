@@ -11,7 +11,7 @@ namespace Rendario.XT.Instrument.gen
     [ComConversionLoss()]
     [ComImport()]
     [TypeLibType(4160)]
-    public interface IElectronBeam : Rendario.XT.Instrument.gen.ICPBeam
+    public interface IElectronBeam : xTInstrument.ICPBeam
     {
         /// <summary>
         /// Computes the expected beam diameter from HV, spot and aperture diameter. This is a

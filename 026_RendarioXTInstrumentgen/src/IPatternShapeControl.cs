@@ -4,6 +4,7 @@ namespace Rendario.XT.Instrument.gen {
     using System.Runtime.InteropServices;
     using Rendario.XT.Imaging.gen;
     using Rendario.XT.Common.gen;
+    using Rendario.XT.Imaging.gen.CompositeImage;
     
     
     /// <summary>

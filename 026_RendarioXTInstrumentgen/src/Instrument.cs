@@ -292,7 +292,7 @@ namespace Rendario.XT.Instrument.gen {
     [Guid("D156494A-7BC5-4B04-B51B-2B92418E0323")]
     [ComSourceInterfaces("Rendario.XT.Instrument.gen.IParameterAreaCalculationEvents\0\0")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class ParameterAreaCalculationClass : IParameterAreaCalculation, ParameterAreaCalculation, IParameterAreaCalculationEvents_Event, Rendario.XT.Common.gen.IParameter {
+    public partial class ParameterAreaCalculationClass : IParameterAreaCalculation, ParameterAreaCalculation, IParameterAreaCalculationEvents_Event, Rendario.XT.Common.gen.IParameter {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern Rendario.XT.Common.gen.enAccessType GetAccess();
@@ -313,7 +313,7 @@ namespace Rendario.XT.Instrument.gen {
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("C07E18FD-3A3B-4498-88BE-3EAE6FA41E7D")]
     [ComSourceInterfaces("Rendario.XT.Instrument.gen.IParameterAxesMask2Events\0\0")]
-    public class ParameterAxesMask2Class : IParameterAxesMask2, ParameterAxesMask2, IParameterAxesMask2Events_Event {
+    public partial class ParameterAxesMask2Class : IParameterAxesMask2, ParameterAxesMask2, IParameterAxesMask2Events_Event {
         
         /// <summary>
         /// The DispId 1610743808 is 0x60020000, the base for the first member of a dual interface
@@ -346,7 +346,7 @@ namespace Rendario.XT.Instrument.gen {
     [Guid("0719B5A4-A5DA-4222-85FB-75CE70E9FC1F")]
     [ComSourceInterfaces("Rendario.XT.Instrument.gen.IParameterCircularScanDirectionEvents\0\0")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class ParameterCircularScanDirectionClass : IParameterCircularScanDirection, ParameterCircularScanDirection, IParameterCircularScanDirectionEvents_Event, Rendario.XT.Common.gen.IParameter {
+    public partial class ParameterCircularScanDirectionClass : IParameterCircularScanDirection, ParameterCircularScanDirection, IParameterCircularScanDirectionEvents_Event, Rendario.XT.Common.gen.IParameter {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern Rendario.XT.Common.gen.enAccessType GetAccess();
@@ -364,7 +364,7 @@ namespace Rendario.XT.Instrument.gen {
     [Guid("5F90EC60-2E7B-4670-90BD-E81151DF1036")]
     [ComSourceInterfaces("Rendario.XT.Instrument.gen.IParameterCircularScanTypeEvents\0\0")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class ParameterCircularScanTypeClass : IParameterCircularScanType, ParameterCircularScanType, IParameterCircularScanTypeEvents_Event, Rendario.XT.Common.gen.IParameter {
+    public partial class ParameterCircularScanTypeClass : IParameterCircularScanType, ParameterCircularScanType, IParameterCircularScanTypeEvents_Event, Rendario.XT.Common.gen.IParameter {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern Rendario.XT.Common.gen.enAccessType GetAccess();
@@ -382,7 +382,7 @@ namespace Rendario.XT.Instrument.gen {
     [Guid("61878F79-C76B-429F-A06E-59E025462AC8")]
     [ComSourceInterfaces("Rendario.XT.Instrument.gen.IParameterDBBeamTypeEvents\0\0")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class ParameterDBBeamTypeClass : IParameterDBBeamType, ParameterDBBeamType, IParameterDBBeamTypeEvents_Event, Rendario.XT.Common.gen.IParameter {
+    public partial class ParameterDBBeamTypeClass : IParameterDBBeamType, ParameterDBBeamType, IParameterDBBeamTypeEvents_Event, Rendario.XT.Common.gen.IParameter {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern Rendario.XT.Common.gen.enAccessType GetAccess();
@@ -400,7 +400,7 @@ namespace Rendario.XT.Instrument.gen {
     [Guid("EC0CB32B-6433-45A0-926B-823A6F87C06B")]
     [ComSourceInterfaces("Rendario.XT.Instrument.gen.IParameterEndpointAlgorithmTypeEvents\0\0")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class ParameterEndpointAlgorithmTypeClass : IParameterEndpointAlgorithmType, ParameterEndpointAlgorithmType, IParameterEndpointAlgorithmTypeEvents_Event, Rendario.XT.Common.gen.IParameter {
+    public partial class ParameterEndpointAlgorithmTypeClass : IParameterEndpointAlgorithmType, ParameterEndpointAlgorithmType, IParameterEndpointAlgorithmTypeEvents_Event, Rendario.XT.Common.gen.IParameter {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern Rendario.XT.Common.gen.enAccessType GetAccess();
@@ -418,7 +418,7 @@ namespace Rendario.XT.Instrument.gen {
     [Guid("5E57ADB7-0B98-41F7-BA4B-FDDA3021B7E2")]
     [ComSourceInterfaces("Rendario.XT.Instrument.gen.IParameterEndpointSignalTypeEvents\0\0")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class ParameterEndpointSignalTypeClass : IParameterEndpointSignalType, ParameterEndpointSignalType, IParameterEndpointSignalTypeEvents_Event, Rendario.XT.Common.gen.IParameter {
+    public partial class ParameterEndpointSignalTypeClass : IParameterEndpointSignalType, ParameterEndpointSignalType, IParameterEndpointSignalTypeEvents_Event, Rendario.XT.Common.gen.IParameter {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern Rendario.XT.Common.gen.enAccessType GetAccess();
@@ -436,7 +436,7 @@ namespace Rendario.XT.Instrument.gen {
     [Guid("6C2057B8-1F0C-4D17-A113-8223D3BC6A71")]
     [ComSourceInterfaces("Rendario.XT.Instrument.gen.IParameterEndpointTypeEvents\0\0")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class ParameterEndpointTypeClass : IParameterEndpointType, ParameterEndpointType, IParameterEndpointTypeEvents_Event, Rendario.XT.Common.gen.IParameter {
+    public partial class ParameterEndpointTypeClass : IParameterEndpointType, ParameterEndpointType, IParameterEndpointTypeEvents_Event, Rendario.XT.Common.gen.IParameter {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern Rendario.XT.Common.gen.enAccessType GetAccess();
@@ -454,7 +454,7 @@ namespace Rendario.XT.Instrument.gen {
     [Guid("A9D0167E-209D-4C9D-B16B-A631E1E3D695")]
     [ComSourceInterfaces("Rendario.XT.Instrument.gen.IParameterFillStyleEvents\0\0")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class ParameterFillStyleClass : IParameterFillStyle, ParameterFillStyle, IParameterFillStyleEvents_Event, Rendario.XT.Common.gen.IParameter {
+    public partial class ParameterFillStyleClass : IParameterFillStyle, ParameterFillStyle, IParameterFillStyleEvents_Event, Rendario.XT.Common.gen.IParameter {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern Rendario.XT.Common.gen.enAccessType GetAccess();
@@ -472,7 +472,7 @@ namespace Rendario.XT.Instrument.gen {
     [Guid("390FAFB5-3C0A-4557-8384-220254E86FA5")]
     [ComSourceInterfaces("Rendario.XT.Instrument.gen.IParameterMillModeEvents\0\0")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class ParameterMillModeClass : IParameterMillMode, ParameterMillMode, IParameterMillModeEvents_Event, Rendario.XT.Common.gen.IParameter {
+    public partial class ParameterMillModeClass : IParameterMillMode, ParameterMillMode, IParameterMillModeEvents_Event, Rendario.XT.Common.gen.IParameter {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern Rendario.XT.Common.gen.enAccessType GetAccess();
@@ -490,7 +490,7 @@ namespace Rendario.XT.Instrument.gen {
     [Guid("9B11041B-B310-41B9-B131-9A10F03785E5")]
     [ComSourceInterfaces("Rendario.XT.Instrument.gen.IParameterPolygonScanTypeEvents\0\0")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class ParameterPolygonScanTypeClass : IParameterPolygonScanType, ParameterPolygonScanType, IParameterPolygonScanTypeEvents_Event, Rendario.XT.Common.gen.IParameter {
+    public partial class ParameterPolygonScanTypeClass : IParameterPolygonScanType, ParameterPolygonScanType, IParameterPolygonScanTypeEvents_Event, Rendario.XT.Common.gen.IParameter {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern Rendario.XT.Common.gen.enAccessType GetAccess();
@@ -508,7 +508,7 @@ namespace Rendario.XT.Instrument.gen {
     [Guid("9F44E25E-BAF1-400C-8DD7-124C3FDC5205")]
     [ComSourceInterfaces("Rendario.XT.Instrument.gen.IParameterRCSScanMethodEvents\0\0")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class ParameterRCSScanMethodClass : IParameterRCSScanMethod, ParameterRCSScanMethod, IParameterRCSScanMethodEvents_Event, Rendario.XT.Common.gen.IParameter {
+    public partial class ParameterRCSScanMethodClass : IParameterRCSScanMethod, ParameterRCSScanMethod, IParameterRCSScanMethodEvents_Event, Rendario.XT.Common.gen.IParameter {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern Rendario.XT.Common.gen.enAccessType GetAccess();
@@ -526,7 +526,7 @@ namespace Rendario.XT.Instrument.gen {
     [Guid("B478BDA7-B051-4379-9500-F68AE9F2F492")]
     [ComSourceInterfaces("Rendario.XT.Instrument.gen.IParameterRectangularScanDirectionEvents\0\0")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class ParameterRectangularScanDirectionClass : IParameterRectangularScanDirection, ParameterRectangularScanDirection, IParameterRectangularScanDirectionEvents_Event, Rendario.XT.Common.gen.IParameter {
+    public partial class ParameterRectangularScanDirectionClass : IParameterRectangularScanDirection, ParameterRectangularScanDirection, IParameterRectangularScanDirectionEvents_Event, Rendario.XT.Common.gen.IParameter {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern Rendario.XT.Common.gen.enAccessType GetAccess();

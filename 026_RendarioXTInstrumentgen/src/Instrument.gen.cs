@@ -23,7 +23,7 @@ namespace Rendario.XT.Instrument.gen
     [ComSourceInterfaces(typeof(IPatternPointsEvents))]
     [ClassInterface((short)0)]
     [ComImport()]
-    public class PatternPointsClass : IPatternPoints, PatternPoints, IPatternPointsEvents_Event
+    public partial class PatternPointsClass : IPatternPoints, PatternPoints, IPatternPointsEvents_Event
     {
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -69,7 +69,7 @@ namespace Rendario.XT.Instrument.gen
     [ComSourceInterfaces(typeof(IPatternPolyLineEvents))]
     [ClassInterface((short)0)]
     [ComImport()]
-    public class PatternPolyLineClass : IPatternPolyLine, PatternPolyLine, IPatternPolyLineEvents_Event, IPatternShape, Rendario.XT.Common.gen.IXMLPersist
+    public partial class PatternPolyLineClass : IPatternPolyLine, PatternPolyLine, IPatternPolyLineEvents_Event, IPatternShape, Rendario.XT.Common.gen.IXMLPersist
     {
         [return : MarshalAs(UnmanagedType.Interface)]
         [DispId(18)]
@@ -94,7 +94,7 @@ namespace Rendario.XT.Instrument.gen
     [ComSourceInterfaces(typeof(IPatternPolygonEvents))]
     [ClassInterface((short)0)]
     [ComImport()]
-    public class PatternPolygonClass : IPatternPolygon, PatternPolygon, IPatternPolygonEvents_Event, IPatternShape, Rendario.XT.Common.gen.IXMLPersist
+    public partial class PatternPolygonClass : IPatternPolygon, PatternPolygon, IPatternPolygonEvents_Event, IPatternShape, Rendario.XT.Common.gen.IXMLPersist
     {
         [return : MarshalAs(UnmanagedType.Interface)]
         [DispId(18)]
@@ -115,7 +115,7 @@ namespace Rendario.XT.Instrument.gen
     [ComSourceInterfaces(typeof(IPatternShapeEvents))]
     [ClassInterface((short)0)]
     [ComImport()]
-    public class PatternRectangleBaseClass : IPatternRectangleBase, PatternRectangleBase, IPatternShapeEvents_Event
+    public partial class PatternRectangleBaseClass : IPatternRectangleBase, PatternRectangleBase, IPatternShapeEvents_Event
     {
         [return : MarshalAs(UnmanagedType.Interface)]
         [DispId(18)]
@@ -126,7 +126,7 @@ namespace Rendario.XT.Instrument.gen
     [ComSourceInterfaces(typeof(IPatternRectangleEvents))]
     [ClassInterface((short)0)]
     [ComImport()]
-    public class PatternRectangleClass : IPatternRectangle, PatternRectangle, IPatternRectangleEvents_Event, IPatternShape, IPatternRectangleBase, Rendario.XT.Common.gen.IXMLPersist
+    public partial class PatternRectangleClass : IPatternRectangle, PatternRectangle, IPatternRectangleEvents_Event, IPatternShape, IPatternRectangleBase, Rendario.XT.Common.gen.IXMLPersist
     {
         [return : MarshalAs(UnmanagedType.Interface)]
         [DispId(18)]
@@ -155,7 +155,7 @@ namespace Rendario.XT.Instrument.gen
     [ComSourceInterfaces(typeof(IPatternRegularCrossSectionEvents))]
     [ClassInterface((short)0)]
     [ComImport()]
-    public class PatternRegularCrossSectionClass : IPatternRegularCrossSection, PatternRegularCrossSection, IPatternRegularCrossSectionEvents_Event, IPatternShape, IPatternRectangleBase, Rendario.XT.Common.gen.IXMLPersist
+    public partial class PatternRegularCrossSectionClass : IPatternRegularCrossSection, PatternRegularCrossSection, IPatternRegularCrossSectionEvents_Event, IPatternShape, IPatternRectangleBase, Rendario.XT.Common.gen.IXMLPersist
     {
         [return : MarshalAs(UnmanagedType.Interface)]
         [DispId(18)]
@@ -180,7 +180,7 @@ namespace Rendario.XT.Instrument.gen
     [ComSourceInterfaces(typeof(IPatternShapeEvents))]
     [ClassInterface((short)0)]
     [ComImport()]
-    public class PatternShapeClass : IPatternShape, PatternShape, IPatternShapeEvents_Event
+    public partial class PatternShapeClass : IPatternShape, PatternShape, IPatternShapeEvents_Event
     {
         [return : MarshalAs(UnmanagedType.Interface)]
         [DispId(18)]
@@ -191,7 +191,7 @@ namespace Rendario.XT.Instrument.gen
     [ComSourceInterfaces(typeof(IPatternStreamFileEvents))]
     [ClassInterface((short)0)]
     [ComImport()]
-    public class PatternStreamFileClass : IPatternStreamFile, PatternStreamFile, IPatternStreamFileEvents_Event, IPatternShape, Rendario.XT.Common.gen.IXMLPersist
+    public partial class PatternStreamFileClass : IPatternStreamFile, PatternStreamFile, IPatternStreamFileEvents_Event, IPatternShape, Rendario.XT.Common.gen.IXMLPersist
     {
         [return : MarshalAs(UnmanagedType.Interface)]
         [DispId(18)]
@@ -258,7 +258,7 @@ namespace Rendario.XT.Instrument.gen
     [ComSourceInterfaces(typeof(IPeriodicMeasurementEvents))]
     [ClassInterface((short)0)]
     [ComImport()]
-    public class PeriodicMeasurementClass : IPeriodicMeasurement, PeriodicMeasurement, IPeriodicMeasurementEvents_Event
+    public partial class PeriodicMeasurementClass : IPeriodicMeasurement, PeriodicMeasurement, IPeriodicMeasurementEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         public extern virtual void Clear();
@@ -335,10 +335,10 @@ namespace Rendario.XT.Instrument.gen
         /// three slots are meant to be used.
         /// </summary>
         [MarshalAs(UnmanagedType.ByValArray, SizeConst=3)]
-        public Rendario.XT.Instrument.gen.ImagePos[] aSpecimen;
+        public xTInstrument.ImagePos[] aSpecimen;
         
         [MarshalAs(UnmanagedType.ByValArray, SizeConst=3)]
-        public Rendario.XT.Instrument.gen.ImagePos[] aUserUnit;
+        public xTInstrument.ImagePos[] aUserUnit;
         
         /// <summary>
         /// dX0/dXX/dXY and dY0/dYX/dYY form two affine rows, read in that order. For example, with

@@ -198,7 +198,7 @@ namespace Rendario.XT.Instrument.gen
     [Guid("6B9EB294-24DA-47E8-8B97-927C3740201C")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("Rendario.XT.Instrument.gen.IEDSDataSourceEvents\0\0")]
-    public class EDSDataSourceClass : IEDSDataSource, EDSDataSource, IEDSDataSourceEvents_Event
+    public partial class EDSDataSourceClass : IEDSDataSource, EDSDataSource, IEDSDataSourceEvents_Event
     {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -262,7 +262,7 @@ namespace Rendario.XT.Instrument.gen
     [Guid("2E45D2E2-BC40-45F2-A199-9823A9BFFDC8")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("Rendario.XT.Instrument.gen.IElectronBeamAngleTypeForCP2ControlEvents\0\0")]
-    public class ElectronBeamAngleTypeForCP2ControlClass : IElectronBeamAngleTypeForCP2Control, ElectronBeamAngleTypeForCP2Control, IElectronBeamAngleTypeForCP2ControlEvents_Event
+    public partial class ElectronBeamAngleTypeForCP2ControlClass : IElectronBeamAngleTypeForCP2Control, ElectronBeamAngleTypeForCP2Control, IElectronBeamAngleTypeForCP2ControlEvents_Event
     {
         
         [DispId(1)]
@@ -274,7 +274,7 @@ namespace Rendario.XT.Instrument.gen
     [Guid("7E1A115C-F793-46E1-A47F-00550781D923")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("Rendario.XT.Instrument.gen.IElectronBeamBeamModeControlEvents\0\0")]
-    public class ElectronBeamBeamModeControlClass : IElectronBeamBeamModeControl, ElectronBeamBeamModeControl, IElectronBeamBeamModeControlEvents_Event
+    public partial class ElectronBeamBeamModeControlClass : IElectronBeamBeamModeControl, ElectronBeamBeamModeControl, IElectronBeamBeamModeControlEvents_Event
     {
         
         [DispId(1)]
@@ -322,7 +322,7 @@ namespace Rendario.XT.Instrument.gen
     [Guid("3025C646-9C5E-4BF8-9576-E75AC2F6937F")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("Rendario.XT.Instrument.gen.IElectronBeamLensModeControlEvents\0\0")]
-    public class ElectronBeamLensModeClass : IElectronBeamLensModeControl, ElectronBeamLensMode, IElectronBeamLensModeControlEvents_Event, _IElectronBeamLensModeControlTest
+    public partial class ElectronBeamLensModeClass : IElectronBeamLensModeControl, ElectronBeamLensMode, IElectronBeamLensModeControlEvents_Event, _IElectronBeamLensModeControlTest
     {
         
         [DispId(1)]
@@ -476,7 +476,7 @@ namespace Rendario.XT.Instrument.gen
     [Guid("703974C6-E153-49B7-B317-3F455683BDAB")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("Rendario.XT.Instrument.gen.IElementQuantificationColoringModeEvents\0\0")]
-    public class ElementQuantificationColoringModeClass : IElementQuantificationColoringMode, ElementQuantificationColoringMode, IElementQuantificationColoringModeEvents_Event
+    public partial class ElementQuantificationColoringModeClass : IElementQuantificationColoringMode, ElementQuantificationColoringMode, IElementQuantificationColoringModeEvents_Event
     {
         
         /// <summary>
@@ -491,7 +491,7 @@ namespace Rendario.XT.Instrument.gen
     [Guid("00F1B83D-C232-4886-8E0A-25DE04F07B34")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("Rendario.XT.Instrument.gen.IElementQuantificationColoringModeConfigEvents\0\0")]
-    public class ElementQuantificationColoringModeConfigClass : IElementQuantificationColoringModeConfig, ElementQuantificationColoringModeConfig, IElementQuantificationColoringModeConfigEvents_Event
+    public partial class ElementQuantificationColoringModeConfigClass : IElementQuantificationColoringModeConfig, ElementQuantificationColoringModeConfig, IElementQuantificationColoringModeConfigEvents_Event
     {
         
         /// <summary>
@@ -505,7 +505,7 @@ namespace Rendario.XT.Instrument.gen
     [Guid("3FA296CE-32EC-475A-802C-87F1470E62A5")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("Rendario.XT.Instrument.gen.IElementMapColoringModeConfigEvents\0\0")]
-    public class ElementMapColoringModeConfigClass : IElementMapColoringModeConfig, ElementMapColoringModeConfig, IElementMapColoringModeConfigEvents_Event
+    public partial class ElementMapColoringModeConfigClass : IElementMapColoringModeConfig, ElementMapColoringModeConfig, IElementMapColoringModeConfigEvents_Event
     {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -516,7 +516,7 @@ namespace Rendario.XT.Instrument.gen
     [Guid("2E5BD6BC-AAD3-4901-8F4D-6AC2C7958F44")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("Rendario.XT.Instrument.gen.IElementMapColoringModeEvents\0\0")]
-    public class ElementMapColoringModeClass : IElementMapColoringMode, ElementMapColoringMode, IElementMapColoringModeEvents_Event
+    public partial class ElementMapColoringModeClass : IElementMapColoringMode, ElementMapColoringMode, IElementMapColoringModeEvents_Event
     {
         
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -16,7 +16,7 @@ namespace Rendario.XT.Instrument.gen
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("Rendario.XT.Instrument.gen.IActiveStageEvents\0\0")]
 	[Guid("D95ECCD6-D991-4E60-8B2F-4D6FC6E0426B")]
-	public class ActiveStageClass : ActiveStage, IActiveStage, IActiveStageEvents_Event
+	public partial class ActiveStageClass : ActiveStage, IActiveStage, IActiveStageEvents_Event
 	{
 		/// <summary>
 		/// No DispId is given, so the call binds by vtable slot; reordering extern methods in the
@@ -376,7 +376,7 @@ namespace Rendario.XT.Instrument.gen
 	[Guid("5D71003A-C260-454A-8E8C-A9D27C773420")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("Rendario.XT.Instrument.gen.IAutomaticQuickFlipSocketStateControlEvents\0\0")]
-	public class AutomaticQuickFlipSocketStateControlClass : AutomaticQuickFlipSocketStateControl, IAutomaticQuickFlipSocketStateControl, IAutomaticQuickFlipSocketStateControlEvents_Event
+	public partial class AutomaticQuickFlipSocketStateControlClass : AutomaticQuickFlipSocketStateControl, IAutomaticQuickFlipSocketStateControl, IAutomaticQuickFlipSocketStateControlEvents_Event
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1)]
@@ -409,7 +409,7 @@ namespace Rendario.XT.Instrument.gen
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("Rendario.XT.Instrument.gen.IBeamCurrentsEvents\0\0")]
 	[Guid("321933F0-3712-4B48-A553-6463FDCB9639")]
-	public class BeamCurrentsClass : BeamCurrents, IBeamCurrents, IBeamCurrentsEvents_Event, IEnumerable
+	public partial class BeamCurrentsClass : BeamCurrents, IBeamCurrents, IBeamCurrentsEvents_Event, IEnumerable
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
@@ -420,7 +420,7 @@ namespace Rendario.XT.Instrument.gen
 	[Guid("33DB81EF-FC79-4FFB-B29B-218DEE611347")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("Rendario.XT.Instrument.gen.IBeamOnEdgeEvents\0\0")]
-	public class BeamOnEdgeClass : BeamOnEdge, IBeamOnEdge, IBeamOnEdgeEvents_Event
+	public partial class BeamOnEdgeClass : BeamOnEdge, IBeamOnEdge, IBeamOnEdgeEvents_Event
 	{
 		/// <summary>
 		/// Subscribe and Unsubscribe are paired; the same acquisition object passed to Subscribe

@@ -13,7 +13,7 @@ namespace Rendario.XT.Instrument.gen {
     [System.Runtime.InteropServices.GuidAttribute("8C005907-78E0-4832-A5AF-E6F0E94F8CE6")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("Rendario.XT.Instrument.gen.IBulkStageDeviceEvents\0\0")]
-    public class BulkStageDeviceClass : IBulkStageDevice, BulkStageDevice, IBulkStageDeviceEvents_Event {
+    public partial class BulkStageDeviceClass : IBulkStageDevice, BulkStageDevice, IBulkStageDeviceEvents_Event {
         
         /// <summary>
         /// InternalCall with extern means the runtime routes the call through the COM interface
@@ -353,7 +353,7 @@ namespace Rendario.XT.Instrument.gen {
     [System.Runtime.InteropServices.GuidAttribute("7EE489FC-11A7-4E00-AD6E-786A6F3F777B")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("Rendario.XT.Instrument.gen.IColorSemContextEvents\0\0")]
-    public class CoColorSemContextClass : IColorSemContext, CoColorSemContext, IColorSemContextEvents_Event {
+    public partial class CoColorSemContextClass : IColorSemContext, CoColorSemContext, IColorSemContextEvents_Event {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IUnknown)]
@@ -367,7 +367,7 @@ namespace Rendario.XT.Instrument.gen {
     [System.Runtime.InteropServices.GuidAttribute("C8ED691F-1964-4627-A9D8-45B22A9E2A70")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("Rendario.XT.Instrument.gen.IColorSemEngineSelectorEvents\0\0")]
-    public class CoColorSemEngineSelectorClass : IColorSemEngineSelector, CoColorSemEngineSelector, IColorSemEngineSelectorEvents_Event {
+    public partial class CoColorSemEngineSelectorClass : IColorSemEngineSelector, CoColorSemEngineSelector, IColorSemEngineSelectorEvents_Event {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -390,7 +390,7 @@ namespace Rendario.XT.Instrument.gen {
     [System.Runtime.InteropServices.GuidAttribute("4731AD5C-1C72-45FE-99A4-C920EE247B29")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("Rendario.XT.Instrument.gen.IColorSemManagerEvents\0\0")]
-    public class CoColorSemManagerClass : IColorSemManager, CoColorSemManager, IColorSemManagerEvents_Event {
+    public partial class CoColorSemManagerClass : IColorSemManager, CoColorSemManager, IColorSemManagerEvents_Event {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -446,7 +446,7 @@ namespace Rendario.XT.Instrument.gen {
     [System.Runtime.InteropServices.GuidAttribute("6098F563-C6A5-481D-A56D-13210B175E04")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("Rendario.XT.Instrument.gen.IFibGunControlEvents\0\0")]
-    public class CoFibGunControlClass : IFibGunControl, CoFibGunControl, IFibGunControlEvents_Event {
+    public partial class CoFibGunControlClass : IFibGunControl, CoFibGunControl, IFibGunControlEvents_Event {
         
         /// <summary>
         /// State is passed as a raw int, so no enum range is checked on the managed side.
@@ -480,7 +480,7 @@ namespace Rendario.XT.Instrument.gen {
     [System.Runtime.InteropServices.GuidAttribute("A0711652-5BEC-4576-82B8-3678E59FDF22")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("Rendario.XT.Instrument.gen.ILiveEdsSourceEvents\0\0")]
-    public class CoLiveEdsSourceClass : ILiveEdsSource, CoLiveEdsSource, ILiveEdsSourceEvents_Event {
+    public partial class CoLiveEdsSourceClass : ILiveEdsSource, CoLiveEdsSource, ILiveEdsSourceEvents_Event {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Reset();
@@ -543,7 +543,7 @@ namespace Rendario.XT.Instrument.gen {
     [System.Runtime.InteropServices.GuidAttribute("3061E502-64C9-4DCD-8CA5-A0AC3FF64F57")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("Rendario.XT.Instrument.gen.IColorSemEDSControlEvents\0\0")]
-    public class ColorSemEDSControlClass : IColorSemEDSControl, ColorSemEDSControl, IColorSemEDSControlEvents_Event {
+    public partial class ColorSemEDSControlClass : IColorSemEDSControl, ColorSemEDSControl, IColorSemEDSControlEvents_Event {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void ResetData();

@@ -539,7 +539,7 @@ namespace Rendario.XT.Instrument.gen {
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("654D631C-60D6-4D3D-94CE-1D661143317E")]
     [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
-    public interface ISED : Rendario.XT.Instrument.gen.IDetector {
+    public interface ISED : xTInstrument.IDetector {
         
         /// <summary>
         /// Returns the control object through an out parameter instead of a return value. The

@@ -484,7 +484,7 @@ namespace Rendario.XT.Instrument.gen {
     /// Field order and Pack=8 must match the native definition, as in MoveParameters and
     /// JogParameters.
     /// </summary>
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack=8)]
+    [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack=8)]
     public struct MaskedStagePosition {
 
         // Fields

@@ -415,7 +415,7 @@ namespace Rendario.XT.Instrument.gen {
     [Guid("A961353C-E7D9-497B-BD25-FBC9656A4973")]
     [ComSourceInterfaces("Rendario.XT.Instrument.gen.IReducedAreaSettingsEvents\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
-    public class ReducedAreaSettingsClass : IReducedAreaSettings, ReducedAreaSettings, IReducedAreaSettingsEvents_Event {
+    public partial class ReducedAreaSettingsClass : IReducedAreaSettings, ReducedAreaSettings, IReducedAreaSettingsEvents_Event {
         
         /// <summary>
         /// Width, Height and Depth are returned through separate out parameters rather than as the
@@ -453,7 +453,7 @@ namespace Rendario.XT.Instrument.gen {
     [Guid("E6D6FF58-9510-4A2B-ABE2-6A5D92C58783")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("Rendario.XT.Instrument.gen.IRetractableDetectorEvents\0\0")]
-    public class RetractableDetectorClass : IRetractableDetector, RetractableDetector, IRetractableDetectorEvents_Event, IRetractableDetector2 {
+    public partial class RetractableDetectorClass : IRetractableDetector, RetractableDetector, IRetractableDetectorEvents_Event, IRetractableDetector2 {
         
         /// <summary>
         /// Insert and Retract appear again on RetractableDeviceClass. The two wrappers are separate
@@ -473,7 +473,7 @@ namespace Rendario.XT.Instrument.gen {
     [Guid("58D4BF83-B89E-415F-9B0D-A31E740F7566")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("Rendario.XT.Instrument.gen.IRetractableDeviceEvents\0\0")]
-    public class RetractableDeviceClass : IRetractableDevice, RetractableDevice, IRetractableDeviceEvents_Event {
+    public partial class RetractableDeviceClass : IRetractableDevice, RetractableDevice, IRetractableDeviceEvents_Event {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern  void Insert();
@@ -505,7 +505,7 @@ namespace Rendario.XT.Instrument.gen {
     [Guid("6892F1DC-7972-41C7-8A7D-62F4A43085C0")]
     [ComSourceInterfaces("Rendario.XT.Instrument.gen.IRetractableStateControlEvents\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
-    public class RetractableStemStateControlClass : IRetractableStemStateControl, RetractableStemStateControl, IRetractableStateControlEvents_Event {
+    public partial class RetractableStemStateControlClass : IRetractableStemStateControl, RetractableStemStateControl, IRetractableStateControlEvents_Event {
         
         /// <summary>
         /// The call is synchronous by default, so the caller waits for the stem to reach the

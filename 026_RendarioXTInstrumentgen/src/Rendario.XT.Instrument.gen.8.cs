@@ -63,7 +63,7 @@ namespace Rendario.XT.Instrument.gen
 
 
     [ComImport, ComSourceInterfaces("Rendario.XT.Instrument.gen.IVacuumBakeOut_EColumnHeaterBehavior_Events\0\0"), Guid("53FA8200-FBF5-46B0-B116-20A4795551C4"), ClassInterface(ClassInterfaceType.None)]
-    public class VacuumBakeOutEColumnHeaterClass : IVacuumBakeOutEColumnHeater, VacuumBakeOutEColumnHeater, IVacuumBakeOut_EColumnHeaterBehavior_Events_Event
+    public partial class VacuumBakeOutEColumnHeaterClass : IVacuumBakeOutEColumnHeater, VacuumBakeOutEColumnHeater, IVacuumBakeOut_EColumnHeaterBehavior_Events_Event
     {
         // Methods
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -81,7 +81,7 @@ namespace Rendario.XT.Instrument.gen
 
     [ComImport, ComSourceInterfaces("Rendario.XT.Instrument.gen.IVacuumBakeOut_GIVBehavior_Events\0\0"),
     ClassInterface(ClassInterfaceType.None), Guid("1ACF79FF-F6BB-47BC-8ECB-37E1D452EC4F")]
-    public class VacuumBakeOutClass : IVacuumBakeOut, VacuumBakeOut, IVacuumBakeOut_GIVBehavior_Events_Event
+    public partial class VacuumBakeOutClass : IVacuumBakeOut, VacuumBakeOut, IVacuumBakeOut_GIVBehavior_Events_Event
     {
         // Methods
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -90,7 +90,7 @@ namespace Rendario.XT.Instrument.gen
 
 
     [ComImport, ComSourceInterfaces("Rendario.XT.Instrument.gen.IVacuumCleanConnectFlushModeEvents\0\0"), Guid("772363E4-0F30-48A5-8A3A-9BFD694D7898"), ClassInterface(ClassInterfaceType.None)]
-    public class VacuumCleanConnectFlushModeClass : IVacuumCleanConnectFlushMode, VacuumCleanConnectFlushMode, IVacuumCleanConnectFlushModeEvents_Event
+    public partial class VacuumCleanConnectFlushModeClass : IVacuumCleanConnectFlushMode, VacuumCleanConnectFlushMode, IVacuumCleanConnectFlushModeEvents_Event
     {
         // Methods
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -116,7 +116,7 @@ namespace Rendario.XT.Instrument.gen
     /// </summary>
     [ComImport, ComSourceInterfaces("Rendario.XT.Instrument.gen.IVacuumEBVRequestStateControlEvents\0\0"),
     ClassInterface(ClassInterfaceType.None), Guid("ADEC211B-6E39-4948-82BE-7ED5839D4D9D")]
-    public class VacuumEBVRequestStateControlClass : IVacuumEBVRequestStateControl, VacuumEBVRequestStateControl, IVacuumEBVRequestStateControlEvents_Event
+    public partial class VacuumEBVRequestStateControlClass : IVacuumEBVRequestStateControl, VacuumEBVRequestStateControl, IVacuumEBVRequestStateControlEvents_Event
     {
         // Methods
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -140,7 +140,7 @@ namespace Rendario.XT.Instrument.gen
 
     [ComImport, Guid("C23873C3-7B82-4061-9E69-0D050D896CEE"), ComSourceInterfaces("Rendario.XT.Instrument.gen.IVacuumGasTypeEvents\0\0"),
     ClassInterface(ClassInterfaceType.None)]
-    public class VacuumGasTypeClass : IVacuumGasType, VacuumGasType, IVacuumGasTypeEvents_Event
+    public partial class VacuumGasTypeClass : IVacuumGasType, VacuumGasType, IVacuumGasTypeEvents_Event
     {
         // Methods
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

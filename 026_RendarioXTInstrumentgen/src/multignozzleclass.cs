@@ -13,7 +13,7 @@ namespace Rendario.XT.Instrument.gen
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("Rendario.XT.Instrument.gen.IRetractableDeviceEvents\0Rendario.XT.Instrument.gen.IMultiGisNozzleEvents\0\0")]
     [ComImport]
-    public class MultiGisNozzleClass : IMultiGisNozzle, MultiGisNozzle, IRetractableDeviceEvents_Event, IMultiGisNozzleEvents_Event
+    public partial class MultiGisNozzleClass : IMultiGisNozzle, MultiGisNozzle, IRetractableDeviceEvents_Event, IMultiGisNozzleEvents_Event
     {
         /// <summary>
         /// These members have no DispId, so calls bind through the interface vtable order and not
