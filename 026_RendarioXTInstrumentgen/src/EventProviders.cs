@@ -220,4 +220,128 @@ namespace Rendario.XT.Instrument.gen
             }
         }
     }
+
+    internal sealed partial class IAutoIdleControlEvents_EventProvider
+    {
+        /// <summary>
+        /// Unadvises every sink still registered and releases the connection point; Dispose calls it.
+        /// </summary>
+        public void Finalize()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (ConnectionPoint != null)
+                {
+                    int count = EventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        IAutoIdleControlEvents_SinkHelper helper = (IAutoIdleControlEvents_SinkHelper)EventSinkHelpers[i];
+                        ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+    }
+
+    internal sealed partial class IColorSemManagerEvents_EventProvider
+    {
+        /// <summary>
+        /// Unadvises every sink still registered and releases the connection point; Dispose calls it.
+        /// </summary>
+        public void Finalize()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (ConnectionPoint != null)
+                {
+                    int count = EventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        IColorSemManagerEvents_SinkHelper helper = (IColorSemManagerEvents_SinkHelper)EventSinkHelpers[i];
+                        ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+    }
+
+    internal sealed partial class IElementQuantificationColoringModeEvents_EventProvider
+    {
+        /// <summary>
+        /// Unadvises every sink still registered and releases the connection point; Dispose calls it.
+        /// </summary>
+        public void Finalize()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (ConnectionPoint != null)
+                {
+                    int count = EventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        IElementQuantificationColoringModeEvents_SinkHelper helper = (IElementQuantificationColoringModeEvents_SinkHelper)EventSinkHelpers[i];
+                        ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+    }
+
+    internal sealed partial class ISlicerAxisEvents_EventProvider
+    {
+        /// <summary>
+        /// Unadvises every sink still registered and releases the connection point; Dispose calls it.
+        /// </summary>
+        public void Finalize()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (ConnectionPoint != null)
+                {
+                    int count = EventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        ISlicerAxisEvents_SinkHelper helper = (ISlicerAxisEvents_SinkHelper)EventSinkHelpers[i];
+                        ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+    }
 }
