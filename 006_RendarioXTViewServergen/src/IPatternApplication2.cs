@@ -3,6 +3,7 @@ namespace Rendario.XT.ViewServer.gen
 	using System;
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
+	using SDBPATTERNEXLIBLib;
 
 	[ComImport, TypeLibType((short)256), Guid("19ECAEEE-1B88-4A98-9E8C-FFC4C6371615"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
 	public interface IPatternApplication2

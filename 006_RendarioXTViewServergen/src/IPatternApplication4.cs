@@ -3,6 +3,7 @@ namespace Rendario.XT.ViewServer.gen
 	using System;
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
+	using SDBPATTERNEXLIBLib;
 
 	[ComImport, Guid("B5EE55AC-D024-43B6-885B-18F997D6F9E8"), TypeLibType((short)256), InterfaceType(ComInterfaceType.InterfaceIsDual)]
 	public interface IPatternApplication4

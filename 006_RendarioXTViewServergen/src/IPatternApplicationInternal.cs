@@ -3,6 +3,7 @@ namespace Rendario.XT.ViewServer.gen
 	using System;
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
+	using SDBPATTERNEXLIBLib;
 
 	[ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), Guid("FAB8D4DB-A955-4E71-BDFE-E5DB843A6116"), TypeLibType((short)16)]
 	public interface IPatternApplicationInternal

@@ -3,6 +3,7 @@ namespace Rendario.XT.ViewServer.gen
 	using System;
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
+	using SDBPATTERNEXLIBLib;
 
 	[ComImport, Guid("3628BDED-44B4-4FD7-9B1F-BE154165958A"), TypeLibType((short)4160)]
 	public interface IPatternBitmapEx : IPatternRectangleBaseEx

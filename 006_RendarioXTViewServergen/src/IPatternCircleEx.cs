@@ -3,6 +3,7 @@ namespace Rendario.XT.ViewServer.gen
 	using System;
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
+	using SDBPATTERNEXLIBLib;
 
 	[ComImport, Guid("6BD4DD8B-78D4-4D9D-B114-6A1631AD952F"), TypeLibType((short)4160)]
 	public interface IPatternCircleEx : IPatternShapeEx

@@ -3,6 +3,7 @@ namespace Rendario.XT.ViewServer.gen
 	using System;
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
+	using SDBPATTERNEXLIBLib;
 
 	[ComImport, Guid("61D3C090-C44B-4D0D-ABBC-1FBA35B8D20E"), TypeLibType((short)4160)]
 	public interface IPatternCleaningCrossSectionEx : IPatternRectangleBaseEx

@@ -5,6 +5,7 @@ namespace Rendario.XT.ViewServer.gen
 	using System.Runtime.InteropServices;
 	using System.Runtime.InteropServices.ComTypes;
 	using System.Collections;
+	using SDBPATTERNEXLIBLib;
 
 	internal sealed partial class IPatternRectangleExEvents_EventProvider : IPatternRectangleExEvents_Event, IDisposable
 	{

@@ -1,3 +1,4 @@
+using SDBPATTERNEXLIBLib;
 namespace Rendario.XT.ViewServer.gen
 {
     /// <summary>
