@@ -1,5 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using xTInstrument;
 
 namespace Rendario.XT.Instrument.gen
 {
@@ -22,7 +23,7 @@ namespace Rendario.XT.Instrument.gen
     [ComSourceInterfaces(typeof(IPatternPointsEvents))]
     [ClassInterface((short)0)]
     [ComImport()]
-    public class PatternPointsClass : IPatternPoints, PatternPoints, IPatternPointsEvents_Event
+    public partial class PatternPointsClass : IPatternPoints, PatternPoints, IPatternPointsEvents_Event
     {
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -68,7 +69,7 @@ namespace Rendario.XT.Instrument.gen
     [ComSourceInterfaces(typeof(IPatternPolyLineEvents))]
     [ClassInterface((short)0)]
     [ComImport()]
-    public class PatternPolyLineClass : IPatternPolyLine, PatternPolyLine, IPatternPolyLineEvents_Event, IPatternShape, Rendario.XT.Common.gen.IXMLPersist
+    public partial class PatternPolyLineClass : IPatternPolyLine, PatternPolyLine, IPatternPolyLineEvents_Event, IPatternShape, Rendario.XT.Common.gen.IXMLPersist
     {
         [return : MarshalAs(UnmanagedType.Interface)]
         [DispId(18)]
@@ -93,7 +94,7 @@ namespace Rendario.XT.Instrument.gen
     [ComSourceInterfaces(typeof(IPatternPolygonEvents))]
     [ClassInterface((short)0)]
     [ComImport()]
-    public class PatternPolygonClass : IPatternPolygon, PatternPolygon, IPatternPolygonEvents_Event, IPatternShape, Rendario.XT.Common.gen.IXMLPersist
+    public partial class PatternPolygonClass : IPatternPolygon, PatternPolygon, IPatternPolygonEvents_Event, IPatternShape, Rendario.XT.Common.gen.IXMLPersist
     {
         [return : MarshalAs(UnmanagedType.Interface)]
         [DispId(18)]
@@ -114,7 +115,7 @@ namespace Rendario.XT.Instrument.gen
     [ComSourceInterfaces(typeof(IPatternShapeEvents))]
     [ClassInterface((short)0)]
     [ComImport()]
-    public class PatternRectangleBaseClass : IPatternRectangleBase, PatternRectangleBase, IPatternShapeEvents_Event
+    public partial class PatternRectangleBaseClass : IPatternRectangleBase, PatternRectangleBase, IPatternShapeEvents_Event
     {
         [return : MarshalAs(UnmanagedType.Interface)]
         [DispId(18)]
@@ -125,7 +126,7 @@ namespace Rendario.XT.Instrument.gen
     [ComSourceInterfaces(typeof(IPatternRectangleEvents))]
     [ClassInterface((short)0)]
     [ComImport()]
-    public class PatternRectangleClass : IPatternRectangle, PatternRectangle, IPatternRectangleEvents_Event, IPatternShape, IPatternRectangleBase, Rendario.XT.Common.gen.IXMLPersist
+    public partial class PatternRectangleClass : IPatternRectangle, PatternRectangle, IPatternRectangleEvents_Event, IPatternShape, IPatternRectangleBase, Rendario.XT.Common.gen.IXMLPersist
     {
         [return : MarshalAs(UnmanagedType.Interface)]
         [DispId(18)]
@@ -154,7 +155,7 @@ namespace Rendario.XT.Instrument.gen
     [ComSourceInterfaces(typeof(IPatternRegularCrossSectionEvents))]
     [ClassInterface((short)0)]
     [ComImport()]
-    public class PatternRegularCrossSectionClass : IPatternRegularCrossSection, PatternRegularCrossSection, IPatternRegularCrossSectionEvents_Event, IPatternShape, IPatternRectangleBase, Rendario.XT.Common.gen.IXMLPersist
+    public partial class PatternRegularCrossSectionClass : IPatternRegularCrossSection, PatternRegularCrossSection, IPatternRegularCrossSectionEvents_Event, IPatternShape, IPatternRectangleBase, Rendario.XT.Common.gen.IXMLPersist
     {
         [return : MarshalAs(UnmanagedType.Interface)]
         [DispId(18)]
@@ -179,7 +180,7 @@ namespace Rendario.XT.Instrument.gen
     [ComSourceInterfaces(typeof(IPatternShapeEvents))]
     [ClassInterface((short)0)]
     [ComImport()]
-    public class PatternShapeClass : IPatternShape, PatternShape, IPatternShapeEvents_Event
+    public partial class PatternShapeClass : IPatternShape, PatternShape, IPatternShapeEvents_Event
     {
         [return : MarshalAs(UnmanagedType.Interface)]
         [DispId(18)]
@@ -190,7 +191,7 @@ namespace Rendario.XT.Instrument.gen
     [ComSourceInterfaces(typeof(IPatternStreamFileEvents))]
     [ClassInterface((short)0)]
     [ComImport()]
-    public class PatternStreamFileClass : IPatternStreamFile, PatternStreamFile, IPatternStreamFileEvents_Event, IPatternShape, Rendario.XT.Common.gen.IXMLPersist
+    public partial class PatternStreamFileClass : IPatternStreamFile, PatternStreamFile, IPatternStreamFileEvents_Event, IPatternShape, Rendario.XT.Common.gen.IXMLPersist
     {
         [return : MarshalAs(UnmanagedType.Interface)]
         [DispId(18)]
@@ -257,7 +258,7 @@ namespace Rendario.XT.Instrument.gen
     [ComSourceInterfaces(typeof(IPeriodicMeasurementEvents))]
     [ClassInterface((short)0)]
     [ComImport()]
-    public class PeriodicMeasurementClass : IPeriodicMeasurement, PeriodicMeasurement, IPeriodicMeasurementEvents_Event
+    public partial class PeriodicMeasurementClass : IPeriodicMeasurement, PeriodicMeasurement, IPeriodicMeasurementEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         public extern virtual void Clear();
@@ -314,7 +315,7 @@ namespace Rendario.XT.Instrument.gen
     [Guid("5B230F52-D2F1-4601-9064-E0BAE6C62747")]
     public struct PhaseToColorMapping
     {
-        public Rendario.XT.Common.gen.ColorBGR Color;
+        public Rendario.XT.Instrument.gen.ColorBGR Color;
         
         /// <summary>
         /// The definition is marshalled as a COM interface pointer, so the struct holds a reference
@@ -334,10 +335,10 @@ namespace Rendario.XT.Instrument.gen
         /// three slots are meant to be used.
         /// </summary>
         [MarshalAs(UnmanagedType.ByValArray, SizeConst=3)]
-        public Rendario.XT.Instrument.gen.ImagePos[] aSpecimen;
+        public xTInstrument.ImagePos[] aSpecimen;
         
         [MarshalAs(UnmanagedType.ByValArray, SizeConst=3)]
-        public Rendario.XT.Instrument.gen.ImagePos[] aUserUnit;
+        public xTInstrument.ImagePos[] aUserUnit;
         
         /// <summary>
         /// dX0/dXX/dXY and dY0/dYX/dYY form two affine rows, read in that order. For example, with
