@@ -21,6 +21,14 @@ namespace Nano.Utils.Common.Databases
             return items.ThenBy(item => new SqlGuid(keySelector(item)));
         }
 
+        /// <summary>
+        /// The GUID as a SQLite blob literal (X'…'), in the byte order a GUID is stored in as a blob.
+        /// </summary>
+        public static string AsHexSqlReady(this Guid guid)
+        {
+            return "X'" + BitConverter.ToString(guid.ToByteArray()).Replace("-", string.Empty) + "'";
+        }
+
         public static double? GetNullableDouble(this IDataReader reader, int ordinal)
         {
             return reader.IsDBNull(ordinal) ? (double?)null : reader.GetDouble(ordinal);

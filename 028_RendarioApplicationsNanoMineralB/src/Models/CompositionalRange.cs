@@ -14,6 +14,17 @@ namespace Rendario.Applications.NanoMineral.BasicTypes.Models
     [Table("CompositionalRanges")]
     public class CompositionalRange : ICompositionalRange
     {
+        protected CompositionalRange()
+        {
+        }
+
+        public CompositionalRange(Guid id, string name, Color colour)
+        {
+            Id = id;
+            Name = name;
+            Colour = colour;
+        }
+
         [Key]
         public virtual Guid Id { get; protected set; }
 
@@ -25,8 +36,18 @@ namespace Rendario.Applications.NanoMineral.BasicTypes.Models
         [NotMapped]
         public SolidSolutionName EncompassingSolidSolution { get; protected set; }
 
+        /// <summary>
+        /// Stored as a hex string and converted on each access.
+        /// </summary>
         [NotMapped]
-        public Color Colour { get; protected set; }
+        public Color Colour
+        {
+            get { return ColourString.GetCommonColor(); }
+            protected set { ColourString = value.ToHexString(); }
+        }
+
+        [Column("Colour")]
+        protected virtual string ColourString { get; set; }
 
         public virtual bool EntireRangeFlag { get; protected set; }
 

@@ -486,7 +486,7 @@ AND
 
                     // record, the rectangle, the flag and the range are locals of this iteration,
                     // so each task captures its own values.
-                    backgroundTasksForClassifiedPoints.Add(Task.Run(() =>
+                    backgroundTasksForClassifiedPoints.Add(Task.Run<IClassifiedGrainPoint>(() =>
                     {
                         byte[,,] mask =
                             MeasuredPoint.DecompressMaskAsOpenCvMask(
