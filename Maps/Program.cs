@@ -21,6 +21,7 @@ namespace Maps
             ["help"] = new Command { Usage = "", Summary = "lists the commands", Run = Help },
             ["log"] = new Command { Usage = "<project-folder> <message>", Summary = "writes a message to the program's logs and to a project's logs, then prints the log files with it", Run = LogCommand.Run },
             ["mineral"] = new Command { Usage = "recipe <file> | mask <width> <height> <x,y…> | stitch <tileset.json> <x> <y> | spectrum <counts…>", Summary = "mineral model: validates a recipe and groups its solid solutions, round-trips a point mask or spectrum, finds the tile owning a stitched pixel", Run = MineralCommand.Run },
+            ["mineral-db"] = new Command { Usage = MineralDbCommand.Usage, Summary = "mineral results database: creates one, writes grains, particles and classified points from a file, reads them back by page, id, position and bounds, writes and reads the modal and weight summaries", Run = MineralDbCommand.Run },
             ["quaralia"] = new Command { Usage = "<host> <port> <verb> [args]", Summary = QuaraliaCommand.Summary, Run = QuaraliaCommand.Run },
             ["tiff-tags"] = new Command { Usage = "<source.tif> <target.tif>", Summary = "copies the instrument's private TIFF tags from one TIFF to another", Run = TiffTagsCommand.Run },
         };

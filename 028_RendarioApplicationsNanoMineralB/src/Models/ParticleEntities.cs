@@ -144,7 +144,7 @@ namespace Rendario.Applications.NanoMineral.BasicTypes.Models
             DisplayBitmapZipped = displayBitmapZipped;
         }
 
-        [Key, ForeignKey(nameof(ParticleFragment))]
+        [Key]
         public virtual Guid Id { get; protected set; }
 
         public virtual ParticleFragment ParticleFragment { get; protected set; }

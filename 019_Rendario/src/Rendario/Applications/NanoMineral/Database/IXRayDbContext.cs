@@ -42,8 +42,8 @@ namespace Rendario.Applications.NanoMineral.Database
         int SaveChanges();
 
         /// <summary>
-        /// Opens the connection when it is closed and begins a transaction on it, which the
-        /// context's own saves then join.
+        /// Opens the connection when it is closed and begins a transaction on it, for raw
+        /// commands such as the batch writers'.
         /// </summary>
         DbTransaction OpenConnectionAndBeginTransaction();
     }

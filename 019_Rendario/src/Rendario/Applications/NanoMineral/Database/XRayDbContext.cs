@@ -50,9 +50,7 @@ namespace Rendario.Applications.NanoMineral.Database
         {
             if (DbConnection.State == ConnectionState.Closed)
                 DbConnection.Open();
-            var transaction = DbConnection.BeginTransaction();
-            Database.UseTransaction(transaction);
-            return transaction;
+            return DbConnection.BeginTransaction();
         }
 
         protected override void OnModelCreating(DbModelBuilder modelBuilder)
@@ -71,7 +69,13 @@ namespace Rendario.Applications.NanoMineral.Database
             modelBuilder.Entity<TileSet>().HasMany(t => t.RegionsOfInterest).WithRequired().HasForeignKey(r => r.TileSetId);
             modelBuilder.Entity<MeasuredPoint>().HasOptional(m => m.PixelClassification).WithRequired();
             modelBuilder.Entity<Particle>().HasOptional(p => p.CompositionProperty).WithRequired();
-            modelBuilder.Entity<ParticleFragment>().HasOptional(f => f.BSEData).WithRequired(b => b.ParticleFragment);
+            // A fragment's way back to its particle, and its BSE data's way back to it, are
+            // relationships of their own over the same keys, so that reads that include both
+            // ways without tracking do not load one relationship twice, which EF refuses.
+            modelBuilder.Entity<Particle>().HasMany(p => p.ParticleFragments).WithRequired().HasForeignKey(f => f.ParticleId);
+            modelBuilder.Entity<ParticleFragment>().HasRequired(f => f.Particle).WithMany().HasForeignKey(f => f.ParticleId);
+            modelBuilder.Entity<ParticleFragment>().HasOptional(f => f.BSEData).WithRequired();
+            modelBuilder.Entity<ParticleFragmentBseData>().HasRequired(b => b.ParticleFragment).WithOptional();
             modelBuilder.Entity<Grain>().HasOptional(g => g.PropertyData).WithRequired();
             modelBuilder.Entity<Grain>().HasMany(g => g.Associations).WithRequired().HasForeignKey(a => a.GrainId);
             modelBuilder.Entity<Grain>().HasMany(g => g.ModalMinRecords).WithRequired().HasForeignKey(m => m.GrainId);
