@@ -22,7 +22,19 @@ namespace Rendario.Applications.NanoMineral.BasicTypes
             Bounds = bounds;
         }
 
+        public RegionSegment(Rectangle bounds, byte[,,] pixels)
+            : this(bounds)
+        {
+            Pixels = pixels;
+        }
+
         public Rectangle Bounds { get; }
+
+        /// <summary>
+        /// The mask of the pixels of Bounds that belong to the segment ([row, column, 0], non-zero
+        /// inside); null when all of Bounds does.
+        /// </summary>
+        public byte[,,] Pixels { get; }
     }
 
     /// <summary>
