@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using System.ComponentModel.DataAnnotations.Schema;
-using Nano.Utils.Common;
 using Nano.Utils.Common.Collections;
 
 namespace Rendario.Applications.NanoMineral.BasicTypes.Models
@@ -38,18 +36,6 @@ namespace Rendario.Applications.NanoMineral.BasicTypes.Models
 
         public virtual double? MnFWHMKv { get; protected set; }
 
-        [NotMapped]
         public virtual IReadOnlyList<long> ChannelCounts { get; protected set; }
-
-        /// <summary>
-        /// The column form of ChannelCounts: the counts GZip-compressed, as a measured spectrum
-        /// stores them.
-        /// </summary>
-        [Column("ChannelCounts")]
-        protected virtual byte[] ChannelCountsStore
-        {
-            get { return ChannelCounts == null ? null : GZip.Zip(ChannelCounts); }
-            set { ChannelCounts = value == null ? null : GZip.Unzip<IReadOnlyList<long>>(value).ToArrayIfNotAlready(); }
-        }
     }
 }
