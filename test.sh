@@ -4,6 +4,10 @@
 set -uo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
+# The WinForms parts need a display: the whole run goes under one virtual display.
+if [ -z "${DISPLAY:-}" ] && command -v xvfb-run >/dev/null 2>&1; then
+    exec xvfb-run -a -n $((100 + RANDOM % 5000)) -s "-screen 0 1280x1024x24" bash "$0" "$@"
+fi
 if ! dotnet build Security.sln -c Release -nologo -v quiet; then
     echo "build failed"
     echo "0 passed, 0 failed"
@@ -15,13 +19,18 @@ results=$(mktemp -d)
 status=0
 for assembly in $assemblies; do
     name=$(basename "$assembly" .dll)
-    # Each assembly runs in a process of its own, under a virtual display for the WinForms parts.
-    xvfb-run -a mono "$runner" "$assembly" -nologo -noshadow -parallel none -xml "$results/$name.xml" || status=1
+    # Each assembly runs in a process of its own.
+    mono "$runner" "$assembly" -nologo -noshadow -parallel none -xml "$results/$name.xml" || status=1
 done
-python3 - "$results" <<'PY'
-import glob, sys, xml.etree.ElementTree as ET
+python3 - "$results" $assemblies <<'PY'
+import os, sys, xml.etree.ElementTree as ET
 passed = failed = 0
-for f in glob.glob(sys.argv[1] + '/*.xml'):
+for assembly in sys.argv[2:]:
+    f = os.path.join(sys.argv[1], os.path.basename(assembly)[:-4] + '.xml')
+    if not os.path.exists(f):
+        print(f'{assembly}: no results (the run stopped)')
+        failed += 1
+        continue
     for a in ET.parse(f).getroot().iter('assembly'):
         passed += int(a.get('passed', 0))
         failed += int(a.get('failed', 0)) + int(a.get('errors', 0))
