@@ -1,4 +1,5 @@
 using Applications.SciencesAppsShared.Types.ReferenceCorrection;
+using Rendario.Applications.Common.Types.Microscope.Optic.OpticModes;
 using Rendario.Applications.Perseus.Plugin.TEM.Manager;
 using Rendario.Applications.Perseus.Plugin.TEM.Manager.MicroscopeAbstraction;
 using Rendario.Applications.Perseus.Plugin.Tomography.Plugin.Properties;
