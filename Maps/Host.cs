@@ -54,6 +54,7 @@ namespace Maps
             services.Add(new HostNotificationPopupService());
             services.Add(Registrations);
             services.Add(new EventAggregator());
+            services.Add(HostTemMicroscope.CreateManager());
             MapsServices.SetServiceResolver(GetService);
         }
 

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Maps.Plugins.Interfaces;
 using Maps.Plugins.Interfaces.Workflow;
+using Rendario.Applications.Perseus.Plugin.TEM.Manager;
 
 namespace Maps
 {
@@ -41,8 +43,18 @@ namespace Maps
                 Console.WriteLine($"  services: {Names(plugin.Factory.GetServices<object>())}");
                 IEnumerable<IWorkflow> workflows = (plugin.Factory as IWorkflowFactory)?.GetWorkflows() ?? Enumerable.Empty<IWorkflow>();
                 Console.WriteLine($"  workflows: {Names(workflows)}");
+                if (plugin.Factory is IPluginDependencies dependencies)
+                {
+                    Console.WriteLine("  depends on: " + string.Join(", ", dependencies.PluginDependencies.Select(guid =>
+                        $"{guid:B} ({(host.Plugins.Any(p => p.Factory.PluginGuid == guid) ? "present" : "not present")})")));
+                }
             }
 
+            ITemMicroscopeManager temMicroscopeManager = host.GetService<ITemMicroscopeManager>();
+            if (temMicroscopeManager != null)
+            {
+                Console.WriteLine($"TEM microscope manager: {(temMicroscopeManager.IsConnected ? "connected" : "not connected")}");
+            }
             HostRegistrations registrations = host.Registrations;
             Console.WriteLine($"user interface: {registrations.Controls.Count} controls, {registrations.Actions.Count} actions, " +
                 $"{registrations.MenuAddons.Count} menu entries, {registrations.Views.Count} views, " +

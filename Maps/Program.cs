@@ -19,6 +19,7 @@ namespace Maps
         private static readonly SortedDictionary<string, Command> Commands = new SortedDictionary<string, Command>
         {
             ["deploy"] = new Command { Usage = DeployCommand.Usage, Summary = "calls one of the installer's custom actions as the setup program would, then prints what it returned and its log", Run = DeployCommand.Run },
+            ["health"] = new Command { Usage = HealthCommand.Usage, Summary = "reports a state through one of the TEM plugin's health-monitoring reporters, then prints the parameters the health-monitoring service holds", Run = HealthCommand.Run },
             ["help"] = new Command { Usage = "", Summary = "lists the commands", Run = Help },
             ["license"] = new Command { Usage = "[-license:<ShortName>]", Summary = "prints the licence in force, each option and whether it is activated", Run = LicenseCommand.Run },
             ["log"] = new Command { Usage = "<project-folder> <message>", Summary = "writes a message to the program's logs and to a project's logs, then prints the log files with it", Run = LogCommand.Run },
@@ -28,6 +29,8 @@ namespace Maps
             ["plugins"] = new Command { Usage = "", Summary = "lists the composed plugins with their services and workflows", Run = PluginsCommand.Run },
             ["tem-offline"] = new Command { Usage = "<verb> [args] [then <verb> [args]]…", Summary = "runs jobs on the offline (simulated) TEM instrument: " + TemOfflineCommand.Verbs, Run = TemOfflineCommand.Run },
             ["tiff-tags"] = new Command { Usage = "<source.tif> <target.tif>", Summary = "copies the instrument's private TIFF tags from one TIFF to another", Run = TiffTagsCommand.Run },
+            ["tomo-corrections"] = new Command { Usage = "<settings-folder>", Summary = "imports the tomography application's stage reference corrections (ReferenceCorrectionParameters.sxml in the folder), then prints them", Run = TomoCorrectionsCommand.Run },
+            ["tomo-presets"] = new Command { Usage = "<settings-folder> [<settings-folder>…]", Summary = "imports the tomography application's presets ({,EFTEM_,Stem}MicroscopeSettings.sxml in each folder) as TEM tile set templates, then prints the templates", Run = TomoPresetsCommand.Run },
             ["trial"] = new Command { Usage = "", Summary = "asks the licence service to start a trial licence", Run = LicenseCommand.RunTrial },
         };
 
