@@ -48,6 +48,8 @@ namespace Maps
             services.Add(new HostDispatcherService());
             services.Add(dialogService);
             services.Add(new HostImageDataService(options.DataFolder));
+            services.Add(new HostLayersManagerService(options.DataFolder));
+            services.Add(new HostDataStorageService(options.DataFolder));
             services.Add(new HostSystemLockService());
             services.Add(new HostLayerLockService());
             services.Add(new HostSelectionService());
@@ -128,7 +130,14 @@ namespace Maps
                     types = ex.Types.Where(type => type != null).ToArray();
                     SkippedAssemblies.Add($"{Path.GetFileName(file)}: some types not loaded ({ex.LoaderExceptions.FirstOrDefault()?.Message})");
                 }
-                catalog.Catalogs.Add(new TypeCatalog(types));
+                // Only the plugin factories are composed: MEF reads every member of a type, and other
+                // types may name types this runtime lacks (WPF's, under Mono), which stops the composition.
+                var unloadable = new List<string>();
+                catalog.Catalogs.Add(new TypeCatalog(types.Where(type => IsPluginFactory(type, unloadable)).ToList()));
+                if (unloadable.Count > 0)
+                {
+                    SkippedAssemblies.Add($"{Path.GetFileName(file)}: {string.Join(", ", unloadable)} not loaded (their fields use types this runtime lacks)");
+                }
             }
 
             var container = new CompositionContainer(catalog);
@@ -210,6 +219,19 @@ namespace Maps
         private object GetService(Type type)
         {
             return services.FirstOrDefault(type.IsInstanceOfType);
+        }
+
+        private static bool IsPluginFactory(Type type, List<string> unloadable)
+        {
+            try
+            {
+                return typeof(IPluginFactory).IsAssignableFrom(type);
+            }
+            catch (TypeLoadException)
+            {
+                unloadable.Add(type.Name);
+                return false;
+            }
         }
 
         private static List<Plugin> OrderByDependencies(List<Plugin> composed)

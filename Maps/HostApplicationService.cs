@@ -7,7 +7,8 @@ namespace Maps
 {
     /// <summary>
     /// The application as the console start is: its version, one project kept in the data
-    /// folder (its GUID in project/project.guid, made on first use) and the Started event.
+    /// folder (its GUID in project/project.guid, made on first use) and the Started event. A
+    /// command may open another project by its GUID, kept in projects/&lt;GUID&gt;/ of the data folder.
     /// </summary>
     internal sealed class HostApplicationService : IApplicationService
     {
@@ -21,8 +22,11 @@ namespace Maps
             public Guid Guid { get; }
         }
 
+        private readonly string dataFolder;
+
         public HostApplicationService(string dataFolder)
         {
+            this.dataFolder = dataFolder;
             ProjectFolder = Path.Combine(dataFolder, "project");
             Directory.CreateDirectory(ProjectFolder);
             string guidFile = Path.Combine(ProjectFolder, "project.guid");
@@ -34,20 +38,34 @@ namespace Maps
             CurrentProject = new Project(projectGuid);
         }
 
-        public string ProjectFolder { get; }
+        public string ProjectFolder { get; private set; }
 
         public Version Version => Assembly.GetExecutingAssembly().GetName().Version;
 
-        public IProject CurrentProject { get; }
+        public IProject CurrentProject { get; private set; }
 
         public event EventHandler Started;
 
-        /// <summary>
-        /// The console opens its one project at start and never changes it.
-        /// </summary>
         public event EventHandler CurrentProjectChanging;
 
         public event EventHandler CurrentProjectChanged;
+
+        /// <summary>
+        /// Makes the project with the GUID the current one, raising CurrentProjectChanging before and
+        /// CurrentProjectChanged after; the project already open is left as it is.
+        /// </summary>
+        public void OpenProject(Guid projectGuid)
+        {
+            if (projectGuid == CurrentProject.Guid)
+            {
+                return;
+            }
+            CurrentProjectChanging?.Invoke(this, EventArgs.Empty);
+            ProjectFolder = Path.Combine(dataFolder, "projects", projectGuid.ToString());
+            Directory.CreateDirectory(ProjectFolder);
+            CurrentProject = new Project(projectGuid);
+            CurrentProjectChanged?.Invoke(this, EventArgs.Empty);
+        }
 
         public void OnStarted()
         {

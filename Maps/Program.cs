@@ -18,15 +18,19 @@ namespace Maps
 
         private static readonly SortedDictionary<string, Command> Commands = new SortedDictionary<string, Command>
         {
+            ["cryo-constraint"] = new Command { Usage = "<x> <y> <z> <tilt>", Summary = "puts a SEM stage move (mm, degrees) through the cryo manager's constraints and its iFLM stage lock", Run = CryoConstraintCommand.Run },
             ["help"] = new Command { Usage = "", Summary = "lists the commands", Run = Help },
+            ["lamella-import"] = new Command { Usage = "<site.xml> <project-folder>", Summary = "imports lamella sites through the cryo manager's reader, copying timeline files into the project", Run = LamellaImportCommand.Run },
             ["license"] = new Command { Usage = "[-license:<ShortName>]", Summary = "prints the licence in force, each option and whether it is activated", Run = LicenseCommand.Run },
             ["log"] = new Command { Usage = "<project-folder> <message>", Summary = "writes a message to the program's logs and to a project's logs, then prints the log files with it", Run = LogCommand.Run },
             ["mineral"] = new Command { Usage = "recipe <file> | mask <width> <height> <x,y…> | stitch <tileset.json> <x> <y> | spectrum <counts…>", Summary = "mineral model: validates a recipe and groups its solid solutions, round-trips a point mask or spectrum, finds the tile owning a stitched pixel", Run = MineralCommand.Run },
             ["mineral-export"] = new Command { Usage = "<out.xlsx> <table.csv>", Summary = "exports a table to an Excel workbook through the mineral report's Excel export (refused without a licensed Excel)", Run = MineralExportCommand.Run },
             ["quaralia"] = new Command { Usage = "<host> <port> <verb> [args]", Summary = QuaraliaCommand.Summary, Run = QuaraliaCommand.Run },
             ["plugins"] = new Command { Usage = "", Summary = "lists the composed plugins with their services and workflows", Run = PluginsCommand.Run },
+            ["tile-layers"] = new Command { Usage = "[<columns> <rows> <tile-hfw-µm> <channels>]", Summary = "creates a tile layer through the host and prints what a plugin sees through its adapter", Run = TileLayersCommand.Run },
             ["tiff-tags"] = new Command { Usage = "<source.tif> <target.tif>", Summary = "copies the instrument's private TIFF tags from one TIFF to another", Run = TiffTagsCommand.Run },
             ["trial"] = new Command { Usage = "", Summary = "asks the licence service to start a trial licence", Run = LicenseCommand.RunTrial },
+            ["xps-settings"] = new Command { Usage = "<project-guid> [Point|Area|Line]", Summary = "prints the XPS chart settings and reads (or sets and stores) a project's XPS settings", Run = XpsSettingsCommand.Run },
         };
 
         public static int Main(string[] args)

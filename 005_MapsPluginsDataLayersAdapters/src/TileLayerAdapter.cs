@@ -1,4 +1,4 @@
-using Rendario.Applications.Perseus.Interfaces;
+using Rendario.Applications.Perseus.Base.Types;
 using Rendario.Applications.Perseus.Project;
 using Rendario.Applications.SAL;
 using Maps.Common;
