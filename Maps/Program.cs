@@ -20,7 +20,9 @@ namespace Maps
         {
             ["deploy"] = new Command { Usage = DeployCommand.Usage, Summary = "calls one of the installer's custom actions as the setup program would, then prints what it returned and its log", Run = DeployCommand.Run },
             ["health"] = new Command { Usage = HealthCommand.Usage, Summary = "reports a state through one of the TEM plugin's health-monitoring reporters, then prints the parameters the health-monitoring service holds", Run = HealthCommand.Run },
+            ["cryo-constraint"] = new Command { Usage = "<x> <y> <z> <tilt>", Summary = "puts a SEM stage move (mm, degrees) through the cryo manager's constraints and its iFLM stage lock", Run = CryoConstraintCommand.Run },
             ["help"] = new Command { Usage = "", Summary = "lists the commands", Run = Help },
+            ["lamella-import"] = new Command { Usage = "<site.xml> <project-folder>", Summary = "imports lamella sites through the cryo manager's reader, copying timeline files into the project", Run = LamellaImportCommand.Run },
             ["license"] = new Command { Usage = "[-license:<ShortName>]", Summary = "prints the licence in force, each option and whether it is activated", Run = LicenseCommand.Run },
             ["log"] = new Command { Usage = "<project-folder> <message>", Summary = "writes a message to the program's logs and to a project's logs, then prints the log files with it", Run = LogCommand.Run },
             ["mineral"] = new Command { Usage = "recipe <file> | mask <width> <height> <x,y…> | stitch <tileset.json> <x> <y> | spectrum <counts…>", Summary = "mineral model: validates a recipe and groups its solid solutions, round-trips a point mask or spectrum, finds the tile owning a stitched pixel", Run = MineralCommand.Run },
@@ -29,10 +31,12 @@ namespace Maps
             ["quaralia"] = new Command { Usage = "<host> <port> <verb> [args]", Summary = QuaraliaCommand.Summary, Run = QuaraliaCommand.Run },
             ["plugins"] = new Command { Usage = "", Summary = "lists the composed plugins with their services and workflows", Run = PluginsCommand.Run },
             ["tem-offline"] = new Command { Usage = "<verb> [args] [then <verb> [args]]…", Summary = "runs jobs on the offline (simulated) TEM instrument: " + TemOfflineCommand.Verbs, Run = TemOfflineCommand.Run },
+            ["tile-layers"] = new Command { Usage = "[<columns> <rows> <tile-hfw-µm> <channels>]", Summary = "creates a tile layer through the host and prints what a plugin sees through its adapter", Run = TileLayersCommand.Run },
             ["tiff-tags"] = new Command { Usage = "<source.tif> <target.tif>", Summary = "copies the instrument's private TIFF tags from one TIFF to another", Run = TiffTagsCommand.Run },
             ["tomo-corrections"] = new Command { Usage = "<settings-folder>", Summary = "imports the tomography application's stage reference corrections (ReferenceCorrectionParameters.sxml in the folder), then prints them", Run = TomoCorrectionsCommand.Run },
             ["tomo-presets"] = new Command { Usage = "<settings-folder> [<settings-folder>…]", Summary = "imports the tomography application's presets ({,EFTEM_,Stem}MicroscopeSettings.sxml in each folder) as TEM tile set templates, then prints the templates", Run = TomoPresetsCommand.Run },
             ["trial"] = new Command { Usage = "", Summary = "asks the licence service to start a trial licence", Run = LicenseCommand.RunTrial },
+            ["xps-settings"] = new Command { Usage = "<project-guid> [Point|Area|Line]", Summary = "prints the XPS chart settings and reads (or sets and stores) a project's XPS settings", Run = XpsSettingsCommand.Run },
         };
 
         public static int Main(string[] args)
