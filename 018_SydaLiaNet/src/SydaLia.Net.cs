@@ -357,7 +357,7 @@ namespace SydaLia.Net
 	}
 
 	[Serializable()]
-	public class Image : ImageRef, IDisposable
+	public partial class Image : ImageRef, IDisposable
 	{
 		public const NoFillType NoFill = NoFillType.NoFill;
 
@@ -408,7 +408,7 @@ namespace SydaLia.Net
 	}
 }
 namespace SydaLia.Net {
-	public abstract class ImageIO
+	public abstract partial class ImageIO
 	{
 		public ImageIO()
 		{
