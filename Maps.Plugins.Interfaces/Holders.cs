@@ -10,6 +10,7 @@ namespace Maps.Plugins.Interfaces
     /// </summary>
     public interface IHolderInfo
     {
+        Guid HolderGuid { get; }
     }
 
     /// <summary>
@@ -47,6 +48,12 @@ namespace Maps.Plugins.Interfaces
     /// </summary>
     public interface IPluginHolderDefinition : IHolderDefinition
     {
+        Guid HolderGuid { get; }
+
+        /// <summary>
+        /// The definition file the definition was read from.
+        /// </summary>
+        string OriginalDefinitionXmlFilePath { get; }
     }
 
     /// <summary>

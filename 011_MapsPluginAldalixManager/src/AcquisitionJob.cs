@@ -4,7 +4,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Rendario.Applications.Perseus.Base.Types;
 using Maps.Common.PerseusBase;
-using Maps.Plugin.Aldalix.Manager.Data;
 using Maps.Plugin.Aldalix.Manager.Interfaces;
 using Maps.Plugins.Data;
 using Maps.Plugins.Interfaces;

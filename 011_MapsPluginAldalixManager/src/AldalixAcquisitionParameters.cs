@@ -182,7 +182,7 @@ namespace Maps.Plugin.Aldalix.Manager
         {
             // Copy Acquisition settings too scan
             scanParams.Size = new Size(Resolution.Width, Resolution.Height);
-            scanParams.Detector = Detector;
+            scanParams.Detector = (SydaLia.Types.Aldalix.DetectorMode)Detector;
             scanParams.FrameCount = FrameCount;
             scanParams.Hdr = Hdr;
             return scanParams;
@@ -194,7 +194,7 @@ namespace Maps.Plugin.Aldalix.Manager
         public void CopyFromScanParams(ScanParams scanParams)
         {
             Resolution = new ScanResolution(scanParams.Size.Width, scanParams.Size.Height);
-            Detector = scanParams.Detector;
+            Detector = (DetectorMode)scanParams.Detector;
             FrameCount = scanParams.FrameCount;
             Hdr = scanParams.Hdr;
         }

@@ -13,7 +13,6 @@ using Maps.Plugins.Data.Holder;
 using Maps.Plugins.Interfaces;
 using Maps.Plugins.Interfaces.Services;
 using Maps.Plugins.Interfaces.Implementation;
-using OpenCvSharp.Extensions;
 
 namespace Maps.Plugin.Aldalix.Manager
 {

@@ -5,6 +5,8 @@ using System.Threading;
 using Rendario.Applications.Perseus.Base.Types;
 using Maps.Plugins.Interfaces;
 using SydaLia.Net;
+using Point = System.Drawing.Point;
+using Size = System.Drawing.Size;
 
 namespace Maps.Plugin.Aldalix.Manager
 {

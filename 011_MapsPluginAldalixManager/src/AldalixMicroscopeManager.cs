@@ -28,6 +28,8 @@ using System.IO;
 using Maps.Plugin.Aldalix.Manager.Interfaces;
 using Maps.Plugins.Interfaces.Services.DialogService;
 using Decimal = Maps.Common.Types.Decimal;
+using FovRectangle = Maps.Plugins.DataDescriptions.FovRectangle;
+using MessageDialog = Maps.Plugins.Interfaces.Services.DialogFactoryService.Dialogs.MessageDialog;
 
 namespace Maps.Plugin.Aldalix.Manager
 {
@@ -1663,7 +1665,7 @@ namespace Maps.Plugin.Aldalix.Manager
             }
             // Raised outside updateLockKey so handlers cannot deadlock against a concurrent status
             // update.
-            ExclusiveLockStateChanged(this, status);
+            ExclusiveLockStateChanged?.Invoke(this, status);
         }
 
         /// <summary>

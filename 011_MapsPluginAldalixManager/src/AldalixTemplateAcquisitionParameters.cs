@@ -31,7 +31,7 @@ namespace Maps.Plugin.Aldalix.Manager
             if (UseScanResolution)
                 scanParams.Size = new Size(Resolution.Width, Resolution.Height);
             if (UseDetector)
-                scanParams.Detector = Detector;
+                scanParams.Detector = (SydaLia.Types.Aldalix.DetectorMode)Detector;
             if (UseFrameCount)
                 scanParams.FrameCount = FrameCount;
             if (UseHdr)

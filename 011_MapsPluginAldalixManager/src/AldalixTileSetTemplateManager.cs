@@ -16,6 +16,7 @@ namespace Maps.Plugin.Aldalix.Manager
 
     using Rendario.Applications.Perseus.Base.Types;
     using Rendario.Types;
+    using Length = Rendario.Types.Length;
 
     /// <summary>
     /// A plugin for managing the SEM config templates.

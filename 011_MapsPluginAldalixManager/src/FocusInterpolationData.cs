@@ -39,12 +39,9 @@ namespace Maps.Plugin.Aldalix.Manager
             set { this.Set(value); }
         }
 
-        /// <summary>
-        /// The getter reads the stored value as Position? while the property type is double?.
-        /// </summary>
         public double? WorkingDistance2
         {
-            get { return this.Get<Position?>(); }
+            get { return this.Get<double?>(); }
             set { this.Set(value); }
         }
 

@@ -19,22 +19,22 @@ namespace Maps.Plugin.Aldalix.Manager
         /// <typeparam name="T">Type of the property.</typeparam>
         /// <param name="propertyName">Name of the property (automatically supplied by the compiler through <see cref="CallerMemberNameAttribute"/>).</param>
         /// <returns>Value of the requested property. In case the property does not exist, <code>default(T)</code> will be returned.</returns>
-        protected object Get<T>([CallerMemberName] string propertyName = null)
+        protected T Get<T>([CallerMemberName] string propertyName = null)
         {
             // Values live in one dictionary keyed by property name, which is what gets serialized.
             if (properties.TryGetValue(propertyName, out object value))
             {
-                return value;
+                return (T)value;
             }
 
             // A missing value type property reads as its default, for example 0 or false, instead
             // of null.
             if (typeof(T).IsValueType)
             {
-                return System.Activator.CreateInstance(typeof(T));
+                return (T)System.Activator.CreateInstance(typeof(T));
             }
 
-            return null;
+            return default(T);
         }
 
         /// <summary>

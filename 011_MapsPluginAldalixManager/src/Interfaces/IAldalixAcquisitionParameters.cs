@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.ComponentModel;
 using Rendario.Applications.Perseus.Base.Types;
 using Maps.Plugins.Interfaces;
 using SydaLia.Net;
@@ -9,7 +10,7 @@ namespace Maps.Plugin.Aldalix.Manager.Interfaces
     /// Acquisition values map onto scan parameters; the imaging values and auto-function data are
     /// copied only between parameter sets.
     /// </summary>
-    public interface IAldalixAcquisitionParameters : IAcquisitionParameters
+    public interface IAldalixAcquisitionParameters : IAcquisitionParameters, INotifyPropertyChanged
     {
         // Acquisition
         ScanResolution Resolution { get; set; }
