@@ -12,5 +12,6 @@ namespace Maps.Plugin.Aldalix.Manager
         FirstTile = 1,
         EveryTile = 2,
         SelectedTiles = 4,
+        EditTiles = SelectedTiles,
     }
 }

@@ -18,5 +18,8 @@ namespace Maps.Plugin.Aldalix.Manager
         D = 6,
         Sed = 7,
         Mix = 8,
+        BSDFull = All,
+        TopoA = NorthSouth,
+        TopoB = EastWest,
     }
 }
