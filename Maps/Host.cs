@@ -117,6 +117,17 @@ namespace Maps
                 {
                     continue;
                 }
+                // An assembly built on assemblies that cannot be loaded here (under Mono, WPF's) cannot
+                // be composed: MEF fails on its types. One with MEF exports is named.
+                string missing = assembly.GetReferencedAssemblies().Select(CannotLoad).FirstOrDefault(name => name != null);
+                if (missing != null)
+                {
+                    if (assembly.GetReferencedAssemblies().Any(reference => reference.Name == typeof(ExportAttribute).Assembly.GetName().Name))
+                    {
+                        SkippedAssemblies.Add($"{Path.GetFileName(file)}: needs {missing}, which cannot be loaded");
+                    }
+                    continue;
+                }
 
                 Type[] types;
                 try
@@ -210,6 +221,19 @@ namespace Maps
         private object GetService(Type type)
         {
             return services.FirstOrDefault(type.IsInstanceOfType);
+        }
+
+        private static string CannotLoad(AssemblyName reference)
+        {
+            try
+            {
+                Assembly.Load(reference);
+                return null;
+            }
+            catch (FileNotFoundException)
+            {
+                return reference.Name;
+            }
         }
 
         private static List<Plugin> OrderByDependencies(List<Plugin> composed)

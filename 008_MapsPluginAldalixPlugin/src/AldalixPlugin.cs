@@ -9,7 +9,6 @@ using Maps.Plugin.Aldalix.ViewModels;
 using Maps.Plugin.Aldalix.Views;
 using Maps.Plugins.Interfaces;
 using Maps.Plugins.Services.Layers.DataCache;
-using Maps.Plugins.Services.TileSets;
 using System.ComponentModel.Composition;
 using Maps.Plugins.Interfaces.Services;
 using Maps.Plugins.Interfaces.Services.DialogService;
