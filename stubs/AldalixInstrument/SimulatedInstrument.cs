@@ -294,11 +294,13 @@ namespace SydaLia.Net
 
         #region SEM settings
 
+        /// <summary>
+        /// The viewing mode is a setting of the SEM, read and written in any state.
+        /// </summary>
         public SemViewingMode GetViewingMode()
         {
             lock (sync)
             {
-                CheckSemReady();
                 return viewingMode;
             }
         }
@@ -313,7 +315,6 @@ namespace SydaLia.Net
             lock (sync)
             {
                 CheckAccess(client);
-                CheckSemReady();
                 viewingMode = value;
             }
             Raise(c => c.OnSemViewingModeChanged(value));

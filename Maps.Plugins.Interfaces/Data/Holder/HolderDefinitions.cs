@@ -37,8 +37,8 @@ namespace Rendario.Applications.Perseus.HolderManager
     }
 
     /// <summary>
-    /// Reads the common elements of holder definition files. Lengths are written with an optional
-    /// unit (nm, um, mm, m; micrometers when none), angles in degrees.
+    /// Reads the common elements of holder definition files. Lengths are numbers with an optional
+    /// SI prefix letter (m, u, n, p: "1.5m" is 1.5 mm), micrometers without; angles are degrees.
     /// </summary>
     public static class DefinitionUtils
     {
@@ -91,7 +91,7 @@ namespace Rendario.Applications.Perseus.HolderManager
 
         /// <summary>
         /// A position from the attributes X and Y (lengths) and the optional Z (length) and R
-        /// (angle), e.g. &lt;HolderOffset X="-1.5mm" Y="200" R="90"/&gt;. Without the node the
+        /// (angle), e.g. &lt;HolderOffset X="-1.5m" Y="200" R="90"/&gt;. Without the node the
         /// default is returned; without a default either, a required position is an error and an
         /// optional one is null. An R where angles are not allowed is an error.
         /// </summary>
