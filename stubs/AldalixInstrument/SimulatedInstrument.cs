@@ -224,7 +224,8 @@ namespace SydaLia.Net
         }
 
         /// <summary>
-        /// Switches the column on: the SEM initializes and becomes ready.
+        /// Switches the column on: the SEM initializes and becomes ready, and then tells its
+        /// settings and the stage position, which are known from then on.
         /// </summary>
         public void Activate(Aldalix client)
         {
@@ -240,11 +241,22 @@ namespace SydaLia.Net
             }
             Raise(c => c.OnInstrumentModeChanged(InstrumentMode.ElectronBeam));
             Raise(c => c.OnSemDeviceModeChanged(SemMode.Initializing));
+            RangeD range;
+            double field, angle;
+            var position = new StageModeAndPosition();
             lock (sync)
             {
                 semMode = SemMode.Ready;
+                range = CurrentHfwRange();
+                field = hfw;
+                angle = rotation;
+                position.Position = new PointD(stageX, stageY);
             }
             Raise(c => c.OnSemDeviceModeChanged(SemMode.Ready));
+            Raise(c => c.OnFieldWidthRangeChanged(range));
+            Raise(c => c.OnFieldWidthChanged(field));
+            Raise(c => c.OnSemRotationChanged(angle));
+            Raise(c => c.OnStageModeAndPositionChanged(position));
         }
 
         /// <summary>
