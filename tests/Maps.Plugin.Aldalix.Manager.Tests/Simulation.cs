@@ -20,7 +20,7 @@ namespace Maps.Plugin.Aldalix.Manager.Tests
             DataFolder = Path.Combine(Path.GetTempPath(), "aldalix-tests-" + Guid.NewGuid().ToString("N"));
             Host = new Host(HostOptions.Parse(new[] { "--data", DataFolder }, out _));
             Manager = new AldalixMicroscopeManager(Host, new TileLayerDataCache<AldalixAcquisitionParameters>(PluginGuidHolder.Guid, Host));
-            Aldalix = new SydaLia.Net.Aldalix("127.0.0.1", "user", "password");
+            Aldalix = new SydaLia.Net.Aldalix("SIM1", "user", "password");
             Manager.SetAldalix(Aldalix);
             if (toSem)
             {

@@ -63,7 +63,7 @@ namespace Maps.Plugin.Aldalix.ViewModels.Tests
             var toolbar = new ToolbarViewModel(manager, null, services);
             Assert.False(toolbar.SnapshotCommand.CanExecute(null));
 
-            using (var aldalix = new SydaLia.Net.Aldalix("127.0.0.1", "user", "password"))
+            using (var aldalix = new SydaLia.Net.Aldalix("SIM1", "user", "password"))
             {
                 manager.SetAldalix(aldalix);
                 manager.ActivateAndMoveToSem(CancellationToken.None);
