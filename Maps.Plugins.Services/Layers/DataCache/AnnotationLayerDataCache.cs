@@ -30,6 +30,18 @@ namespace Maps.Plugins.Services.Layers.DataCache
             }
         }
 
+        public T GetParameters(ILayer layer)
+        {
+            if (layer == null || layer.PluginGuid != pluginGuid)
+            {
+                return null;
+            }
+            lock (parameters)
+            {
+                return parameters.TryGetValue(layer.Guid, out T layerParameters) ? layerParameters : null;
+            }
+        }
+
         public T GetOrCreateParameters(ILayer layer)
         {
             if (layer == null || layer.PluginGuid != pluginGuid)
