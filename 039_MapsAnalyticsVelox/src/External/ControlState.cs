@@ -7,5 +7,9 @@ namespace Maps.Analytics.Velox.External
     {
         Unavailable = 0,
         Available = 1,
+        /// <summary>
+        /// Not a value of the COM ControlState: the program never reports it.
+        /// </summary>
+        ERROR = 2,
     }
 }

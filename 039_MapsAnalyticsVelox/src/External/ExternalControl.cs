@@ -39,6 +39,41 @@ namespace Maps.Analytics.Velox.External
         private VeloxAcquisitionState veloxAcquisitionState;
 
 
+        /// <summary>
+        /// Attaches to the running program and subscribes to its error, stopped and progress
+        /// events; a program that is not running gives a VeloxConnectionException.
+        /// </summary>
+        public void Connect()
+        {
+            try
+            {
+                m_externalAccessControl = new ExternalControlLib.ExternalControl();
+                m_externalAccessControl.AcquisitionError += ExternalControl_OnTerminated;
+                m_externalAccessControl.AcquisitionStopped += ExternalControl_OnFinished;
+                m_externalAccessControl.UpdateProgress += ExternalControl_OnUpdate;
+                m_connected = true;
+            }
+            catch (Exception ex)
+            {
+                m_externalAccessControl = null;
+                m_connected = false;
+                throw new VeloxConnectionException("Unable to connect to Velox: " + ex.Message, ex);
+            }
+        }
+
+        public void Disconnect()
+        {
+            if (m_externalAccessControl != null)
+            {
+                m_externalAccessControl.AcquisitionError -= ExternalControl_OnTerminated;
+                m_externalAccessControl.AcquisitionStopped -= ExternalControl_OnFinished;
+                m_externalAccessControl.UpdateProgress -= ExternalControl_OnUpdate;
+                m_externalAccessControl = null;
+            }
+
+            m_connected = false;
+        }
+
         public bool IsConnected()
         {
             return m_externalAccessControl != null && m_connected;
@@ -66,13 +101,12 @@ namespace Maps.Analytics.Velox.External
                 veloxAcquisitionState = VeloxAcquisitionState.Acquiring;
 
                 // Specify settings that are specific to the acquisition.
-                AcquisitionSettingsCollection collection = (AcquisitionSettingsCollection)Activator.CreateInstance(
-                        Marshal.GetTypeFromCLSID(new Guid("1EC08CA9-E971-47E9-9203-B0C29EDC528C")));
+                // The program's classes are created as managed objects in place of their COM classes
+                // (1EC08CA9-…, DF4FFA8D-…, 546A6554-…): there is no COM activation here.
+                AcquisitionSettingsCollection collection = new AcquisitionSettingsCollection();
 
                 // need to do quantification
-                var stemEdsSettings =
-                    (EdsAcquisitionSettings)Activator.CreateInstance(
-                        Marshal.GetTypeFromCLSID(new Guid("DF4FFA8D-9EFA-418F-BC49-D4801B518E8C")));
+                var stemEdsSettings = new EdsAcquisitionSettings();
 
                 // The flags enum is passed through as its raw bit pattern; cast through int first,
                 // then to uint.
@@ -81,8 +115,7 @@ namespace Maps.Analytics.Velox.External
                 IEdsAcquisitionSettings settings = stemEdsSettings;
                 collection.Add(settings);
 
-                CustomFields customFields = (CustomFields)Activator.CreateInstance(
-                    Marshal.GetTypeFromCLSID(new Guid("546A6554-5E4D-4D20-9AB0-9698CDB5E5EC")));
+                CustomFields customFields = new CustomFields();
 
                 // The stage position goes to the acquisition program as custom fields under these
                 // names.

@@ -10,6 +10,11 @@ namespace Maps.Analytics.Velox.External
     [Flags]
     public enum QuantificationMode
     {
+        /// <summary>
+        /// No mode selected.
+        /// </summary>
+        None = 0,
+        Unknown = None,
         Integrated = 1 << 0,
         Deconvoluted = 1 << 1,
         WeightPercent = 1 << 2,

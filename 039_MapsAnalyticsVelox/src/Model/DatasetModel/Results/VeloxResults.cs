@@ -310,7 +310,7 @@ namespace Maps.Analytics.Velox.Model.DatasetModel.Results
             // image.
             try
             {
-                var isSuccess = TiffUtilities.CopyVeloxTiffTags(result.ImagePath, newFile);
+                var isSuccess = Fenvaza.Utils.FenvazaUtilities.CopyVeloxTiffTags(result.ImagePath, newFile);
                 var successLog = isSuccess ? "successfully" : "failed";
                 Log.Info(this, $"Copy Velox TiffTags {successLog}", nameof(ConvertTo16Bit1Channel));
             }
