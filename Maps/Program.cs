@@ -18,6 +18,8 @@ namespace Maps
 
         private static readonly SortedDictionary<string, Command> Commands = new SortedDictionary<string, Command>
         {
+            ["eds-acquire"] = new Command { Usage = "<data-folder> <x> <y> <z> [elements…]", Summary = "sets up and acquires an EDS dataset through the acquisition program (a stand-in here) at a stage position, then prints the channels, images and metadata of its results", Run = EdsCommand.Run },
+            ["eds-history"] = new Command { Usage = "", Summary = "prints the EDS datasets kept in the acquisition history", Run = EdsCommand.RunHistory },
             ["help"] = new Command { Usage = "", Summary = "lists the commands", Run = Help },
             ["license"] = new Command { Usage = "[-license:<ShortName>]", Summary = "prints the licence in force, each option and whether it is activated", Run = LicenseCommand.Run },
             ["log"] = new Command { Usage = "<project-folder> <message>", Summary = "writes a message to the program's logs and to a project's logs, then prints the log files with it", Run = LogCommand.Run },
