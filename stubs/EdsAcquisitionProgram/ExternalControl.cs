@@ -51,11 +51,25 @@ namespace ExternalControlLib
 
         public uint[] AcquisitionImageSize() => new[] { (uint)Program.ScanSize, (uint)Program.ScanSize };
 
-        internal void OnUpdateProgress(AcquisitionType acquisitionType, double progressFraction) => UpdateProgress?.Invoke(acquisitionType, progressFraction);
+        internal void OnUpdateProgress(AcquisitionType acquisitionType, double progressFraction) => Raise(() => UpdateProgress?.Invoke(acquisitionType, progressFraction));
 
-        internal void OnAcquisitionStopped(AcquisitionType acquisitionType) => AcquisitionStopped?.Invoke(acquisitionType);
+        internal void OnAcquisitionStopped(AcquisitionType acquisitionType) => Raise(() => AcquisitionStopped?.Invoke(acquisitionType));
 
-        internal void OnAcquisitionError(AcquisitionType acquisitionType, string description) => AcquisitionError?.Invoke(acquisitionType, description);
+        internal void OnAcquisitionError(AcquisitionType acquisitionType, string description) => Raise(() => AcquisitionError?.Invoke(acquisitionType, description));
+
+        /// <summary>
+        /// A client's event handler that fails hands COM an error code, which the program ignores: it goes on.
+        /// </summary>
+        private static void Raise(System.Action raise)
+        {
+            try
+            {
+                raise();
+            }
+            catch (System.Exception)
+            {
+            }
+        }
 
         private EdsProgram Program
         {
