@@ -21,6 +21,8 @@ namespace Maps
             ["deploy"] = new Command { Usage = DeployCommand.Usage, Summary = "calls one of the installer's custom actions as the setup program would, then prints what it returned and its log", Run = DeployCommand.Run },
             ["health"] = new Command { Usage = HealthCommand.Usage, Summary = "reports a state through one of the TEM plugin's health-monitoring reporters, then prints the parameters the health-monitoring service holds", Run = HealthCommand.Run },
             ["cryo-constraint"] = new Command { Usage = "<x> <y> <z> <tilt>", Summary = "puts a SEM stage move (mm, degrees) through the cryo manager's constraints and its iFLM stage lock", Run = CryoConstraintCommand.Run },
+            ["eds-acquire"] = new Command { Usage = "<data-folder> <x> <y> <z> [elements…]", Summary = "sets up and acquires an EDS dataset through the acquisition program (a stand-in here) at a stage position, then prints the channels, images and metadata of its results", Run = EdsCommand.Run },
+            ["eds-history"] = new Command { Usage = "", Summary = "prints the EDS datasets kept in the acquisition history", Run = EdsCommand.RunHistory },
             ["help"] = new Command { Usage = "", Summary = "lists the commands", Run = Help },
             ["lamella-import"] = new Command { Usage = "<site.xml> <project-folder>", Summary = "imports lamella sites through the cryo manager's reader, copying timeline files into the project", Run = LamellaImportCommand.Run },
             ["license"] = new Command { Usage = "[-license:<ShortName>]", Summary = "prints the licence in force, each option and whether it is activated", Run = LicenseCommand.Run },
