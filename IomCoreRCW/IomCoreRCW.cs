@@ -101,6 +101,33 @@ namespace IomCoreRCW
     }
 
     /// <summary>
+    /// The autoloader, as the instrument hands it out (untyped, cast by the caller): a cassette of
+    /// cartridges numbered from 0, the state of each position, loading a cartridge onto the stage
+    /// and unloading it; LoadedCartridgeIndex is -1 while the stage holds none.
+    /// </summary>
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FNonExtensible)]
+    public interface IAutoLoader
+    {
+        bool IsInitialized { get; }
+
+        [return: ComAliasName("IomCoreRCW.enCassetteSlotStatus")]
+        enCassetteSlotStatus GetSlotStatus([In] int cartridgeIndex);
+
+        int LoadedCartridgeIndex { get; }
+
+        void LoadCartridge([In] int cartridgeIndex);
+
+        void UnloadCartridge();
+    }
+
+    public enum enCassetteSlotStatus
+    {
+        enCassetteSlotStatus_Unknown = 0,
+        enCassetteSlotStatus_Occupied = 1,
+        enCassetteSlotStatus_Empty = 2
+    }
+
+    /// <summary>
     /// The class interface of Instrument4ConnectionClass. No CoClass attribute: that needs the
     /// Guid, which does not show.
     /// </summary>

@@ -48,10 +48,13 @@ namespace IomFluscreenRCW
     }
 
     /// <summary>
-    /// The insertion state of the main and the small screen; none of its values shows in the
-    /// callers, which map it through their own extensions.
+    /// The insertion state of the main and the small screen; a screen on its way is moving.
     /// </summary>
     public enum enFluScreenInsertionState
     {
+        enFluScreenInsertionState_Unknown = 0,
+        enFluScreenInsertionState_Retracted = 1,
+        enFluScreenInsertionState_Moving = 2,
+        enFluScreenInsertionState_Inserted = 3
     }
 }

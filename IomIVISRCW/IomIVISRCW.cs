@@ -25,9 +25,14 @@ namespace IomIVISRCW
     public delegate void IIVISEvents_StateChangedEventHandler([In, ComAliasName("IomIVISRCW.enIVISState")] enIVISState val);
 
     /// <summary>
-    /// None of its values shows in the callers, which map it through their own extensions.
+    /// The isolation's state: floating (isolating), landed, on its way, or in error.
     /// </summary>
     public enum enIVISState
     {
+        enIVISState_Unknown = 0,
+        enIVISState_Landed = 1,
+        enIVISState_Floating = 2,
+        enIVISState_Moving = 3,
+        enIVISState_Error = 4
     }
 }

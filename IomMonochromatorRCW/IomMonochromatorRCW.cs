@@ -23,10 +23,9 @@ namespace IomMonochromatorRCW
     [ComVisible(false)]
     public delegate void IMonochromatorEvents_StateChangedEventHandler([In, ComAliasName("IomMonochromatorRCW.enMonochromatorState")] enMonochromatorState state);
 
-    /// <summary>
-    /// None of its values shows in the callers, which map it through their own extensions.
-    /// </summary>
     public enum enMonochromatorState
     {
+        enMonochromatorState_Off = 0,
+        enMonochromatorState_On = 1
     }
 }

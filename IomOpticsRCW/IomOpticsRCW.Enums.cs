@@ -39,7 +39,8 @@ namespace IomOpticsRCW
         enIlluminationMode_None = en_ILLUMODE_UNKNOWN,
         IM_OFF = en_ILLUMODE_UNKNOWN,
         en_ILLUMODE_PROBE = 1,
-        en_ILLUMODE_SCAN = 2
+        en_ILLUMODE_SCAN = 2,
+        en_ILLUMODE_FREE = 3
     }
 
     public enum enIlluminationProbeSubMode
@@ -49,11 +50,18 @@ namespace IomOpticsRCW
         en_ILLUPROBE_MICRO = 2
     }
 
+    /// <summary>
+    /// The sub-modes of the free illumination: one condenser lens switched off (C2 or C3), or the
+    /// fringe-free illumination.
+    /// </summary>
     public enum enIlluminationFreeSubMode
     {
         en_ILLUFREE_NONE = 0,
         enIlluminationFreeSubMode_Off = en_ILLUFREE_NONE,
-        ILM_OFF = en_ILLUFREE_NONE
+        ILM_OFF = en_ILLUFREE_NONE,
+        en_ILLUFREE_C2_OFF = 1,
+        en_ILLUFREE_C3_OFF = 2,
+        en_ILLUFREE_FRINGEFREE = 3
     }
 
     public enum enZoomMode
@@ -103,22 +111,39 @@ namespace IomOpticsRCW
 
     /// <summary>
     /// The STEM focus strategy, the objective lens mode and type, and the lens groups that
-    /// normalisation takes. None of their values shows in the callers, which map them through their
-    /// own extensions.
+    /// normalisation takes, with the values the callers' mapping extensions name.
     /// </summary>
     public enum enStemFocusStrategy
     {
+        enStemFocusStrategy_Objective = 0,
+        enStemFocusStrategy_ObjectiveRaw = 1,
+        enStemFocusStrategy_Intensity = 2
     }
 
     public enum enObjectiveLensMode
     {
+        enObjectiveLensMode_ImageDominated = 0,
+        enObjectiveLensMode_ProbeDominated = 1,
+        enObjectiveLensMode_Stem = 2
     }
 
     public enum enObjectiveLensType
     {
+        enObjectiveLensType_HighResolutionPole = 0
     }
 
     public enum enNormalizationProperty
     {
+        enNormalizationProperty_Condenser = 0,
+        enNormalizationProperty_Objective = 1,
+        enNormalizationProperty_Projector = 2
+    }
+
+    public enum enBeamStopperState
+    {
+        enBeamStopperState_Unknown = 0,
+        enBeamStopperState_Retracted = 1,
+        enBeamStopperState_Inserted = 2,
+        enBeamStopperState_Moving = 3
     }
 }

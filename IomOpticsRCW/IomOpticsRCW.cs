@@ -66,6 +66,9 @@ namespace IomOpticsRCW
 
         [ComAliasName("IomOpticsRCW.enZoomMode")]
         enZoomMode ZoomMode { get; [param: In] set; }
+
+        [ComAliasName("IomOpticsRCW.enObjectiveLensMode")]
+        enObjectiveLensMode ObjectiveLensMode { get; [param: In] set; }
     }
 
     /// <summary>
@@ -100,11 +103,17 @@ namespace IomOpticsRCW
     public delegate void IColumn2Events_ColumnModeChangedEventHandler([In, MarshalAs(UnmanagedType.Interface)] IColumnMode2 mode);
 
     /// <summary>
-    /// The beam stopper; no member of it shows in the callers.
+    /// The beam stopper: its state, moving it in and out.
     /// </summary>
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FNonExtensible)]
     public interface IBeamStopper
     {
+        [ComAliasName("IomOpticsRCW.enBeamStopperState")]
+        enBeamStopperState State { [return: ComAliasName("IomOpticsRCW.enBeamStopperState")] get; }
+
+        void Insert();
+
+        void Retract();
     }
 
     /// <summary>
@@ -136,6 +145,24 @@ namespace IomOpticsRCW
 
         object StemFocus { [return: MarshalAs(UnmanagedType.IUnknown)] get; }
 
+        /// <summary>
+        /// Untyped, cast by the caller to IAberrationFreeImageBeamShift2.
+        /// </summary>
+        object AberrationFreeImageBeamShift { [return: MarshalAs(UnmanagedType.IUnknown)] get; }
+
+        /// <summary>
+        /// The projection: the nominal magnification and its index, focus, defocus and image shift.
+        /// </summary>
+        double Magnification { get; }
+
+        int MagnificationIndex { get; [param: In] set; }
+
+        double Focus { get; [param: In] set; }
+
+        double Defocus { get; [param: In] set; }
+
+        CoordinateFloat ImageShift { [return: MarshalAs(UnmanagedType.Interface)] get; [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
         [return: MarshalAs(UnmanagedType.Interface)]
         CoordinateFloat GetFullScanFieldOfView();
 
@@ -165,6 +192,27 @@ namespace IomOpticsRCW
 
         RangeFloat ProbeConvergenceSemiAngleRange { [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
+
+    /// <summary>
+    /// Aberration-free image beam shift: whether the column is calibrated for it, and switching it
+    /// on and off; the server tells of each change.
+    /// </summary>
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FNonExtensible)]
+    public interface IAberrationFreeImageBeamShift2
+    {
+        bool IsCalibrated { get; }
+
+        bool Enabled { get; [param: In] set; }
+    }
+
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface IAberrationFreeImageBeamShiftEvents_Event
+    {
+        event IAberrationFreeImageBeamShiftEvents_EnabledChangedEventHandler EnabledChanged;
+    }
+
+    [ComVisible(false)]
+    public delegate void IAberrationFreeImageBeamShiftEvents_EnabledChangedEventHandler([In] bool enabled);
 
     /// <summary>
     /// The optics from TEM 7.13 on, asked for by a cast; the caller casts it on to IBeam.

@@ -30,6 +30,13 @@ namespace IomStageRCW
         bool CableConnected { [param: In] set; }
 
         void SelectSpecimenHolder([In, MarshalAs(UnmanagedType.Interface)] SpecimenHolder holder);
+
+        /// <summary>
+        /// The holder selected, or null while none is.
+        /// </summary>
+        SpecimenHolder SelectedSpecimenHolder { [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        StagePosition Position { [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     /// <summary>
@@ -181,22 +188,35 @@ namespace IomStageRCW
     public delegate void IStageEvents_ConnectCableEventHandler();
 
     /// <summary>
-    /// The stage's state and the holders' type, axis type and axis movement. None of their values
-    /// shows in the callers, which map them through their own extensions.
+    /// The stage's state and the holders' type, axis type (the tilt axes it has) and axis movement
+    /// (how the second axis moves).
     /// </summary>
     public enum enStageState
     {
+        enStageState_Ready = 0,
+        enStageState_Moving = 1,
+        enStageState_Disabled = 2
     }
 
     public enum enSpecimenHolderType
     {
+        enSpecimenHolderType_None = 0,
+        enSpecimenHolderType_SingleTilt = 1,
+        enSpecimenHolderType_DoubleTilt = 2,
+        enSpecimenHolderType_LowBackgroundTomography = 3
     }
 
     public enum enSpecimenHolderAxisType
     {
+        enSpecimenHolderAxisType_None = 0,
+        enSpecimenHolderAxisType_Alpha = 1,
+        enSpecimenHolderAxisType_AlphaBeta = 2
     }
 
     public enum enSpecimenHolderAxisMovement
     {
+        enSpecimenHolderAxisMovement_None = 0,
+        enSpecimenHolderAxisMovement_Tilt = 1,
+        enSpecimenHolderAxisMovement_Rotation = 2
     }
 }

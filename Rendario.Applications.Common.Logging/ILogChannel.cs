@@ -14,6 +14,8 @@ namespace Rendario.Applications.Common.Logging
 
         void Warning(string message);
 
+        void Error(string message);
+
         void Error(string method, string message, params object[] args);
 
         void Exception(string message, Exception exception);

@@ -52,6 +52,8 @@ namespace Rendario.Applications.Common.Logging
 
             public void Warning(string message) => _owner.Write("WARN", _audience, null, message);
 
+            public void Error(string message) => _owner.Write("ERROR", _audience, null, message);
+
             public void Error(string method, string message, params object[] args) =>
                 _owner.Write("ERROR", _audience, method, Format(message, args));
 

@@ -105,4 +105,26 @@ namespace Rendario.Applications.Common.Omp.Interface
         {
         }
     }
+
+    public class IlluminationException : OmpException
+    {
+        public IlluminationException(string message) : base(message)
+        {
+        }
+
+        public IlluminationException(string message, Exception innerException) : base(message, innerException)
+        {
+        }
+    }
+
+    public class ApertureMechanismException : OmpException
+    {
+        public ApertureMechanismException(string message) : base(message)
+        {
+        }
+
+        public ApertureMechanismException(string message, Exception innerException) : base(message, innerException)
+        {
+        }
+    }
 }

@@ -77,7 +77,8 @@ namespace Rendario.Applications.Common.Omp.Interface
     public enum ApertureMechanismType
     {
         Fixed,
-        Motorized
+        Motorized,
+        Condenser
     }
 
     public enum ApertureMechanismState

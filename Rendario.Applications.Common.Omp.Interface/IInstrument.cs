@@ -119,6 +119,19 @@ namespace Rendario.Applications.Common.Omp.Interface
     /// <summary>The integrated vibration isolation system (IVIS) of the enclosure.</summary>
     public interface IIntegratedVibrationIsolationSystem
     {
+        IvisState State { get; }
+
+        event EventHandler<EventArgs<IvisState>> StateChanged;
+    }
+
+    /// <summary>The state of the vibration isolation: floating (isolating), landed, or on its way.</summary>
+    public enum IvisState
+    {
+        Unknown,
+        Landed,
+        Floating,
+        Moving,
+        Error
     }
 
     /// <summary>A door or hatch of the automated enclosure.</summary>
@@ -139,5 +152,7 @@ namespace Rendario.Applications.Common.Omp.Interface
     /// <summary>Where the instrument stores acquired data.</summary>
     public interface IStorageInformation
     {
+        /// <summary>The folder under which acquired data (fractions, references) is stored.</summary>
+        string RootStoragePath { get; }
     }
 }

@@ -97,6 +97,8 @@ namespace Rendario.Applications.Common.Omp.Interface
     /// <summary>The safety limits of the holder in the stage.</summary>
     public interface ISpecimenHolderSafety
     {
+        /// <summary>How far (metres) the stage keeps the holder away from the pole piece.</summary>
+        double KeepAwayDistance { get; }
     }
 
     /// <summary>A specimen holder: its type and name.</summary>
@@ -105,6 +107,22 @@ namespace Rendario.Applications.Common.Omp.Interface
         Holder Type { get; }
 
         string Name { get; }
+    }
+
+    /// <summary>The tilt axes a specimen holder has.</summary>
+    public enum HolderAxisType
+    {
+        None,
+        Alpha,
+        AlphaBeta
+    }
+
+    /// <summary>How a specimen holder's second axis moves.</summary>
+    public enum HolderAxisMovement
+    {
+        None,
+        Tilt,
+        Rotation
     }
 
     /// <summary>The specimen holder types.</summary>

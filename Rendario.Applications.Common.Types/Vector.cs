@@ -1,7 +1,17 @@
+using System.Collections.Generic;
+
 namespace Rendario.Applications.Common.Types
 {
     /// <summary>A two-dimensional value of the instrument (a field of view, a shift, a tilt), X and Y in SI units.</summary>
-    public struct Vector
+    public interface IVector
+    {
+        double X { get; }
+
+        double Y { get; }
+    }
+
+    /// <inheritdoc cref="IVector"/>
+    public struct Vector : IVector
     {
         public Vector(double x, double y)
         {
@@ -12,5 +22,10 @@ namespace Rendario.Applications.Common.Types
         public double X { get; set; }
 
         public double Y { get; set; }
+    }
+
+    /// <summary>A list of vectors (e.g. the distortion corrections of the projector).</summary>
+    public class VectorCollection : List<Vector>
+    {
     }
 }

@@ -98,6 +98,9 @@ namespace IomVacuumRCW
     [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IVacuum2Events_Event
     {
+        event IVacuum2Events_StateChangedEventHandler StateChanged;
+
+        event IVacuum2Events_ColumnValvesStateChangedEventHandler ColumnValvesStateChanged;
     }
 
     [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]

@@ -198,6 +198,8 @@ namespace IomVacuumRCW
     [ComImport]
     public class coVacuum2Class : IVacuum2, coVacuum2, IVacuum2Events_Event
     {
+        public virtual extern event IVacuum2Events_StateChangedEventHandler StateChanged;
+        public virtual extern event IVacuum2Events_ColumnValvesStateChangedEventHandler ColumnValvesStateChanged;
         // Methods
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Evacuate();

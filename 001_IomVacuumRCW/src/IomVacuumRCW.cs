@@ -308,6 +308,8 @@ namespace IomVacuumRCW
     [Guid("3E430F8F-520E-45ED-8764-F813C5205210"), ComSourceInterfaces("IomVacuumRCW.IVacuum2Events\0\0"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class Vacuum3Class : IVacuum3, Vacuum3, IVacuum2Events_Event
     {
+        public virtual extern event IVacuum2Events_StateChangedEventHandler StateChanged;
+        public virtual extern event IVacuum2Events_ColumnValvesStateChangedEventHandler ColumnValvesStateChanged;
         /// <summary>
         /// Members of a ComImport class are declared extern and virtual so the runtime routes each
         /// call through the COM object; their order must match the vtable of the implemented

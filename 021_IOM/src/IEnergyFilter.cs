@@ -217,12 +217,15 @@ namespace IOM
     }
 
     /// <summary>
-    /// The first energy filter interface, which the instrument code tries after IEnergyFilter4; no
-    /// member of it shows in this part.
+    /// The first energy filter interface, which the instrument code tries after IEnergyFilter4: its
+    /// name and whether it is available, as the later interfaces have them.
     /// </summary>
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FNonExtensible)]
     public interface IEnergyFilter
     {
+        string Name { [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+        bool IsAvailable();
     }
 
     /// <summary>

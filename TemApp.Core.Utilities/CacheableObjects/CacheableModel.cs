@@ -13,6 +13,31 @@ namespace TemApp.Core.Utilities.CacheableObjects
         private readonly object _cacheLock = new object();
         private readonly Dictionary<string, object> _cache = new Dictionary<string, object>();
 
+        protected CacheableModel()
+        {
+        }
+
+        /// <summary>
+        /// A model whose cached values belong to the owner of the dispose stack: they are dropped
+        /// when the stack unwinds, so nothing keeps them (and the COM objects they wrap) alive.
+        /// </summary>
+        protected CacheableModel(Interfaces.IDisposeStack disposeStack)
+        {
+            if (disposeStack == null)
+            {
+                throw new ArgumentNullException(nameof(disposeStack));
+            }
+            disposeStack.Push(new Dispose.DisposableAction(ClearCache));
+        }
+
+        private void ClearCache()
+        {
+            lock (_cacheLock)
+            {
+                _cache.Clear();
+            }
+        }
+
         /// <summary>
         /// Returns the value kept under the name (the calling property by default), creating it with
         /// the factory the first time. A factory that throws caches nothing.

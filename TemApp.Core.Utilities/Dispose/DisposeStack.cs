@@ -32,6 +32,13 @@ namespace TemApp.Core.Utilities.Dispose
             disposable.Dispose();
         }
 
+        /// <summary>Puts a disposable on the stack and hands it back, so it can be created and kept in one expression.</summary>
+        public T Push<T>(T disposable) where T : IDisposable
+        {
+            Push((IDisposable)disposable);
+            return disposable;
+        }
+
         public void DisposeItem(object item)
         {
             if (!(item is IDisposable disposable))

@@ -33,6 +33,15 @@ namespace TemApp.Core.Utilities.Extensions
             }
         }
 
+        /// <summary>
+        /// Releases a COM object's runtime wrapper and returns the count left; an object that is not
+        /// a COM object (a managed server's own object) holds no wrapper and returns 0.
+        /// </summary>
+        public static int ReleaseCOMInstance(this object instance)
+        {
+            return instance != null && Marshal.IsComObject(instance) ? Marshal.ReleaseComObject(instance) : 0;
+        }
+
         /// <summary>The exception type must have a (string, Exception) constructor.</summary>
         private static Exception Wrap(COMException e, Type exceptionType, Func<Exception, string> message)
         {

@@ -31,6 +31,15 @@ namespace TemApp.Core.Utilities.Extensions
             return new DisposableAction(() => associate(source), () => dissociate(source));
         }
 
+        /// <summary>
+        /// Runs <paramref name="associate"/> on the source now and puts its <paramref name="dissociate"/>
+        /// on the dispose stack, so it runs when the stack unwinds.
+        /// </summary>
+        public static void Associate<T>(this T source, Interfaces.IDisposeStack disposeStack, Action<T> associate, Action<T> dissociate)
+        {
+            disposeStack.Push(source.Associate(associate, dissociate));
+        }
+
         /// <summary>Whether the enum value's field carries an attribute of type TAttribute.</summary>
         public static bool HasAttribute<TAttribute>(this Enum value) where TAttribute : Attribute
         {

@@ -4,7 +4,6 @@ using TemApp.Core.Utilities.CacheableObjects;
 using TemApp.Core.Utilities.Dispose;
 using TemApp.Core.Utilities.Extensions;
 using TemApp.Core.Utilities.Interfaces;
-using TemApp.Core.Utilities.Models;
 using TemApp.OneOmp.Interfaces;
 using TemApp.OneOmp.IOM4;
 

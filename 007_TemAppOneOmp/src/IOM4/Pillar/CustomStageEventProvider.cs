@@ -8,7 +8,7 @@ using TemApp.OneOmp.Interfaces;
 
 namespace TemApp.OneOmp.IOM4.Pillar
 {
-    internal sealed partial class CustomStageEventProvider : IDisposable, IomStageRCW.IStageEvents_Event
+    internal sealed partial class CustomStageEventProvider : System.IDisposable, IomStageRCW.IStageEvents_Event
     {
         private WeakReference _connectionPointContainer;
         private IConnectionPoint _connectionPoint;
@@ -67,7 +67,8 @@ namespace TemApp.OneOmp.IOM4.Pillar
                     }
 
                     _connectionPoint.Unadvise(_sinkHelper.Cookie);
-                    Marshal.ReleaseComObject(_connectionPoint);
+                    if (Marshal.IsComObject(_connectionPoint))
+                        Marshal.ReleaseComObject(_connectionPoint);
                 }
             }
             catch (Exception)
@@ -90,7 +91,8 @@ namespace TemApp.OneOmp.IOM4.Pillar
         {
             if (PositionChanged == null)
             {
-                Marshal.ReleaseComObject(position);
+                if (Marshal.IsComObject(position))
+                    Marshal.ReleaseComObject(position);
                 return;
             }
 
@@ -105,7 +107,8 @@ namespace TemApp.OneOmp.IOM4.Pillar
             target.a = source.a;
             target.b = source.b;
 
-            Marshal.ReleaseComObject(position);
+            if (Marshal.IsComObject(position))
+                Marshal.ReleaseComObject(position);
             // Checked again because a subscriber may have detached after the first check.
             PositionChanged?.Invoke(copy);
         }

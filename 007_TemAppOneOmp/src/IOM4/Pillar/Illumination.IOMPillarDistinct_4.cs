@@ -648,7 +648,7 @@ namespace TemApp.OneOmp.IOM4.Pillar
         /// </summary>
         protected override bool SupportsBeamDiameterFromIntensity { get; }
 
-        protected override double GetBeamDiameterFromIntensity(Optics opticsSettings)
+        protected override double GetBeamDiameterFromIntensity(Rendario.SharedObjects.Optics opticsSettings)
         {
             throw new NotSupportedException("This feature is supported on TEM 7.13 and higher.");
         }

@@ -1,4 +1,4 @@
-namespace TemApp.Core.Utilities.Interfaces
+namespace Rendario.Applications.Common.Types
 {
     /// <summary>The file system as the instrument code sees it, so that it can be replaced in tests.</summary>
     public interface IFileSystemProvider
