@@ -27,6 +27,7 @@ namespace Maps
             ["quaralia"] = new Command { Usage = "<host> <port> <verb> [args]", Summary = QuaraliaCommand.Summary, Run = QuaraliaCommand.Run },
             ["plugins"] = new Command { Usage = "", Summary = "lists the composed plugins with their services and workflows", Run = PluginsCommand.Run },
             ["tem-offline"] = new Command { Usage = "<verb> [args] [then <verb> [args]]…", Summary = "runs jobs on the offline (simulated) TEM instrument: " + TemOfflineCommand.Verbs, Run = TemOfflineCommand.Run },
+            ["tem-live"] = new Command { Usage = "<verb> [args] [then <verb> [args]]…", Summary = "runs jobs on the live TEM instrument over the IOM4 server of the settings (the simulated microscope): " + TemLiveCommand.Verbs, Run = TemLiveCommand.Run },
             ["tiff-tags"] = new Command { Usage = "<source.tif> <target.tif>", Summary = "copies the instrument's private TIFF tags from one TIFF to another", Run = TiffTagsCommand.Run },
             ["trial"] = new Command { Usage = "", Summary = "asks the licence service to start a trial licence", Run = LicenseCommand.RunTrial },
         };

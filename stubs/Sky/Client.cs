@@ -271,12 +271,18 @@ namespace VibrationManagement
                 _channel = channel;
             }
 
-            public IVibrationClient RegisterVibrationClient(string clientName) => new VibrationClient(_channel, _channel.Call("REGISTER " + clientName));
+            /// <summary>Registers the client and reads the state it starts from.</summary>
+            public IVibrationClient RegisterVibrationClient(string clientName)
+            {
+                var client = new VibrationClient(_channel, _channel.Call("REGISTER " + clientName));
+                client.GetState();
+                return client;
+            }
 
             public IAutomaticAvoidVibration GetAutomaticAvoidVibration() => new AutomaticAvoidVibration(_channel);
         }
 
-        /// <summary>Each answer carries the state and whether vibration is avoided; a change of either raises its event.</summary>
+        /// <summary>Each answer carries the state; a state other than the one last seen raises StateChanged (and VibrationAvoidedChanged when avoidance begins or ends).</summary>
         private sealed class VibrationClient : IVibrationClient
         {
             private readonly IChannel _channel;
@@ -321,12 +327,12 @@ namespace VibrationManagement
             {
                 var last = _lastState;
                 _lastState = state;
-                if (last == state)
+                if (!last.HasValue || last == state)
                 {
                     return;
                 }
                 StateChanged?.Invoke(this, state);
-                if (last.HasValue && (last == VibrationState.VibrationAvoided) != (state == VibrationState.VibrationAvoided))
+                if ((last == VibrationState.VibrationAvoided) != (state == VibrationState.VibrationAvoided))
                 {
                     VibrationAvoidedChanged?.Invoke(this, state == VibrationState.VibrationAvoided);
                 }

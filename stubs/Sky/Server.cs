@@ -5,7 +5,8 @@
 // VibrationManagerService keeps the state of the vibration management: a preparation takes PreparationTime, an
 // avoidance AvoidanceTime, and waits end when the state is reached, or with an error when the time given runs out
 // or nothing was started. Start: Sky.exe [root-service-discovery-path] (default: Sky/RootServiceDiscovery.txt in
-// the temporary folder).
+// the temporary folder). Stopped with Ctrl-C it deletes the root service discovery file; killed, it leaves the file
+// behind naming a port nobody listens on, and clients find no service there.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
