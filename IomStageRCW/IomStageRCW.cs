@@ -188,14 +188,11 @@ namespace IomStageRCW
     public delegate void IStageEvents_ConnectCableEventHandler();
 
     /// <summary>
-    /// The stage's state and the holders' type, axis type (the tilt axes it has) and axis movement
-    /// (how the second axis moves).
+    /// The stage's state (none of its values shows in the callers) and the holders' type, axis type
+    /// (the tilt axes it has) and axis movement (how the second axis moves).
     /// </summary>
     public enum enStageState
     {
-        enStageState_Ready = 0,
-        enStageState_Moving = 1,
-        enStageState_Disabled = 2
     }
 
     public enum enSpecimenHolderType

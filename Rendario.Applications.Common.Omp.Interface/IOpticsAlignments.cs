@@ -19,8 +19,6 @@ namespace Rendario.Applications.Common.Omp.Interface
 
         bool IsCalibrated { get; }
 
-        bool IsEnabled { get; }
-
         void Enable();
 
         void Disable();

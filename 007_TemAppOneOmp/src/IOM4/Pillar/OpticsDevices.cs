@@ -33,8 +33,6 @@ namespace TemApp.OneOmp.IOM4.Pillar
 
         public bool IsCalibrated => _iomAfis != null && Try(() => _iomAfis.IsCalibrated, nameof(IsCalibrated));
 
-        public bool IsEnabled => _iomAfis != null && Try(() => _iomAfis.Enabled, nameof(IsEnabled));
-
         public event EventHandler<EventArgs<bool>> IsEnabledChanged;
 
         public void Enable() => Switch(true);
