@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using Rendario.Applications.NanoMineral.BasicTypes;
-using Rendario.Applications.NanoMineral.BasicTypes.Caches;
 using Rendario.Applications.NanoMineral.BasicTypes.SolidSolutions;
 using Rendario.Applications.NanoMineral.BasicTypes.XrayAnalysis;
 using Nano.Utils.Common.Collections;

@@ -1,7 +1,7 @@
 using System.Drawing;
 using System.IO;
 using Rendario.Common.Pyramid;
-using Rendario.Common.Pyramid.ImagePyramid;
+using static Rendario.Common.Pyramid.ImagePyramid;
 
 namespace Rendario.Applications.NanoMineral.ProcessingTypes
 {

@@ -10,6 +10,16 @@ namespace Rendario.Applications.NanoMineral.BasicTypes
     public interface IImageRegion
     {
         IEnumerable<RegionSegment> IncludedAreas { get; }
+
+        /// <summary>
+        /// The smallest rectangle holding every segment; empty for a region without segments.
+        /// </summary>
+        Rectangle Bounds { get; }
+
+        /// <summary>
+        /// The same region moved by the offset, masks kept.
+        /// </summary>
+        IImageRegion Translate(Size offset);
     }
 
     /// <summary>
@@ -50,6 +60,16 @@ namespace Rendario.Applications.NanoMineral.BasicTypes
         }
 
         public IEnumerable<RegionSegment> IncludedAreas => _segments;
+
+        public Rectangle Bounds => _segments.Count == 0
+            ? Rectangle.Empty
+            : _segments.Select(segment => segment.Bounds).Aggregate(Rectangle.Union);
+
+        public IImageRegion Translate(Size offset)
+        {
+            return new ImageRegion(_segments.Select(segment =>
+                new RegionSegment(new Rectangle(segment.Bounds.Location + offset, segment.Bounds.Size), segment.Pixels)).ToList());
+        }
 
         public bool Includes(Point point)
         {

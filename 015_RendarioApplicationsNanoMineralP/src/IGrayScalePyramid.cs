@@ -1,0 +1,9 @@
+namespace Rendario.Applications.NanoMineral.ProcessingTypes
+{
+    /// <summary>
+    /// A pyramid of grey levels painted from values of 0 to 1, such as the count-rate image.
+    /// </summary>
+    public interface IGrayScalePyramid : IPyramid<double>
+    {
+    }
+}
