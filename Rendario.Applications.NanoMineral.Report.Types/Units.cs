@@ -8,6 +8,13 @@ namespace Rendario.Applications.NanoMineral.Report.Types
     }
 
     /// <summary>
+    /// An image resolution: how many microns wide one pixel is.
+    /// </summary>
+    public struct MicronsPerPixel
+    {
+    }
+
+    /// <summary>
     /// An area in square microns.
     /// </summary>
     public struct AreaMicronsSquared
