@@ -61,22 +61,27 @@ namespace Rendario.Common.Pyramid
                 SaveTile(PathToTile(level, column, row), image);
             }
 
-            /// <summary>
-            /// The tile in this provider's pixel format, or null when its file does not exist. The
-            /// file is read into memory first, so it is not kept open.
-            /// </summary>
             protected Bitmap LoadTile(string path)
+            {
+                return ReadTile(path, PixelFormat);
+            }
+
+            /// <summary>
+            /// The tile file in the pixel format (8-bit: its red level as grey level), or null when
+            /// the file does not exist. The file is read into memory first, so it is not kept open.
+            /// </summary>
+            public static Bitmap ReadTile(string path, PixelFormat pixelFormat)
             {
                 if (!File.Exists(path))
                     return null;
                 using (var stream = new MemoryStream(File.ReadAllBytes(path)))
                 using (var file = new Bitmap(stream))
                 {
-                    if (file.PixelFormat == PixelFormat)
+                    if (file.PixelFormat == pixelFormat)
                         return Utilities.Copy(file);
 
-                    var tile = Utilities.CreateBitmap(file.Size, PixelFormat);
-                    if (PixelFormat == PixelFormat.Format8bppIndexed)
+                    var tile = Utilities.CreateBitmap(file.Size, pixelFormat);
+                    if (pixelFormat == PixelFormat.Format8bppIndexed)
                     {
                         using (var argb = ToArgb(file))
                         {

@@ -83,6 +83,14 @@ namespace Nano.Utils.Common.Collections
             return best;
         }
 
+        /// <summary>
+        /// The key's value, or the type's default when the key is missing.
+        /// </summary>
+        public static TValue GetOrDefault<TKey, TValue>(this IReadOnlyDictionary<TKey, TValue> dictionary, TKey key)
+        {
+            return dictionary.TryGetValue(key, out TValue value) ? value : default(TValue);
+        }
+
         public static Dictionary<TKey, TValue> ToDictionary<TKey, TValue>(this IEnumerable<KeyValuePair<TKey, TValue>> pairs)
         {
             return pairs.ToDictionary(pair => pair.Key, pair => pair.Value);

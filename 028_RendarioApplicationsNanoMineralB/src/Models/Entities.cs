@@ -119,5 +119,13 @@ namespace Rendario.Applications.NanoMineral.BasicTypes.Models
         {
             _bins[(int)Math.Max(0f, Math.Min(255f, value))]++;
         }
+
+        /// <summary>
+        /// How many values fell in the bin.
+        /// </summary>
+        public long GetCount(int bin)
+        {
+            return _bins[bin];
+        }
     }
 }

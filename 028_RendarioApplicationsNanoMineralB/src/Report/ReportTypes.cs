@@ -12,6 +12,14 @@ namespace Rendario.Applications.NanoMineral.BasicTypes.Report
     /// </summary>
     public class BseRange
     {
+        public BseRange(int lowBound, int highBound)
+        {
+            LowBound = lowBound;
+            HighBound = highBound;
+        }
+
+        public int LowBound { get; }
+        public int HighBound { get; }
     }
 
     /// <summary>

@@ -136,7 +136,7 @@ namespace NanoAppLib.Classification
                         _pyramidImageCache.SharedTileImageCache8B,
                         _pyramidImageCache.SharedTileImageCache32B,
                         _pyramidImageCache.SharedCompoundTileImageCache,
-                        new TileImageProviderUtils.NanoTileRenderer(
+                        new ProcessedResultsRendering.TileImageProviderUtils.NanoTileRenderer(
                             new MultiChannelCorrelatorEx(new MultiChannelCorrelator(pyramidInfo.TileSize, true, false)),
                             new TextureLayerRenderer(new SmartOverlayShader(pyramidInfo.TileSize)),
                             new RangeFilterShader(pyramidInfo.TileSize),

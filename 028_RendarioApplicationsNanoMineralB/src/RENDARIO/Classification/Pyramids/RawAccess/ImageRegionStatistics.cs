@@ -32,5 +32,26 @@ namespace RENDARIO.Applications.NanoMineral.BasicTypes.Classification.Pyramids.R
             histogram._bins[255] = pixelCount;
             return histogram;
         }
+
+        public void Add(byte value)
+        {
+            _bins[value]++;
+        }
+
+        public long this[int value] => _bins[value];
+
+        /// <summary>
+        /// How many pixels the histogram counts.
+        /// </summary>
+        public long Count
+        {
+            get
+            {
+                long count = 0;
+                foreach (var bin in _bins)
+                    count += bin;
+                return count;
+            }
+        }
     }
 }
