@@ -14,9 +14,9 @@ namespace Rendario.Applications.Common
     public class PerseusBitmapCache
     {
         /// <summary>
-        /// 32 MB: 32 tiles of 1024 x 1024 at 8 bits, 8 at 32 bits.
+        /// 16 MB: 16 tiles of 1024 x 1024 at 8 bits, 4 at 32 bits.
         /// </summary>
-        public const long DefaultCapacityBytes = 32L * 1024 * 1024;
+        public const long DefaultCapacityBytes = 16L * 1024 * 1024;
 
         private readonly object _lock = new object();
         private readonly Stack<Bitmap> _pool = new Stack<Bitmap>();
