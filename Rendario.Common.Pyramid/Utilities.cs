@@ -93,23 +93,28 @@ namespace Rendario.Common.Pyramid
             if (area.Width <= 0 || area.Height <= 0)
                 return;
 
+            // Both bitmaps are locked whole and the rows addressed here: GDI+ on Mono misplaces the
+            // rows of a locked part of an 8-bit bitmap.
             var bpp = BytesPerPixel(source.PixelFormat);
             var row = new byte[area.Width * bpp];
-            var sourceData = source.LockBits(area, ImageLockMode.ReadOnly, source.PixelFormat);
+            var sourceData = source.LockBits(new Rectangle(Point.Empty, source.Size), ImageLockMode.ReadOnly, source.PixelFormat);
             try
             {
-                var destinationData = destination.LockBits(new Rectangle(area.Location + offset, area.Size), ImageLockMode.WriteOnly, destination.PixelFormat);
+                var destinationData = ReferenceEquals(source, destination)
+                    ? sourceData
+                    : destination.LockBits(new Rectangle(Point.Empty, destination.Size), ImageLockMode.WriteOnly, destination.PixelFormat);
                 try
                 {
                     for (var y = 0; y < area.Height; y++)
                     {
-                        Marshal.Copy(sourceData.Scan0 + y * sourceData.Stride, row, 0, row.Length);
-                        Marshal.Copy(row, 0, destinationData.Scan0 + y * destinationData.Stride, row.Length);
+                        Marshal.Copy(sourceData.Scan0 + (area.Y + y) * sourceData.Stride + area.X * bpp, row, 0, row.Length);
+                        Marshal.Copy(row, 0, destinationData.Scan0 + (area.Y + offset.Height + y) * destinationData.Stride + (area.X + offset.Width) * bpp, row.Length);
                     }
                 }
                 finally
                 {
-                    destination.UnlockBits(destinationData);
+                    if (!ReferenceEquals(source, destination))
+                        destination.UnlockBits(destinationData);
                 }
             }
             finally
