@@ -21,13 +21,10 @@ namespace Maps
     {
         public static int Run(string[] args)
         {
-            var answer = DialogResult.Yes;
-            var answerAt = Array.IndexOf(args, "--answer");
-            if (answerAt >= 0)
-            {
-                answer = args.ElementAtOrDefault(answerAt + 1) == "no" ? DialogResult.No : DialogResult.Yes;
-                args = args.Where((a, i) => i != answerAt && i != answerAt + 1).ToArray();
-            }
+            // The host takes --answer off the command's arguments (HostOptions); the dialog answers as it says.
+            var commandLine = Environment.GetCommandLineArgs();
+            var answerAt = Array.IndexOf(commandLine, "--answer");
+            var answer = answerAt >= 0 && commandLine.ElementAtOrDefault(answerAt + 1)?.ToLowerInvariant() == "no" ? DialogResult.No : DialogResult.Yes;
             if (args.Length != 1)
                 throw new ArgumentException("mineral-migrate needs a database folder.");
 
