@@ -61,7 +61,7 @@ internal static ulong __exit_list_size_app_domain;
 [SecurityCritical]
 public static extern unsafe void* EncodePointer(void* _Ptr);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern void _invalid_parameter_noinfo_noreturn();
@@ -82,41 +82,43 @@ internal static extern unsafe void DestroyAcquisitionTileWriter(SydaLia.Stitch.A
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe SydaLia.Acquisition* CopyAcquisition(SydaLia.Acquisition* p0, SydaLia.Acquisition* p1);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern int __CxxQueryExceptionSize();
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe void* LocalFree(void* p0);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe void _CxxThrowException(void* p0, _s__ThrowInfo* p1);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe int __CxxDetectRethrow(void* p0);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe void __CxxUnregisterExceptionObject(void* p0, int p1);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe int __CxxExceptionFilter(void* p0, void* p1, int p2, void* p3);
 
+#if false // A repeat: the sized delete is written in C# over unmanaged memory in 018's NativeImage.cs, which is built.
 [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe void delete(void* p0, ulong p1);
+#endif
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe void __std_exception_copy(__std_exception_data* p0, __std_exception_data* p1);
@@ -125,7 +127,7 @@ internal static extern unsafe void __std_exception_copy(__std_exception_data* p0
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe void* @new(ulong p0);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe int __CxxRegisterExceptionObject(void* p0, void* p1);
@@ -134,7 +136,7 @@ internal static extern unsafe int __CxxRegisterExceptionObject(void* p0, void* p
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe void FreeMemory(void* p0, ulong p1);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe void __std_exception_destroy(__std_exception_data* p0);
@@ -211,7 +213,7 @@ internal static extern unsafe void* GetImageRefData(SydaLia.ConstImageRef* p0);
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe SydaLia.Image* CopyImage(SydaLia.Image* p0, SydaLia.Image* p1);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe int __std_type_info_compare(__std_type_info_data* p0, __std_type_info_data* p1);
@@ -363,12 +365,12 @@ internal static extern unsafe void RenderRegion(SydaLia.PyramidImageRenderer* p0
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe SydaLia.Image* RenderImage(SydaLia.PyramidImageRenderer* p0, SydaLia.Image* p1, SydaLia.o* p2);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe void RaiseLengthError(sbyte* p0);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe void* memmove(void* p0, void* p1, ulong p2);
@@ -405,7 +407,7 @@ internal static extern unsafe SydaLia.VideoLevels* ConstructVideoLevels(SydaLia.
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe SydaLia.VideoLevels* ConstructVideoLevels(SydaLia.VideoLevels* p0, SydaLia.Path* p1, SydaLia.PixelType p2);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern void RaiseBadAlloc();
@@ -430,143 +432,143 @@ internal static extern unsafe void* AllocateMemory(ulong p0);
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe void FreeMemory(void* p0);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 [return: MarshalAs(UnmanagedType.U1)]
 internal static extern unsafe bool IsStreamGood(std.ios_base* p0);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe int GetStreamFlags(std.ios_base* p0);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe long GetStreamWidth(std.ios_base* p0);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe long SetStreamWidth(std.ios_base* p0, long p1);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe void DestroyIos(std.ak* p0);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe void DestroyIstream(std.al* p0);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe void DestroyStreamBuf(std.am* p0);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe sbyte* GetStreamBufPbase(std.am* p0);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe sbyte* GetStreamBufPptr(std.am* p0);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe std.ak* InitIos(std.ak* p0, std.am* p1, [MarshalAs(UnmanagedType.U1)] bool p2, int p3);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe std.al* ConstructIstream(std.al* p0);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe sbyte* GetStreamBufEback(std.am* p0);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe void SetStreamBufGetArea(std.am* p0, sbyte* p1, sbyte* p2, sbyte* p3);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe sbyte* GetStreamBufGptr(std.am* p0);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe sbyte* GetStreamBufEpptr(std.am* p0);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe void SetStreamBufPutArea(std.am* p0, sbyte* p1, sbyte* p2);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe int PutStreamBufChar(std.am* p0, sbyte p1);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe std.am* ConstructStreamBuf(std.am* p0);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe void InitIstream(std.al* p0, int p1, [MarshalAs(UnmanagedType.U1)] bool p2);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe sbyte* GetStreamBufEgptr(std.am* p0);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe std.ak* SetIosState(std.ak* p0, int p1);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe sbyte WidenIstreamChar(std.al* p0);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe std.am* GetIstreamBuffer(std.al* p0);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe std.ak* ConstructIos(std.ak* p0);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe void ClearIos(std.ak* p0);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe std.ak* GetIstreamIos(std.al* p0);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe long WriteStreamBuf(std.am* p0, sbyte* p1, long p2);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 [return: MarshalAs(UnmanagedType.U1)]
@@ -584,7 +586,7 @@ internal static extern unsafe std.w* ToWideString(std.w* p0, std.v* p1);
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe std.w* ToWideString(std.w* p0, sbyte* p1);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe tm* _gmtime64(long* p0);
@@ -593,7 +595,7 @@ internal static extern unsafe tm* _gmtime64(long* p0);
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe SydaLia.AcquisitionState* LoadAcquisitionState(SydaLia.AcquisitionState* p0, std.v* p1);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe long _mkgmtime64(tm* p0);
@@ -606,22 +608,22 @@ internal static extern unsafe SydaLia.Image* MoveImage(SydaLia.Image* p0, SydaLi
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe SydaLia.Acquisition* ConstructAcquisition(SydaLia.Acquisition* p0);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe void** __current_exception_context();
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern void terminate();
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe void** __current_exception();
@@ -630,17 +632,17 @@ internal static extern unsafe void** __current_exception();
 [SuppressUnmanagedCodeSecurity]
 internal static extern unsafe void* _getFiberPtrId();
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern void _cexit();
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern void Sleep(uint p0);
 
-[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+[DllImport("*", EntryPoint = " ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 [MethodImpl(MethodImplOptions.Unmanaged)]
 [SuppressUnmanagedCodeSecurity]
 internal static extern void abort();

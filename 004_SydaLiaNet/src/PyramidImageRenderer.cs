@@ -28,7 +28,7 @@ namespace SydaLia.Net
          {
             // The native object is destroyed before its memory is freed; the reverse order would
             // run teardown on freed memory.
-            Module1.DestroyPyramidRenderer(p);
+            Module1.DestroyPyramidImageRenderer(p);
             Module1.@delete(p, 8ul);
          }
          m_p = null;
@@ -62,7 +62,7 @@ namespace SydaLia.Net
          {
             // KeepAlive below stops the wrapper, and thus its handle, being collected while the
             // native call runs.
-            int tileSize = Module1.GetTileSize(NativePyramidRendererHandle.Dereference(m_pImpl));
+            int tileSize = Module1.GetRendererTileSize(NativePyramidRendererHandle.Dereference(m_pImpl));
             GC.KeepAlive(this);
             return tileSize;
          }
@@ -72,7 +72,7 @@ namespace SydaLia.Net
       {
          get
          {
-            int overlap = Module1.GetOverlap(NativePyramidRendererHandle.Dereference(m_pImpl));
+            int overlap = Module1.GetRendererOverlap(NativePyramidRendererHandle.Dereference(m_pImpl));
             GC.KeepAlive(this);
             return overlap;
          }
@@ -82,7 +82,7 @@ namespace SydaLia.Net
       {
          get
          {
-            int width = Module1.GetWidth(NativePyramidRendererHandle.Dereference(m_pImpl));
+            int width = Module1.GetRendererWidth(NativePyramidRendererHandle.Dereference(m_pImpl));
             GC.KeepAlive(this);
             return width;
          }
@@ -92,7 +92,7 @@ namespace SydaLia.Net
       {
          get
          {
-            int height = Module1.GetHeight(NativePyramidRendererHandle.Dereference(m_pImpl));
+            int height = Module1.GetRendererHeight(NativePyramidRendererHandle.Dereference(m_pImpl));
             GC.KeepAlive(this);
             return height;
          }
@@ -103,7 +103,7 @@ namespace SydaLia.Net
          get
          {
             // The native pixel type is converted to the managed PixelType enum.
-            PixelType encoding = Module1.ToPixelType(Module1.GetPixelType(NativePyramidRendererHandle.Dereference(m_pImpl)));
+            PixelType encoding = Module1.ToPixelType(Module1.GetRendererPixelType(NativePyramidRendererHandle.Dereference(m_pImpl)));
             GC.KeepAlive(this);
             return encoding;
          }
@@ -113,14 +113,14 @@ namespace SydaLia.Net
       {
          get
          {
-            // The same native name reads the level with one argument and writes it with two.
-            double blackLevel = Module1.BlackLevel(NativePyramidRendererHandle.Dereference(m_pImpl));
+            // The black level is the renderer's minimum, read and written by a native call each.
+            double blackLevel = Module1.GetRendererMinimum(NativePyramidRendererHandle.Dereference(m_pImpl));
             GC.KeepAlive(this);
             return blackLevel;
          }
          set
          {
-            Module1.BlackLevel(NativePyramidRendererHandle.Dereference(m_pImpl), value);
+            Module1.SetRendererMinimum(NativePyramidRendererHandle.Dereference(m_pImpl), value);
             GC.KeepAlive(this);
          }
       }
@@ -129,13 +129,13 @@ namespace SydaLia.Net
       {
          get
          {
-            double whiteLevel = Module1.WhiteLevel(NativePyramidRendererHandle.Dereference(m_pImpl));
+            double whiteLevel = Module1.GetRendererMaximum(NativePyramidRendererHandle.Dereference(m_pImpl));
             GC.KeepAlive(this);
             return whiteLevel;
          }
          set
          {
-            Module1.WhiteLevel(NativePyramidRendererHandle.Dereference(m_pImpl), value);
+            Module1.SetRendererMaximum(NativePyramidRendererHandle.Dereference(m_pImpl), value);
             GC.KeepAlive(this);
          }
       }
@@ -144,13 +144,13 @@ namespace SydaLia.Net
       {
          get
          {
-            bool interpolate = Module1.Interpolate(NativePyramidRendererHandle.Dereference(m_pImpl));
+            bool interpolate = Module1.GetRendererFlag(NativePyramidRendererHandle.Dereference(m_pImpl));
             GC.KeepAlive(this);
             return interpolate;
          }
          set
          {
-            Module1.Interpolate(NativePyramidRendererHandle.Dereference(m_pImpl), value);
+            Module1.SetRendererFlag(NativePyramidRendererHandle.Dereference(m_pImpl), value);
             GC.KeepAlive(this);
          }
       }

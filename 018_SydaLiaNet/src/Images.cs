@@ -142,11 +142,51 @@ namespace SydaLia.Net
         {
         }
 
+        /// <summary>
+        /// Takes over the native image at pImage (a SydaLia.Image*): its pixels are not copied, and
+        /// disposing this image frees it.
+        /// </summary>
+        public unsafe Image(IntPtr pImage)
+            : this((SydaLia.Image*)pImage)
+        {
+        }
+
         private unsafe Image(SydaLia.Image* pImage)
             : base(&pImage->Ref, null)
         {
             m_pImage = new NativeImageHandle(pImage);
             m_memory = new ScopedMemoryPressure((ulong)pImage->Ref.Memory.RowStride * (ulong)pImage->Ref.Memory.Height);
+        }
+    }
+
+    public partial class ImageRefImpl
+    {
+        /// <summary>
+        /// A reference to pixel memory owned elsewhere: width by height pixels of the encoding at
+        /// data, rowStride bytes from one row to the next and pixelStride from one pixel to the next.
+        /// Nothing is copied, so the memory must outlive this reference.
+        /// </summary>
+        public unsafe ImageRefImpl(int width, int height, PixelType encoding, int rowStride, int pixelStride, IntPtr data)
+            : this(NewImageRef(width, height, encoding, rowStride, pixelStride, data))
+        {
+        }
+
+        private unsafe ImageRefImpl(SydaLia.ImageRef* pImageRef)
+            : base(pImageRef, null)
+        {
+            m_pImageRef = new NativeImageRefHandle(pImageRef);
+        }
+
+        private static unsafe SydaLia.ImageRef* NewImageRef(int width, int height, PixelType encoding, int rowStride, int pixelStride, IntPtr data)
+        {
+            var p = (SydaLia.ImageRef*)System.Runtime.InteropServices.Marshal.AllocHGlobal(sizeof(SydaLia.ImageRef));
+            p->Type = (SydaLia.PixelType)encoding;
+            p->Memory.Data = data;
+            p->Memory.Width = width;
+            p->Memory.Height = height;
+            p->Memory.RowStride = rowStride;
+            p->Memory.PixelStride = pixelStride;
+            return p;
         }
     }
 
@@ -239,7 +279,7 @@ namespace SydaLia.Net
         /// </summary>
         internal static void Save(ImageRef image, string fileName, string description, SizeD? pixelSize = null)
         {
-            string extension = Path.GetExtension(fileName).ToLowerInvariant();
+            string extension = System.IO.Path.GetExtension(fileName).ToLowerInvariant();
             if (extension != ".tif" && extension != ".tiff")
             {
                 throw new NotSupportedException("Cannot save an image as '" + extension + "': only TIFF is written.");

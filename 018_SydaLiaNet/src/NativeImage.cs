@@ -4,12 +4,20 @@ using System.Runtime.InteropServices;
 namespace SydaLia
 {
     /// <summary>
-    /// The native pixel encodings. Their values are those of SydaLia.Net.PixelType.
+    /// The native pixel encodings. UInt8 and UInt16 (8- and 16-bit grey, also named Gray8 and Gray16)
+    /// have the values of SydaLia.Net.PixelType; the float and colour encodings follow.
     /// </summary>
     public enum PixelType
     {
         UInt8,
         UInt16,
+        Gray8 = UInt8,
+        Gray16 = UInt16,
+        Gray32Float,
+        Rgb24,
+        Bgr24,
+        Bgr32,
+        Bgra32,
     }
 
     /// <summary>

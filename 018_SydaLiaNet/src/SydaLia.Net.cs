@@ -279,7 +279,7 @@ namespace SydaLia.Net
 	/// <summary>
 	/// An ImageRef whose native reference is owned by m_pImageRef and freed on Dispose.
 	/// </summary>
-	public class ImageRefImpl : ImageRef, IDisposable
+	public partial class ImageRefImpl : ImageRef, IDisposable
 	{
 		private readonly NativeImageRefHandle m_pImageRef;
 
