@@ -50,3 +50,28 @@ namespace SydaLia.Types
         NavCam,
     }
 }
+
+namespace SydaLia.Types
+{
+    /// <summary>
+    /// A size in pixels (the size of a scan or of a resized image). The SDK's parts in this build
+    /// only carry it.
+    /// </summary>
+    public struct Size
+    {
+    }
+
+    /// <summary>
+    /// A pixel position (of a detected fiber). The SDK's parts in this build only carry it.
+    /// </summary>
+    public struct Point
+    {
+    }
+
+    /// <summary>
+    /// A rectangle, which the asbestos detection's files import and do not use.
+    /// </summary>
+    public struct Rect
+    {
+    }
+}

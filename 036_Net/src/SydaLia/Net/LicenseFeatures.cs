@@ -339,7 +339,7 @@ namespace SydaLia.Net
 
 	public struct RoughnessReconstructionScanParams
 	{
-		public Size Size;
+		public Types.Size Size;
 		public int FrameCount;
 		public PointD Center;
 		public double Scale;
@@ -354,7 +354,7 @@ namespace SydaLia.Net
 		/// V2 sets a target size in place of the integer resize factor used by the deprecated
 		/// options.
 		/// </summary>
-		public Size resizeSize;
+		public Types.Size resizeSize;
 		public bool postStamp;
 	}
 
@@ -364,9 +364,9 @@ namespace SydaLia.Net
 	/// </summary>
 	public struct UltraFocusScanParams
 	{
-		public Size Size;
+		public Types.Size Size;
 		public int NumberOfFrames;
-		public DetectorMode Detector;
+		public Types.Aldalix.DetectorMode Detector;
 		public PointD Center;
 		public double Scale;
 	}

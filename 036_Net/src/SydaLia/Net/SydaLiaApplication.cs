@@ -168,7 +168,7 @@ namespace SydaLia.Net
 	/// Passes the scanner's result, error, filter-finished and finished events on to managed
 	/// handlers. Each handler field is written only under the instance lock.
 	/// </summary>
-	public class AsbestDetectionScanner : IAsbestDetectionScanner, IDisposable
+	public partial class AsbestDetectionScanner : IAsbestDetectionScanner, IDisposable
 	{
 		private AsbestDetectionResultHandler m_asbestDetectionResult;
 		private AsbestDetectionErrorHandler m_asbestDetectionError;
