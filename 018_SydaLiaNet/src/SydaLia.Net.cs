@@ -11,7 +11,7 @@ namespace SydaLia.Net
 	/// so managed collection is scheduled with that unmanaged memory in mind. Every add is matched
 	/// by one remove of the same amount.
 	/// </summary>
-	internal class ScopedMemoryPressure : IDisposable
+	public class ScopedMemoryPressure : IDisposable
 	{
 		private ulong m_size;
 

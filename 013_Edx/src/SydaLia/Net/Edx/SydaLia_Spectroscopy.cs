@@ -1307,18 +1307,18 @@ namespace msclr
 	[ComVisible(false)]
     internal class DetectorSegmentArrayHandle : System.IDisposable
     {
-        private SydaLia.Net.DetectorSegment[] m_handle;
-		public DetectorSegmentArrayHandle(SydaLia.Net.DetectorSegment[] _ptr)
+        private SydaLia.Types.Aldalix.DetectorSegment[] m_handle;
+		public DetectorSegmentArrayHandle(SydaLia.Types.Aldalix.DetectorSegment[] _ptr)
         {
             m_handle = _ptr;
         }
-        public SydaLia.Net.DetectorSegment[] GetArray()
+        public SydaLia.Types.Aldalix.DetectorSegment[] GetArray()
         {
             return m_handle;
         }
-        public SydaLia.Net.DetectorSegment[] release()
+        public SydaLia.Types.Aldalix.DetectorSegment[] release()
         {
-            SydaLia.Net.DetectorSegment[] tmp0;
+            SydaLia.Types.Aldalix.DetectorSegment[] tmp0;
 
             tmp0 = m_handle;
             m_handle = null;
@@ -1355,19 +1355,19 @@ namespace msclr
 	[ComVisible(false)]
     internal class MultiStageAxisDoubleDictionaryHandle : System.IDisposable
     {
-        private Dictionary<SydaLia.Net.MultiStageAxisId, double> m_handle;
-		public MultiStageAxisDoubleDictionaryHandle(Dictionary<SydaLia.Net.MultiStageAxisId, double> _ptr)
+        private Dictionary<SydaLia.Types.Aldalix.MultiStageAxisId, double> m_handle;
+		public MultiStageAxisDoubleDictionaryHandle(Dictionary<SydaLia.Types.Aldalix.MultiStageAxisId, double> _ptr)
         {
             m_handle = _ptr;
         }
         [SpecialName]
-        public Dictionary<SydaLia.Net.MultiStageAxisId, double> op_MemberSelection()
+        public Dictionary<SydaLia.Types.Aldalix.MultiStageAxisId, double> op_MemberSelection()
         {
             return m_handle;
         }
-        public Dictionary<SydaLia.Net.MultiStageAxisId, double> release()
+        public Dictionary<SydaLia.Types.Aldalix.MultiStageAxisId, double> release()
         {
-            Dictionary<SydaLia.Net.MultiStageAxisId, double> tmp0;
+            Dictionary<SydaLia.Types.Aldalix.MultiStageAxisId, double> tmp0;
 
             tmp0 = m_handle;
             m_handle = null;
