@@ -400,6 +400,28 @@ namespace std
 
     [StructLayout(LayoutKind.Sequential)]
     [NativeCppClass]
+    internal unsafe struct ap
+    {
+        [StructLayout(LayoutKind.Sequential)]
+        [NativeCppClass]
+        public struct _Bxty
+        {
+        }
+    }
+
+    [StructLayout(LayoutKind.Sequential)]
+    [NativeCppClass]
+    internal unsafe struct aq
+    {
+        [StructLayout(LayoutKind.Sequential)]
+        [NativeCppClass]
+        public struct _Bxty
+        {
+        }
+    }
+
+    [StructLayout(LayoutKind.Sequential)]
+    [NativeCppClass]
     internal struct ar
     {
     }
@@ -533,24 +555,6 @@ namespace std
     [StructLayout(LayoutKind.Sequential)]
     [NativeCppClass]
     internal struct z
-    {
-    }
-}
-
-namespace std.ap
-{
-    [StructLayout(LayoutKind.Sequential)]
-    [NativeCppClass]
-    internal struct _Bxty
-    {
-    }
-}
-
-namespace std.aq
-{
-    [StructLayout(LayoutKind.Sequential)]
-    [NativeCppClass]
-    internal struct _Bxty
     {
     }
 }
