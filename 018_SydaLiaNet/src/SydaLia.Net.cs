@@ -11,7 +11,7 @@ namespace SydaLia.Net
 	/// so managed collection is scheduled with that unmanaged memory in mind. Every add is matched
 	/// by one remove of the same amount.
 	/// </summary>
-	internal class ScopedMemoryPressure : IDisposable
+	public class ScopedMemoryPressure : IDisposable
 	{
 		private ulong m_size;
 
@@ -279,7 +279,7 @@ namespace SydaLia.Net
 	/// <summary>
 	/// An ImageRef whose native reference is owned by m_pImageRef and freed on Dispose.
 	/// </summary>
-	public class ImageRefImpl : ImageRef, IDisposable
+	public partial class ImageRefImpl : ImageRef, IDisposable
 	{
 		private readonly NativeImageRefHandle m_pImageRef;
 
