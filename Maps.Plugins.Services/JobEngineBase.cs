@@ -119,21 +119,14 @@ namespace Maps.Plugins.Services.JobEngine
         }
 
         /// <summary>
-        /// An engine that supports stopping is told so through StopRequested, which its work polls.
+        /// The engines built on this base run their job to the end (SupportsStop is false).
         /// </summary>
         public void Stop()
         {
-            if (SupportsStop)
-            {
-                StopRequested = true;
-            }
         }
-
-        protected bool StopRequested { get; private set; }
 
         private void Run(object unused)
         {
-            StopRequested = false;
             try
             {
                 AcquireCurrentJob();
@@ -148,11 +141,6 @@ namespace Maps.Plugins.Services.JobEngine
             }
             finally
             {
-                if (StopRequested)
-                {
-                    Stopped?.Invoke(this, EventArgs.Empty);
-                }
-                StopRequested = false;
                 CurrentActivityDescription = string.Empty;
                 if (State != JobState.Completed)
                 {

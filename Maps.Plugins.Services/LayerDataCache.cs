@@ -30,16 +30,16 @@ namespace Maps.Plugins.Services.Layers.DataCache
     }
 
     /// <summary>
-    /// Keeps the data of the tile layers of one plugin (by layer GUID) for the session; layers of
-    /// other plugins have none.
+    /// Keeps a plugin's data of each layer it owns (the layers whose PluginGuid is the plugin's), by
+    /// layer GUID; layers of other plugins have none.
     /// </summary>
-    public class TileLayerDataCache<T> : ITileLayerDataCache<T>
+    public abstract class LayerDataCache<T> : ILayerDataCache<T>
         where T : class, new()
     {
         private readonly Guid pluginGuid;
         private readonly Dictionary<Guid, T> parameters = new Dictionary<Guid, T>();
 
-        public TileLayerDataCache(Guid pluginGuid, IServiceLocator serviceFactory)
+        protected LayerDataCache(Guid pluginGuid)
         {
             this.pluginGuid = pluginGuid;
         }
@@ -57,9 +57,6 @@ namespace Maps.Plugins.Services.Layers.DataCache
             }
         }
 
-        /// <summary>
-        /// A layer of another plugin gets none.
-        /// </summary>
         public T GetOrCreateParameters(ILayer layer)
         {
             if (layer == null || layer.PluginGuid != pluginGuid)
@@ -75,6 +72,26 @@ namespace Maps.Plugins.Services.Layers.DataCache
                 }
                 return value;
             }
+        }
+
+        protected void Clear()
+        {
+            lock (parameters)
+            {
+                parameters.Clear();
+            }
+        }
+    }
+
+    /// <summary>
+    /// Keeps the data of the tile layers of one plugin for the session.
+    /// </summary>
+    public class TileLayerDataCache<T> : LayerDataCache<T>, ITileLayerDataCache<T>
+        where T : class, new()
+    {
+        public TileLayerDataCache(Guid pluginGuid, IServiceLocator serviceFactory)
+            : base(pluginGuid)
+        {
         }
     }
 }

@@ -4,8 +4,7 @@ using Maps.Common.PerseusBase;
 namespace Rendario.Applications.Perseus.Base
 {
     /// <summary>
-    /// The run state of a job as its engine reports it. Kept in the namespace it has always had, so
-    /// stored jobs keep their data contract.
+    /// The run state of a job as its engine reports it.
     /// </summary>
     [DataContract(IsReference = true)]
     public class JobDescriptor
