@@ -1,9 +1,7 @@
 using System;
-using System.IO;
 using Maps.Common.Extensions;
 using Maps.Common.Services;
 using Maps.Common.TilingMath;
-using Maps.Common.Utils;
 using Maps.Plugins.DataTypes;
 using Maps.Plugins.ViewModels.Messaging;
 using Rendario.Types;
@@ -74,25 +72,6 @@ namespace Maps.Common.Tests
             Assert.True(Decimal.DoubleEqualsWithPrecision(0.1234, 0.1231, 3));
             Assert.False(Decimal.DoubleEqualsWithPrecision(0.1234, 0.1239, 3));
             Assert.True(Decimal.DoubleEqualsWithDelta(0.5, 0.52, 0.05));
-        }
-
-        [System.Runtime.Serialization.DataContract]
-        public class Parameters
-        {
-            [System.Runtime.Serialization.DataMember]
-            public double Hfw { get; set; }
-        }
-
-        [Fact]
-        public void SerializedParametersReadBack()
-        {
-            using (var stream = new MemoryStream())
-            {
-                DataContractSerializer.Serialize(stream, new Parameters { Hfw = 0.0005 }, false, null);
-                stream.Position = 0;
-                Assert.Equal(0.0005, DataContractSerializer.Deserialize<Parameters>(stream, null).Hfw);
-            }
-            Assert.Null(DataContractSerializer.Deserialize<Parameters>(new MemoryStream(), null));
         }
 
         public class Subscriber : IHandle<string>

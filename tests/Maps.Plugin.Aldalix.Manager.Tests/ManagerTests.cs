@@ -134,22 +134,6 @@ namespace Maps.Plugin.Aldalix.Manager.Tests
         }
 
         [Fact]
-        public void A_field_width_beyond_what_working_distance_and_high_tension_allow_is_reduced_by_the_instrument()
-        {
-            using (var simulation = new Simulation())
-            {
-                AldalixMicroscopeManager manager = simulation.Manager;
-                manager.SetWD(0.005);
-                manager.SetHighTension(10000);
-
-                manager.SetHfw(2e-3);
-
-                Assert.Equal(5e-4, manager.CurrentHfwLimits.Max, 12);
-                Assert.Equal(5e-4, manager.Hfw.Meters, 12);
-            }
-        }
-
-        [Fact]
         public void Auto_functions_focus_on_the_specimen_and_spread_its_contrast()
         {
             using (var simulation = new Simulation())

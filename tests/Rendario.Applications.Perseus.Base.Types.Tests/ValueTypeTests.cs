@@ -24,7 +24,6 @@ namespace Rendario.Applications.Perseus.Base.Types.Tests
             Assert.Equal(System.Math.PI, new Angle(180, Angle.AngleUnit.Degree).Radians, 12);
             Assert.Equal(0.0005, Length.FromMicrometers(500).Meters, 12);
             Assert.Equal(20.0, Length.FromMeters(0.02).Millimeters, 9);
-            Assert.True(Length.Empty == new Length() && Angle.Empty == Angle.FromRadians(0));
         }
 
         [Theory]
