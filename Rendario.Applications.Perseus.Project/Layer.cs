@@ -35,7 +35,7 @@ namespace Rendario.Applications.Perseus.Project
         }
 
         /// <summary>
-        /// The console shows no layers, so none is selected.
+        /// This model keeps no selection: no layer is selected.
         /// </summary>
         public bool IsSelected => false;
 
