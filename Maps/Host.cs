@@ -39,6 +39,7 @@ namespace Maps
 
         public Host(HostOptions options)
         {
+            Options = options;
             Directory.CreateDirectory(options.DataFolder);
             applicationService = new HostApplicationService(options.DataFolder);
             var dialogService = new HostDialogService(options.Answer);
@@ -61,6 +62,11 @@ namespace Maps
         }
 
         internal HostRegistrations Registrations { get; }
+
+        /// <summary>
+        /// The start's options of this run.
+        /// </summary>
+        public HostOptions Options { get; }
 
         /// <summary>
         /// The composed plugins in the order they were initialized.

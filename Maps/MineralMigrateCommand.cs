@@ -22,9 +22,7 @@ namespace Maps
         public static int Run(string[] args)
         {
             // The host takes --answer off the command's arguments (HostOptions); the dialog answers as it says.
-            var commandLine = Environment.GetCommandLineArgs();
-            var answerAt = Array.IndexOf(commandLine, "--answer");
-            var answer = answerAt >= 0 && commandLine.ElementAtOrDefault(answerAt + 1)?.ToLowerInvariant() == "no" ? DialogResult.No : DialogResult.Yes;
+            var answer = Host.Current.Options.Answer == "no" ? DialogResult.No : DialogResult.Yes;
             if (args.Length != 1)
                 throw new ArgumentException("mineral-migrate needs a database folder.");
 

@@ -43,10 +43,10 @@ namespace Maps
             {
                 throw new ArgumentException("tem-live needs a verb.");
             }
-            var steps = Split(args);
+            var steps = TemOfflineCommand.Split(args);
             foreach (var step in steps)
             {
-                CheckVerb(step);
+                TemOfflineCommand.CheckVerb(step, ArgumentCounts);
             }
             if (steps.All(step => step[0] == "error"))
             {
@@ -84,39 +84,6 @@ namespace Maps
             {
                 OmpFactory.SetInstrument(null);
                 OneOmpFactory.DestroyOneOMP();
-            }
-        }
-
-        private static List<string[]> Split(string[] args)
-        {
-            var steps = new List<string[]>();
-            var current = new List<string>();
-            foreach (var arg in args.Concat(new[] { "then" }))
-            {
-                if (arg != "then")
-                {
-                    current.Add(arg);
-                    continue;
-                }
-                if (current.Count == 0)
-                {
-                    throw new ArgumentException("An empty step between 'then's.");
-                }
-                steps.Add(current.ToArray());
-                current.Clear();
-            }
-            return steps;
-        }
-
-        private static void CheckVerb(string[] step)
-        {
-            if (!ArgumentCounts.TryGetValue(step[0], out int[] counts))
-            {
-                throw new ArgumentException($"Unknown verb '{step[0]}'.");
-            }
-            if (!counts.Contains(step.Length - 1))
-            {
-                throw new ArgumentException($"'{step[0]}' takes {string.Join(" or ", counts)} argument(s).");
             }
         }
 
@@ -205,12 +172,12 @@ namespace Maps
             {
                 switch (a[0])
                 {
-                    case "spot": illumination.SpotSizeIndex = (uint)ParseInt(a[1], "spot size"); break;
-                    case "intensity": illumination.Intensity = ParseDouble(a[1], "intensity"); break;
+                    case "spot": illumination.SpotSizeIndex = (uint)TemOfflineCommand.ParseInt(a[1], "spot size"); break;
+                    case "intensity": illumination.Intensity = TemOfflineCommand.ParseDouble(a[1], "intensity"); break;
                     case "shift": illumination.BeamShift = ToSize(ParsePair(a[1], "shift")); break;
                     case "tilt": illumination.BeamAlignmentTilt = ToSize(ParsePair(a[1], "tilt")); break;
-                    case "convergence": illumination.BeamConvergence = ParseDouble(a[1], "convergence"); break;
-                    case "focus": illumination.StemFocus = ParseDouble(a[1], "focus"); break;
+                    case "convergence": illumination.BeamConvergence = TemOfflineCommand.ParseDouble(a[1], "convergence"); break;
+                    case "focus": illumination.StemFocus = TemOfflineCommand.ParseDouble(a[1], "focus"); break;
                     case "stigmator": illumination.CondenserStigmator = ParsePair(a[1], "stigmator"); break;
                     default: throw new ArgumentException("illumination sets spot, intensity, shift, tilt, convergence, focus or stigmator.");
                 }
@@ -388,25 +355,7 @@ namespace Maps
             {
                 throw new ArgumentException($"{what} takes X,Y.");
             }
-            return new PointD(ParseDouble(parts[0], what), ParseDouble(parts[1], what));
-        }
-
-        private static double ParseDouble(string text, string what)
-        {
-            if (!double.TryParse(text, NumberStyles.Float, Invariant, out double value))
-            {
-                throw new ArgumentException($"'{text}' is no number ({what}).");
-            }
-            return value;
-        }
-
-        private static int ParseInt(string text, string what)
-        {
-            if (!int.TryParse(text, NumberStyles.Integer, Invariant, out int value))
-            {
-                throw new ArgumentException($"'{text}' is no whole number ({what}).");
-            }
-            return value;
+            return new PointD(TemOfflineCommand.ParseDouble(parts[0], what), TemOfflineCommand.ParseDouble(parts[1], what));
         }
     }
 }

@@ -41,7 +41,7 @@ namespace Maps
             }
             foreach (var step in steps)
             {
-                CheckVerb(step);
+                CheckVerb(step, ArgumentCounts);
             }
 
             var instrument = OfflineInstrumentFactory.CreateOfflineInstrument();
@@ -69,7 +69,7 @@ namespace Maps
             }
         }
 
-        private static List<string[]> Split(string[] args)
+        internal static List<string[]> Split(string[] args)
         {
             var steps = new List<string[]>();
             var current = new List<string>();
@@ -98,9 +98,9 @@ namespace Maps
             ["load"] = new[] { 1 }, ["unload"] = new[] { 0 }, ["buffer-cycle"] = new[] { 1, 2 }, ["calibrations"] = new[] { 1 },
         };
 
-        private static void CheckVerb(string[] step)
+        internal static void CheckVerb(string[] step, Dictionary<string, int[]> argumentCounts)
         {
-            if (!ArgumentCounts.TryGetValue(step[0], out int[] counts))
+            if (!argumentCounts.TryGetValue(step[0], out int[] counts))
             {
                 throw new ArgumentException($"Unknown verb '{step[0]}'.");
             }
@@ -597,14 +597,14 @@ namespace Maps
             }
         }
 
-        private static double ParseDouble(string text, string what)
+        internal static double ParseDouble(string text, string what)
         {
             return double.TryParse(text, NumberStyles.Float, Invariant, out double value)
                 ? value
                 : throw new ArgumentException($"'{text}' is no number ({what}).");
         }
 
-        private static int ParseInt(string text, string what)
+        internal static int ParseInt(string text, string what)
         {
             return int.TryParse(text, NumberStyles.Integer, Invariant, out int value)
                 ? value
