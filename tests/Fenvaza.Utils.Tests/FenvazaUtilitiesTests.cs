@@ -46,6 +46,24 @@ namespace Fenvaza.Utils.Tests
             return path;
         }
 
+        /// <summary>The three instrument tags of a TIFF, as the test wrote them.</summary>
+        private static string ReadTags(string path)
+        {
+            Tiff.TiffExtendProc previous = null;
+            previous = Tiff.SetTagExtender(t => { t.MergeFieldInfo(InstrumentTags, InstrumentTags.Length); previous?.Invoke(t); });
+            try
+            {
+                using (Tiff tiff = Tiff.Open(path, "r"))
+                {
+                    return $"{tiff.GetField((TiffTag)65450)[0].ToFloat()} {tiff.GetField((TiffTag)65451)[0].ToFloat()} {tiff.GetField((TiffTag)65452)[0].ToShort()}";
+                }
+            }
+            finally
+            {
+                Tiff.SetTagExtender(previous);
+            }
+        }
+
         [Fact]
         public void CopyVeloxTiffTags_CopiesAllThreeTagsToTheTarget()
         {
@@ -56,6 +74,7 @@ namespace Fenvaza.Utils.Tests
             Assert.True(FenvazaUtilities.CopyVeloxTiffTags(source, target));
 
             Assert.True(FenvazaUtilities.AreTiffTagsAvailable(target));
+            Assert.Equal("2.5 4 3", ReadTags(target));
         }
 
         [Fact]

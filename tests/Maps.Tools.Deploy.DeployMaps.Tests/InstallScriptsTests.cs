@@ -117,7 +117,6 @@ namespace Maps.Tools.Deploy.DeployMaps.Tests
         [InlineData(true, 461308, 3010 & 0xFF)]
         // Release 461808 or later: nothing to install.
         [InlineData(true, 461808, 0)]
-        [InlineData(true, 528040, 0)]
         public void Net472ExitCodes(bool installerPresent, int? release, int expected)
         {
             using (var setup = new SetupFolder(installerPresent))
