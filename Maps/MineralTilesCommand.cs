@@ -80,9 +80,14 @@ namespace Maps
                         .ToDictionary(g => g.Key, g => g.ToList())
                 });
                 var elementDatabase = HostAnswers<IElementDatabase>.Create(new Dictionary<string, object> { ["get_MaxAtomicNumber"] = 0 });
+                // The BSE ranges the tile set's properties use; a range in use would be rendered with the reporting's
+                // colours and thresholds, which this host does not answer.
+                var rangeTypes = new[] { tileSet.TileSetProperties?.Range1Type, tileSet.TileSetProperties?.Range2Type };
                 var bseReporting = HostAnswers<IBseReporting>.Create(new Dictionary<string, object>
                 {
-                    ["get_HasBackground"] = false, ["get_HasPorosity"] = false, ["get_HasOrganics"] = false
+                    ["get_HasBackground"] = rangeTypes.Contains(BseRangeType.Background),
+                    ["get_HasPorosity"] = rangeTypes.Contains(BseRangeType.Porosity),
+                    ["get_HasOrganics"] = rangeTypes.Contains(BseRangeType.Organics)
                 });
 
                 using (var composition = new ProcessedResultsCompositionPyramids(mineralDatabase, elementDatabase, paths, pyramidImageCache,
