@@ -24,16 +24,6 @@ namespace Rendario.Applications.NanoMineral.BasicTypes
             return string.Format("MineralVariationId {0}", _guid);
         }
 
-        public static bool operator ==(MineralVariationId left, MineralVariationId right)
-        {
-            return object.Equals(left, right);
-        }
-
-        public static bool operator !=(MineralVariationId left, MineralVariationId right)
-        {
-            return !object.Equals(left, right);
-        }
-
         public override bool Equals(object right)
         {
             return right is MineralVariationId other && other._guid == _guid;

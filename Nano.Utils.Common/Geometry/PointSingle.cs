@@ -1,18 +1,9 @@
 namespace Nano.Utils.Common.Geometry
 {
     /// <summary>
-    /// A point with single-precision coordinates.
+    /// A point with single-precision coordinates. The model names it in its signatures only.
     /// </summary>
     public struct PointSingle
     {
-        public PointSingle(float x, float y)
-        {
-            X = x;
-            Y = y;
-        }
-
-        public float X { get; set; }
-
-        public float Y { get; set; }
     }
 }

@@ -1,51 +1,21 @@
 // Stands in for Emgu.CV (the .NET wrapper of OpenCV), which is not served: the types 020's contracts name in their
-// signatures, holding their pixels in managed arrays.
-using System;
-
+// signatures. Nothing in the build creates or reads them, so they are declared without members.
 namespace Emgu.CV
 {
     /// <summary>
-    /// A matrix of image data: rows, columns and channels of bytes.
+    /// A matrix of image data.
     /// </summary>
-    public class Mat : IDisposable
+    public class Mat
     {
-        public Mat(int rows, int cols, int channels)
-        {
-            Rows = rows;
-            Cols = cols;
-            NumberOfChannels = channels;
-            Data = new byte[rows * cols * channels];
-        }
-
-        public int Rows { get; }
-        public int Cols { get; }
-        public int NumberOfChannels { get; }
-        public byte[] Data { get; }
-
-        public void Dispose()
-        {
-        }
     }
 
     /// <summary>
-    /// An image of one colour type and depth, its pixels as [row, column, channel].
+    /// An image of one colour type and depth.
     /// </summary>
-    public class Image<TColor, TDepth> : IDisposable
+    public class Image<TColor, TDepth>
         where TColor : struct
         where TDepth : new()
     {
-        public Image(int width, int height)
-        {
-            Data = new TDepth[height, width, 1];
-        }
-
-        public TDepth[,,] Data { get; }
-        public int Width => Data.GetLength(1);
-        public int Height => Data.GetLength(0);
-
-        public void Dispose()
-        {
-        }
     }
 }
 
@@ -56,11 +26,5 @@ namespace Emgu.CV.Structure
     /// </summary>
     public struct Gray
     {
-        public Gray(double intensity)
-        {
-            Intensity = intensity;
-        }
-
-        public double Intensity { get; set; }
     }
 }

@@ -166,8 +166,7 @@ namespace Rendario.Applications.NanoMineral.BasicTypes.Models
     /// </summary>
     public enum GrainSourceXrayLoad
     {
-        AllXrays,
-        LongCountXraysOnly
+        AllXrays
     }
 
     /// <summary>

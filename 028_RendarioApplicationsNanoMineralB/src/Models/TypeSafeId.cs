@@ -24,16 +24,6 @@ namespace Rendario.Applications.NanoMineral.BasicTypes.Models
             return string.Format("{0}Id {1}", typeof(T).Name, _guid);
         }
 
-        public static bool operator ==(TypeSafeId<T> left, TypeSafeId<T> right)
-        {
-            return object.Equals(left, right);
-        }
-
-        public static bool operator !=(TypeSafeId<T> left, TypeSafeId<T> right)
-        {
-            return !object.Equals(left, right);
-        }
-
         public override bool Equals(object right)
         {
             return right is TypeSafeId<T> other && other._guid == _guid;
