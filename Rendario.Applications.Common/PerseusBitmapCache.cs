@@ -40,11 +40,6 @@ namespace Rendario.Applications.Common
         /// </summary>
         public int Capacity { get; }
 
-        public int Count
-        {
-            get { lock (_lock) return _entries.Count; }
-        }
-
         /// <summary>
         /// Creates every bitmap the cache may hold now, so that its memory is taken at once.
         /// </summary>

@@ -12,7 +12,7 @@ namespace Rendario.Applications.Common
         private readonly PerseusBitmapCache _cache;
 
         public PerseusTileImageProvider(string folder, Size tileSize, string filePathTemplate, PerseusBitmapCache cache, bool readOnly)
-            : base(folder, tileSize, filePathTemplate, cache.PixelFormat, readOnly)
+            : base(folder, filePathTemplate, cache.PixelFormat, readOnly)
         {
             _cache = cache;
         }

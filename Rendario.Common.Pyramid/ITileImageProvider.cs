@@ -10,8 +10,6 @@ namespace Rendario.Common.Pyramid
     /// </summary>
     public interface ITileImageProvider : IDisposable
     {
-        Size TileSize { get; }
-
         /// <summary>
         /// The pixel format of the tiles this provider hands out.
         /// </summary>

@@ -17,10 +17,9 @@ namespace Rendario.Common.Pyramid
         {
             private readonly bool _readOnly;
 
-            public TileImageProvider(string folder, Size tileSize, string filePathTemplate, PixelFormat pixelFormat, bool readOnly)
+            public TileImageProvider(string folder, string filePathTemplate, PixelFormat pixelFormat, bool readOnly)
             {
                 Folder = folder;
-                TileSize = tileSize;
                 FilePathTemplate = filePathTemplate;
                 PixelFormat = pixelFormat;
                 _readOnly = readOnly;
@@ -28,7 +27,6 @@ namespace Rendario.Common.Pyramid
 
             public string Folder { get; }
             public string FilePathTemplate { get; }
-            public Size TileSize { get; }
             public PixelFormat PixelFormat { get; }
 
             /// <summary>

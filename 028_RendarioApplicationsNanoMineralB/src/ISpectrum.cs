@@ -17,15 +17,12 @@ namespace Rendario.Applications.NanoMineral.BasicTypes
     }
 
     /// <summary>
-    /// Presents a spectrum's counts for classification without copying them.
+    /// A spectrum in the form the analysers classify.
     /// </summary>
     public class SpectrumForClassification : ISpectrumForClassification<long>
     {
-        private readonly ISpectrum _spectrum;
-
         public SpectrumForClassification(ISpectrum spectrum)
         {
-            _spectrum = spectrum;
         }
     }
 }

@@ -20,7 +20,6 @@ namespace NanoAppLib.ProcessedResultsRendering
     {
         private readonly string _containingFolder;
         private readonly TileBitmapCache _grayscaleCache;
-        private readonly TileBitmapCache _colourCache;
         private readonly TileBitmapCache _compoundCache;
         private readonly ITileRenderer _tileRenderer;
         private DisplayOptions _displayOptions;
@@ -31,7 +30,6 @@ namespace NanoAppLib.ProcessedResultsRendering
             _containingFolder = containingFolder;
             TileSize = tileSize;
             _grayscaleCache = grayscaleCache;
-            _colourCache = colourCache;
             _compoundCache = compoundCache;
             _tileRenderer = tileRenderer;
         }
