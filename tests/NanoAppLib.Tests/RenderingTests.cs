@@ -53,7 +53,7 @@ namespace NanoAppLib.Tests
             var (code, printed) = Maps("mineral-tiles", _folder, output);
 
             Assert.Equal(0, code);
-            Assert.Contains("  0: 1, 96: 1, 139: 1", printed);
+            Assert.Contains("  0: 1, 177: 1, 255: 1", printed);
             Assert.Contains("Quartz: mean level 51 (20% of the area), BSE histogram of 400 pixel(s)", printed);
             Assert.Contains("BSE histogram of the measurement: 2000 pixel(s), mean grey 36", printed);
             using (var minerals = new Bitmap(Path.Combine(output, "minerals.png")))

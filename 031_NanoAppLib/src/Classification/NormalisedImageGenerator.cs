@@ -42,11 +42,10 @@ namespace NanoAppLib.Classification
                         var count = 0;
                         while (reader.Read())
                         {
-                            // This divides by maxCountRate, not by the range. For example, min 10,
-                            // max 110 and a rate of 60 give 0.5. A non-positive max makes every
-                            // point 0.
-                            var normalizedCountRate = maxCountRate > 0
-                                ? (reader.GetDouble(0) - minCountRate) / maxCountRate
+                            // The rate is normalised into the range: min 10, max 110 and a rate of
+                            // 60 give 0.5. An empty range makes every point 0.
+                            var normalizedCountRate = maxCountRate > minCountRate
+                                ? (reader.GetDouble(0) - minCountRate) / (maxCountRate - minCountRate)
                                 : 0;
 
                             var left = reader.GetInt32(1);
