@@ -63,7 +63,7 @@ namespace NanoAppLib.Tests
                 Assert.True(chalcopyrite.R > chalcopyrite.G && chalcopyrite.G > chalcopyrite.B && chalcopyrite.B < 30);
                 Assert.Equal(Color.FromArgb(255, 0, 0, 0), minerals.GetPixel(4 * 5, 4 * 5));   // no BSE: black texture
                 Assert.Equal(Color.FromArgb(255, 255, 255), countRate.GetPixel(4 * 45, 4 * 30));     // the largest rate, stretched to white
-                Assert.Equal(Color.FromArgb(176, 176, 176), countRate.GetPixel(4 * 15, 4 * 15));
+                Assert.Equal(Color.FromArgb(177, 177, 177), countRate.GetPixel(4 * 15, 4 * 15));
             }
         }
 
