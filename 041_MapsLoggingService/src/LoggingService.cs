@@ -171,7 +171,7 @@ namespace Maps.LoggingService
          // The originator is the assembly's simple name, the text before the first comma of its
          // full name.
          var originator = classAssembly.Substring(0, classAssembly.IndexOf(','));
-         var messageForBinLogWriters = ConstructBinLogUpdatedMessage(classType, logCategory, message, methodName);
+         var messageForBinLogWriters = ConstructBinLogUpdatedMessage(classType, logCategory, message, methodName, exception);
          
          // If we are having a performance problems, we can check if levels are enabled first.
          var severity = LogConverter.SeverityFromLogLevel(logLevel);
@@ -236,10 +236,6 @@ namespace Maps.LoggingService
          return messageToLog;
       }
       
-      /// <summary>
-      /// No caller shown passes an exception, so binary entries are written without exception
-      /// details.
-      /// </summary>
       private static string ConstructBinLogUpdatedMessage(Type classType, LogCategory logCategory, string message, string methodName, Exception exception = null)
       {
          var className = classType.Name;

@@ -66,6 +66,17 @@ namespace Maps.LoggingService.Tests
         }
 
         [Fact]
+        public void An_error_with_an_exception_writes_the_exception_into_the_binary_logs_too()
+        {
+            string message = Unique("failed");
+            string cause = Unique("the cause");
+            Log.Error(this, message, new InvalidOperationException(cause));
+
+            string path = Path.Combine(LoggingService.Instance.LogLocation, "Maps.log");
+            Assert.Contains(CircularFileLogReader.ReadEntries(path), e => e.Message.Contains(message) && e.Message.Contains(cause));
+        }
+
+        [Fact]
         public void A_debug_message_of_Maps_Logging_reaches_only_the_trace_logs()
         {
             string message = Unique("debug message");
