@@ -207,9 +207,7 @@ namespace Maps.Plugins.Data.Layers.Adapters
 
                 case nameof(TileLayer.AcquisitionProgress):
                     OnPropertyChanged(nameof(AcquisitionProgress));
-                    // Unlike the other events raised by this adapter, this one keeps the original
-                    // sender.
-                    AcquisitionProgressChanged?.Invoke(sender, new ProgressEventArgs(TileLayer.AcquisitionProgress));
+                    AcquisitionProgressChanged?.Invoke(this, new ProgressEventArgs(TileLayer.AcquisitionProgress));
                     break;
 
                 case nameof(TileLayer.TransformHistory):
