@@ -78,6 +78,32 @@ namespace Maps.Analytics.Velox.Tests
             }
         }
 
+        [Fact]
+        public void Results_OfAModeNotKnownBefore_PutTheirChannelInANewGroupOfThatMode()
+        {
+            program = EdsProgram.Start(8, 10e-9, 1e-5, 1, "Fe");
+            ExternalControlHolder.Current.Connect();
+            var acquisition = new VeloxDatasetAcquisition();
+            var dataset = new VeloxDataset(Guid.NewGuid());
+            ExternalControlHolder.Current.Finished += (sender, e) => acquisition.AcquisitionFinished(dataset);
+            acquisition.Acquire(dataset, new VeloxAcquisitionParameters());
+
+            // The same results parsed again, their metadata now naming a mode the results have no group for.
+            string folder = Path.Combine(HistoryManager.ImagePath, dataset.Id.ToString());
+            foreach (string normalized in Directory.GetFiles(folder, "* normalized.*"))
+            {
+                File.Delete(normalized);
+            }
+            foreach (string metadata in Directory.GetFiles(folder, "*.xml"))
+            {
+                File.WriteAllText(metadata, File.ReadAllText(metadata).Replace("value=\"Net\"", "value=\"Raw\""));
+            }
+            acquisition.AcquisitionFinished(dataset);
+
+            IChannelMetadata channel = dataset.Results.ChannelMetadataByChannelId.Values.Single(c => c.Name == "Fe (Raw)");
+            Assert.Equal("Raw", dataset.Results.ChannelGroupList.Single(g => g.Guid == channel.ChannelGroupGuid).VeloxQuantificationModeString);
+        }
+
         /// <summary>The bits per sample and the first pixel, a 16-bit count or a 32-bit float.</summary>
         private static (int Bits, double Value) Pixel(string path)
         {

@@ -442,13 +442,12 @@ namespace Maps.Analytics.Velox.Model
             }
 
             VeloxChannelGroup channelGroup = null;
-            // An unknown quantification mode gets a new group, but channelGroup stays null, so
-            // this channel has no group guid and only later channels with that mode get the group.
+            // An unknown quantification mode gets a new group of its own.
             if (metadata.QuantificationMode != null
                 && !veloxResults.TryGetChannelGroup(metadata.QuantificationMode, out channelGroup))
             {
                 Log.Warning(this, "Unknown Velox Quantification Mode in results: " + metadata.QuantificationMode);
-                veloxResults.AddChannelGroup(new VeloxChannelGroup(metadata.QuantificationMode, metadata.QuantificationMode));
+                veloxResults.AddChannelGroup(channelGroup = new VeloxChannelGroup(metadata.QuantificationMode, metadata.QuantificationMode));
             }
             ChannelMetadata cm = new ChannelMetadata
             {
