@@ -54,6 +54,16 @@ namespace Maps.Analytics.Velox.Tests
         }
 
         [Fact]
+        public void Configuration_ReadsAFractionalScaleFactor()
+        {
+            System.Configuration.Configuration file = System.Configuration.ConfigurationManager.OpenExeConfiguration(typeof(VeloxConfiguration).Assembly.Location);
+            file.AppSettings.Settings.Add(VeloxConfiguration.NetQuantificationBitDepthScaleFactorName, "0.5");
+            file.Save();
+
+            Assert.Equal(0.5, new VeloxConfiguration().NetQuantificationBitDepthScaleFactor);
+        }
+
+        [Fact]
         public void Results_ScaleEachMapTo16BitByItsModesFactor_GroupItsChannelByMode_AndKeepThePrivateTags()
         {
             new VeloxConfiguration { QuantificationModes = QuantificationMode.Integrated | QuantificationMode.WeightPercent }.SaveSettings();

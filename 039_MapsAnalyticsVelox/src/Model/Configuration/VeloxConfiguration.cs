@@ -90,18 +90,16 @@ namespace Maps.Analytics.Velox.Model.Configuration
             DataDirectory = AppSettingsHelper.GetFromAppSettingsWithFallback(writeableSettings, DataDirectoryName, @"D:\temp\Velox");
             QuantificationModes = AppSettingsHelper.GetFromAppSettingsWithFallback(writeableSettings,
                 QuantificationModesName, QuantificationMode.Deconvoluted);
-            // The defaults are int literals, so T is inferred as int. Fractional factors such as
-            // 0.5 in the config therefore fail to parse, and the default is used.
             NetQuantificationBitDepthScaleFactor = AppSettingsHelper.GetFromAppSettingsWithFallback(writeableSettings,
-                NetQuantificationBitDepthScaleFactorName, 500);
+                NetQuantificationBitDepthScaleFactorName, 500d);
             IntQuantificationBitDepthScaleFactor = AppSettingsHelper.GetFromAppSettingsWithFallback(writeableSettings,
-                IntQuantificationBitDepthScaleFactorName, 1);
+                IntQuantificationBitDepthScaleFactorName, 1d);
             AtQuantificationBitDepthScaleFactor = AppSettingsHelper.GetFromAppSettingsWithFallback(writeableSettings,
-                AtQuantificationBitDepthScaleFactorName, 1000);
+                AtQuantificationBitDepthScaleFactorName, 1000d);
             WtQuantificationBitDepthScaleFactor = AppSettingsHelper.GetFromAppSettingsWithFallback(writeableSettings,
-                WtQuantificationBitDepthScaleFactorName, 1000);
+                WtQuantificationBitDepthScaleFactorName, 1000d);
             IntPostFilteredQuantificationBitDepthScaleFactor = AppSettingsHelper.GetFromAppSettingsWithFallback(
-                writeableSettings, IntPostFilteredQuantificationBitDepthScaleFactorName, 500);
+                writeableSettings, IntPostFilteredQuantificationBitDepthScaleFactorName, 500d);
         }
 
         /// <summary>
