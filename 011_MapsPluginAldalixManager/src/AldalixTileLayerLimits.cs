@@ -51,6 +51,7 @@ namespace Maps.Plugin.Aldalix.Manager
                 TilesMax = 10000;
             }
 
+            layer.PropertyChanged += layer_PropertyChanged;
             // Without a manager the limits stay at the fixed fallbacks and never refresh.
             if (microscopeManager != null)
             {
@@ -271,6 +272,7 @@ namespace Maps.Plugin.Aldalix.Manager
             if (disposed) { return; }
 
             disposed = true;
+            layer.PropertyChanged -= layer_PropertyChanged;
             if (microscopeManager != null)
             {
                 microscopeManager.CurrentHfwLimitsChanged -= MicroscopeManager_CurrentHfwLimitsChanged;
