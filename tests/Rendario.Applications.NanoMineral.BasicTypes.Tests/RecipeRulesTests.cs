@@ -82,14 +82,14 @@ namespace Rendario.Applications.NanoMineral.BasicTypes.Tests
         }
 
         [Fact]
-        public void Long_acquisition_needs_a_non_negative_photon_count()
+        public void Long_acquisition_needs_a_positive_photon_count()
         {
-            var ruleSet = new RuleSet { Mineral = NewMineral("Pyrite", 1), LongAcquisition = true, LongAcquisitionMinimumPhotons = -1 };
+            var ruleSet = new RuleSet { Mineral = NewMineral("Pyrite", 1), LongAcquisition = true, LongAcquisitionMinimumPhotons = 0 };
             ruleSet.Validate();
             Assert.True(ruleSet.HasErrors);
             Assert.Equal("Long acquisition minimum x-ray count for mineral Pyrite must be > 0", ruleSet.GetErrorsAndWarnings().Single().Message);
 
-            ruleSet.LongAcquisitionMinimumPhotons = 0;
+            ruleSet.LongAcquisitionMinimumPhotons = 1;
             ruleSet.Validate();
             Assert.False(ruleSet.HasErrors);
         }

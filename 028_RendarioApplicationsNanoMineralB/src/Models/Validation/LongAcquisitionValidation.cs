@@ -16,9 +16,8 @@ namespace Rendario.Applications.NanoMineral.BasicTypes.Models.Validation
                 throw new ArgumentException("LongAcquisitionValidation can only validate on object type RuleSet");
             }
 
-            // Enforced only when long acquisition is on. A value of zero passes, even though the
-            // message asks for more than zero.
-            if (rs.LongAcquisition && rs.LongAcquisitionMinimumPhotons < 0)
+            // Enforced only when long acquisition is on: the count must be more than zero.
+            if (rs.LongAcquisition && rs.LongAcquisitionMinimumPhotons <= 0)
             {
                 // Returns an aggregate result so the error reaches the shared validation message
                 // pipeline.
