@@ -5,8 +5,11 @@ set -uo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
 # The WinForms parts need a display: the whole run goes under one virtual display.
+# -noreset: by default Xvfb resets when its last client disconnects, and a client connecting during
+# the reset is dropped. Mono's WinForms start is such a case: GDI+ (libgdiplus) opens and closes a
+# display connection to read its DPI, and WinForms opens its own a few milliseconds later.
 if [ -z "${DISPLAY:-}" ] && command -v xvfb-run >/dev/null 2>&1; then
-    exec xvfb-run -a -n $((100 + RANDOM % 5000)) -s "-screen 0 1280x1024x24" bash "$0" "$@"
+    exec xvfb-run -a -n $((100 + RANDOM % 5000)) -s "-noreset -screen 0 1280x1024x24" bash "$0" "$@"
 fi
 if ! dotnet build Security.sln -c Release -nologo -v quiet; then
     echo "build failed"
