@@ -50,7 +50,7 @@ namespace IomApertureMechanismRCW
     }
 
     /// <summary>
-    /// An aperture: its name, diameter (metres) and type.
+    /// An aperture: its name and diameter (metres).
     /// </summary>
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FNonExtensible)]
     public interface IAperture
@@ -58,9 +58,6 @@ namespace IomApertureMechanismRCW
         string Name { [return: MarshalAs(UnmanagedType.BStr)] get; }
 
         double Diameter { get; }
-
-        [ComAliasName("IomApertureMechanismRCW.enApertureType")]
-        enApertureType Type { [return: ComAliasName("IomApertureMechanismRCW.enApertureType")] get; }
     }
 
     public enum enApertureMechanismId
@@ -81,11 +78,5 @@ namespace IomApertureMechanismRCW
         enApertureMechanismState_Inserted = 4,
         enApertureMechanismState_Retracting = 5,
         enApertureMechanismState_Error = 6
-    }
-
-    public enum enApertureType
-    {
-        enApertureType_Conventional = 0,
-        enApertureType_PhasePlate = 1
     }
 }

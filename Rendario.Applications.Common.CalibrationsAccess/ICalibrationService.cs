@@ -14,8 +14,6 @@ namespace Rendario.Applications.Common.CalibrationsAccess
         /// <summary>The calibrated value of the magnification with the index, or 0 when it has none.</summary>
         double GetCalibratedMagnification(string cameraName, int index);
 
-        bool IsMagnificationCalibrated(string cameraName, int index);
-
         /// <summary>The first calibrated magnification at or above the nominal value, or the lowest when none is.</summary>
         CalibratedMagnification GetNearestCalibratedMagnification(string cameraName, int nominalValue);
 

@@ -56,8 +56,6 @@ namespace Rendario.Applications.Common.Omp.Interface
         string Name { get; }
 
         double Diameter { get; }
-
-        ApertureType Type { get; }
     }
 
     public enum ApertureMechanismId

@@ -92,8 +92,6 @@ namespace Rendario.Applications.Common.Omp.Interface
     /// <summary>How a camera takes an image: exposure and readout.</summary>
     public interface ICameraAcqParams
     {
-        ICameraDetector CameraDetector { get; }
-
         ICameraExposureParams Exposure { get; }
 
         ICameraReadoutParams Readout { get; }
@@ -262,9 +260,6 @@ namespace Rendario.Applications.Common.Omp.Interface
     /// <summary>A set of intermediate images.</summary>
     public interface IFalconRawImageSet
     {
-        int Count { get; }
-
-        RawImage this[int index] { get; }
     }
 
     /// <summary>The camera on the fluorescent screen.</summary>

@@ -120,11 +120,6 @@ namespace Rendario.Applications.Common.Omp.Interface
 
     public interface IStemDetectorSegment
     {
-        string Name { get; }
-
-        double Gain { get; set; }
-
-        double Offset { get; set; }
     }
 
     public interface IMultiSegmentStemDetectorContext

@@ -71,27 +71,9 @@ namespace Rendario.Applications.Common.Omp.Interface
         On
     }
 
-    /// <summary>
-    /// The field emission gun, whose tip is cleaned by flashing (heating) it now and then, at high or
-    /// at low temperature.
-    /// </summary>
+    /// <summary>The field emission gun of the source.</summary>
     public interface IFieldEmissionSource
     {
-        FegType TipType { get; }
-
-        bool IsFlashingSupported { get; }
-
-        /// <summary>The flashing the gun advises now, or null when none is due.</summary>
-        FegFlashingType? GetAdvisedFlashing();
-
-        /// <summary>Flashes the tip; false when the flashing failed. Throws <see cref="SourceException"/> when the gun cannot flash.</summary>
-        bool Flash(FegFlashingType type);
-    }
-
-    public enum FegFlashingType
-    {
-        LowTemperature,
-        HighTemperature
     }
 
     /// <summary>The monochromator of the source.</summary>

@@ -101,11 +101,9 @@ namespace Rendario.Applications.Common.Omp.Interface
         double KeepAwayDistance { get; }
     }
 
-    /// <summary>A specimen holder: its type and name.</summary>
+    /// <summary>A specimen holder: its name.</summary>
     public interface ISpecimenHolder
     {
-        Holder Type { get; }
-
         string Name { get; }
     }
 

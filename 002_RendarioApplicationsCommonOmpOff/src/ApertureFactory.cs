@@ -25,7 +25,6 @@ namespace Rendario.Applications.Common.Omp.Offline
             public Aperture(double diameter, ApertureType type)
             {
                 Diameter = diameter;
-                Type = type;
                 Name = string.Format(CultureInfo.InvariantCulture, "{0:0.#} µm", diameter * 1e6) +
                        (type == ApertureType.PhasePlatePreset ? " (phase plate)" : string.Empty);
             }
@@ -33,8 +32,6 @@ namespace Rendario.Applications.Common.Omp.Offline
             public string Name { get; }
 
             public double Diameter { get; }
-
-            public ApertureType Type { get; }
         }
     }
 }

@@ -20,8 +20,6 @@ namespace Rendario.Applications.Common.Omp.Offline
 
         public TCameraDetector ConcreteCameraDetector { get; }
 
-        public ICameraDetector CameraDetector => ConcreteCameraDetector;
-
         public ICameraExposureParams Exposure { get; } = new OfflineCameraExposureParams { ExposureTime = 1.0 };
 
         public ICameraReadoutParams Readout { get; protected set; }

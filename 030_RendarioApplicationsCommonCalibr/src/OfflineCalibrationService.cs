@@ -29,11 +29,6 @@ namespace Rendario.Applications.Common.CalibrationsAccess.Offline
             return OfflineNominalAndCalibratedMagnifications.GetCalibratedMagnification(cameraName, index);
         }
 
-        public bool IsMagnificationCalibrated(string cameraName, int index)
-        {
-            return OfflineNominalAndCalibratedMagnifications.IsCalibrated(cameraName, index);
-        }
-
         public CalibratedMagnification GetNearestCalibratedMagnification(string cameraName, int nominalValue)
         {
             return OfflineNominalAndCalibratedMagnifications.GetNearestCalibratedMagnification(cameraName, nominalValue);

@@ -9,8 +9,6 @@ namespace Rendario.Applications.Common.Omp.Interface.Interface
 
         double NominalMagnification { get; }
 
-        double DisplayValue { get; }
-
         Omp.Interface.OpticalSubMode OpticalSubMode { get; }
 
         ObjectiveLensMode ObjectiveLensMode { get; }

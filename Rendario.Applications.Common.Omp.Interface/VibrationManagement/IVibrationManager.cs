@@ -8,8 +8,6 @@ namespace Rendario.Applications.Common.Omp.Interface.VibrationManagement
     /// </summary>
     public interface IVibrationManager
     {
-        bool IsAvailable { get; }
-
         VibrationState State { get; }
 
         bool IsVibrationAvoided { get; }

@@ -154,7 +154,6 @@ namespace TemApp.OneOmp.Tests
         {
             var manager = Create().VibrationManager;
 
-            Assert.False(manager.IsAvailable);
             var refused = Assert.Throws<OmpException>(() => manager.StartAvoidVibration());
             Assert.Contains("No Sky service discovery runs on this machine", refused.Message);
         }

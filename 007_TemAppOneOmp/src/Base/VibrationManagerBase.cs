@@ -62,8 +62,6 @@ namespace TemApp.OneOmp.Base
 
         #region IVibrationManager
 
-        bool IVibrationManager.IsAvailable => true;
-
         VibrationState IVibrationManager.State => GetState();
 
         bool IVibrationManager.IsVibrationAvoided => IsVibrationAvoided();

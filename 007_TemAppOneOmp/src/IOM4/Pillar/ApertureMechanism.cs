@@ -115,22 +115,19 @@ namespace TemApp.OneOmp.IOM4.Pillar
         }
 
         private static IAperture ToAperture(IomApertureMechanismRCW.IAperture aperture) =>
-            new Aperture(aperture.Name, aperture.Diameter, aperture.Type == enApertureType.enApertureType_PhasePlate ? ApertureType.PhasePlatePreset : ApertureType.Conventional);
+            new Aperture(aperture.Name, aperture.Diameter);
 
         private sealed class Aperture : IAperture
         {
-            public Aperture(string name, double diameter, ApertureType type)
+            public Aperture(string name, double diameter)
             {
                 Name = name;
                 Diameter = diameter;
-                Type = type;
             }
 
             public string Name { get; }
 
             public double Diameter { get; }
-
-            public ApertureType Type { get; }
         }
     }
 

@@ -32,8 +32,6 @@ namespace TemApp.OneOmp.Sky.VibrationManagement {
             _reason = reason;
         }
 
-        public bool IsAvailable => false;
-
         public VibrationState State => VibrationState.VibrationAllowed;
 
         public bool IsVibrationAvoided => false;
