@@ -26,50 +26,12 @@ namespace IomAcquisitionEdxRCW
 		string Name { [return: MarshalAs(UnmanagedType.BStr)] get; }
 	}
 	/// <summary>
-	/// The base of ISuperXG2DetectorContext, which repeats these members slot for slot and adds
-	/// G2SegmentContexts.
+	/// The base of ISuperXG2DetectorContext, which declares the members its callers use.
 	/// </summary>
 	[TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FOleAutomation)]
 	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface ISuperXDetectorContext
 	{
-		[DispId(1610678272)]
-		IomAcquisitionCoreRCW.Detector2 Detector
-		{
-			[return: MarshalAs(UnmanagedType.Interface)]
-			get;
-		}
-
-		[DispId(1610678273)]
-		Rendario.Imaging.gen.Pipeline.IPipelineSource Output
-		{
-			[return: MarshalAs(UnmanagedType.Interface)]
-			get;
-		}
-
-		int GetBinCount();
-		void SetBinCount([In] int newVal);
-		double GetDispersion();
-		void SetDispersion([In] double newVal);
-		double GetShapingTime();
-		void SetShapingTime([In] double newVal);
-		double GetOffset();
-
-		[DispId(1610809351)]
-		int DeadTime { get; }
-
-		[DispId(1610809352)]
-		double RealTime { get; }
-
-		[DispId(1610809353)]
-		double LiveTime { get; }
-
-		[DispId(1610874880)]
-		ISuperXSegmentContextCollection SegmentContexts
-		{
-			[return: MarshalAs(UnmanagedType.Interface)]
-			get;
-		}
 	}
 	/// <summary>
 	/// The values the protector, the shutter and the temperature control report through their

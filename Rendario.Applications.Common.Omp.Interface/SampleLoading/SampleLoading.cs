@@ -133,17 +133,8 @@ namespace Rendario.Applications.Common.Omp.Interface.SampleLoading
         bool IsInCassetteOrOnStage { get; }
     }
 
-    /// <summary>An event of the sample loader: what changed (Source) and its new value.</summary>
+    /// <summary>An event of the sample loader: what changed (of type TSource) and its new value (TValue).</summary>
     public class SampleLoaderEventArgs<TSource, TValue>
     {
-        public SampleLoaderEventArgs(TSource source, TValue value)
-        {
-            Source = source;
-            Value = value;
-        }
-
-        public TSource Source { get; }
-
-        public TValue Value { get; }
     }
 }
