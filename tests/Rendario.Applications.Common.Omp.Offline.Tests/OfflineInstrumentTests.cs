@@ -147,7 +147,7 @@ namespace Rendario.Applications.Common.Omp.Offline.Tests
         public void Detectors_are_the_configured_cameras_and_STEM_detectors()
         {
             var detectors = _instrument.Detectors;
-            Assert.Equal(new[] { "BM-Ceta", "Orius", "Flucam", "Flucam" }, detectors.Cameras.Select(c => c.Name));
+            Assert.Equal(new[] { "BM-Ceta", "Orius", "Flucam" }, detectors.Cameras.Select(c => c.Name));
             Assert.Equal(new[] { "HAADF", "DF4", "BF" }, detectors.StemDetectors.Select(d => d.Name));
             Assert.Equal("BM-Ceta", _instrument.Acquisition.CurrentCamera.Name);
             Assert.Throws<NotSupportedException>(() => detectors.Cameras[2].Insert());
