@@ -146,10 +146,8 @@ namespace Rendario.Applications.Common.Omp.Offline
                 //update the image buffer with the new random pixels
                 for (int i = 0; i < numberOfPixelsToUpdate; i++)
                 {
-                    // Random.Next(n) returns 0 to n-1, so the last column and the last row are
-                    // never picked.
-                    int x = rand.Next(_liveImage.Size.Width - 1);
-                    int y = rand.Next(_liveImage.Size.Height - 1);
+                    int x = rand.Next(_liveImage.Size.Width);
+                    int y = rand.Next(_liveImage.Size.Height);
                     // Each chosen pixel becomes either 0 or 65535, which gives salt-and-pepper
                     // noise.
                     var randumPixelValue = (ushort)(rand.Next(0, 2) * ushort.MaxValue);
@@ -176,8 +174,8 @@ namespace Rendario.Applications.Common.Omp.Offline
                 //update the image buffer with the new random pixels
                 for (int i = 0; i < numberOfPixelsToUpdate; i++)
                 {
-                    int x = rand.Next(_liveImage.Size.Width - 1);
-                    int y = rand.Next(_liveImage.Size.Height - 1);
+                    int x = rand.Next(_liveImage.Size.Width);
+                    int y = rand.Next(_liveImage.Size.Height);
                     // The values run from 0 to 254, because the upper bound of Next is exclusive.
                     var randumPixelValue = (byte)rand.Next(255);
 

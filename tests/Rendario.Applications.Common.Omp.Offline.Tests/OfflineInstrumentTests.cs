@@ -185,15 +185,22 @@ namespace Rendario.Applications.Common.Omp.Offline.Tests
             var ceta = (ICetaCameraDetector)_instrument.Detectors.Cameras.Single(c => c.Name == "BM-Ceta");
             var parameters = ceta.GetDefaultAcqParams();
             parameters.Exposure.ExposureTime = 0.05;
+            parameters.Readout.Binning = new Resolution(2048, 2048);
+            RawImage live;
             using (var updated = new ManualResetEventSlim())
             {
-                var live = ceta.StartContinuousAcquisition(parameters, 1);
+                live = ceta.StartContinuousAcquisition(parameters, 1);
                 live.Changed += (s, e) => updated.Set();
                 Assert.Throws<InvalidOperationException>(() => ceta.StartContinuousAcquisition(parameters, 1));
                 Assert.True(updated.Wait(TimeSpan.FromSeconds(10)));
                 ceta.StopContinuousAcquisition();
             }
             Assert.True(SpinWait.SpinUntil(() => ceta.AcquisitionState == CameraAcquisitionState.Idle, TimeSpan.FromSeconds(10)));
+            // Each frame sets random pixels of the 2 x 2 live image to 0 or 65535; the last one is among them.
+            using (var pixels = live.GetReadAccess<ushort>())
+            {
+                Assert.Contains(pixels[1, 1], new ushort[] { 0, ushort.MaxValue });
+            }
         }
 
         [Fact]
