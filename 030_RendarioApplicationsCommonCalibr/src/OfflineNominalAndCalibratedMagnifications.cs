@@ -79,8 +79,8 @@ namespace Rendario.Applications.Common.CalibrationsAccess.Offline
 		{
 			var calibratedMagnifications = GetCalibratedMagnifications(cameraName);
 			// Takes the first entry at or above the requested nominal value. If the value is above
-			// every entry, it falls back to the smallest magnification.
-			return calibratedMagnifications.FirstOrDefault(m => m.NominalValue >= nominalValue) ?? calibratedMagnifications.First();
+			// every entry, the nearest is the largest magnification.
+			return calibratedMagnifications.FirstOrDefault(m => m.NominalValue >= nominalValue) ?? calibratedMagnifications.Last();
 		}
 
 		private class Calibration

@@ -30,7 +30,7 @@ namespace Rendario.Applications.Common.CalibrationsAccess.Offline.Tests
             Assert.Equal(26.25, _calibrations.GetCalibratedMagnifications(null)[0].CalibratedValue, 6);
             Assert.Equal(0, _calibrations.GetCalibratedMagnification("Default", 99));
             Assert.Equal(4300, _calibrations.GetNearestCalibratedMagnification("Default", 2500).NominalValue);
-            Assert.Equal(25, _calibrations.GetNearestCalibratedMagnification("Default", 5000000).NominalValue);
+            Assert.Equal(1050000, _calibrations.GetNearestCalibratedMagnification("Default", 5000000).NominalValue);
         }
 
         [Fact]
