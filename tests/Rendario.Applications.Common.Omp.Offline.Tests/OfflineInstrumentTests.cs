@@ -147,7 +147,7 @@ namespace Rendario.Applications.Common.Omp.Offline.Tests
         public void Detectors_are_the_configured_cameras_and_STEM_detectors()
         {
             var detectors = _instrument.Detectors;
-            Assert.Equal(new[] { "BM-Ceta", "Orius", "Flucam", "Flucam" }, detectors.Cameras.Select(c => c.Name));
+            Assert.Equal(new[] { "BM-Ceta", "Orius", "Flucam" }, detectors.Cameras.Select(c => c.Name));
             Assert.Equal(new[] { "HAADF", "DF4", "BF" }, detectors.StemDetectors.Select(d => d.Name));
             Assert.Equal("BM-Ceta", _instrument.Acquisition.CurrentCamera.Name);
             Assert.Throws<NotSupportedException>(() => detectors.Cameras[2].Insert());
@@ -185,15 +185,22 @@ namespace Rendario.Applications.Common.Omp.Offline.Tests
             var ceta = (ICetaCameraDetector)_instrument.Detectors.Cameras.Single(c => c.Name == "BM-Ceta");
             var parameters = ceta.GetDefaultAcqParams();
             parameters.Exposure.ExposureTime = 0.05;
+            parameters.Readout.Binning = new Resolution(2048, 2048);
+            RawImage live;
             using (var updated = new ManualResetEventSlim())
             {
-                var live = ceta.StartContinuousAcquisition(parameters, 1);
+                live = ceta.StartContinuousAcquisition(parameters, 1);
                 live.Changed += (s, e) => updated.Set();
                 Assert.Throws<InvalidOperationException>(() => ceta.StartContinuousAcquisition(parameters, 1));
                 Assert.True(updated.Wait(TimeSpan.FromSeconds(10)));
                 ceta.StopContinuousAcquisition();
             }
             Assert.True(SpinWait.SpinUntil(() => ceta.AcquisitionState == CameraAcquisitionState.Idle, TimeSpan.FromSeconds(10)));
+            // Each frame sets random pixels of the 2 x 2 live image to 0 or 65535; the last one is among them.
+            using (var pixels = live.GetReadAccess<ushort>())
+            {
+                Assert.Contains(pixels[1, 1], new ushort[] { 0, ushort.MaxValue });
+            }
         }
 
         [Fact]
