@@ -11,7 +11,7 @@ namespace IomComercialInfoRCW
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FNonExtensible)]
     public interface IConfiguration
     {
-        /// <summary>The product family's name ("Titan", "Talos", …).</summary>
+        /// <summary>The product family's name ("Tecnai", "Talos", …).</summary>
         string ProductFamily { [return: MarshalAs(UnmanagedType.BStr)] get; }
 
         string ProductName { [return: MarshalAs(UnmanagedType.BStr)] get; }

@@ -77,10 +77,11 @@ namespace Maps
 
         private static void Write(string file, object value)
         {
-            Directory.CreateDirectory(Path.GetDirectoryName(file));
-            using (var stream = File.Create(file))
+            using (var stream = new MemoryStream())
             {
                 new DataContractSerializer(value.GetType()).WriteObject(stream, value);
+                Directory.CreateDirectory(Path.GetDirectoryName(file));
+                File.WriteAllBytes(file, stream.ToArray());
             }
         }
     }

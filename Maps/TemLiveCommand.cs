@@ -313,7 +313,7 @@ namespace Maps
                 ? !int.TryParse(text.Substring(2), NumberStyles.HexNumber, Invariant, out code)
                 : !int.TryParse(text, NumberStyles.Integer, Invariant, out code))
             {
-                throw new ArgumentException($"'{text}' is no error code (0x8004FFFB or -2147221509).");
+                throw new ArgumentException($"'{text}' is no error code (0x8004FFFB or -2147155973).");
             }
             Console.WriteLine($"0x{code:X8}: {ErrorCodes.GetDescription(code)}");
             Console.WriteLine($"as a server error of a request: {new COMException(null, code).OverrideCOMMessage("Request")}");

@@ -21,7 +21,7 @@ namespace Maps
                 throw new ArgumentException("xps-settings needs <project-guid> and may take an export type.");
             }
             LayerExportType exportType = LayerExportType.Point;
-            if (args.Length == 2 && !Enum.TryParse(args[1], true, out exportType))
+            if (args.Length == 2 && (!Enum.TryParse(args[1], true, out exportType) || !Enum.IsDefined(typeof(LayerExportType), exportType)))
             {
                 throw new ArgumentException($"'{args[1]}' is not an export type: Point, Area or Line.");
             }

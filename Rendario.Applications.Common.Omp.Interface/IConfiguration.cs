@@ -64,7 +64,6 @@ namespace Rendario.Applications.Common.Omp.Interface
     {
         Tecnai,
         Polara,
-        Titan,
         Talos
     }
 

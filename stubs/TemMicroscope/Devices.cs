@@ -569,7 +569,7 @@ namespace TemMicroscope
             ServerVersion = serverVersion;
         }
 
-        public string ProductFamily => "Titan";
+        public string ProductFamily => "Talos";
 
         public string ProductName => "Simulated TEM";
 
