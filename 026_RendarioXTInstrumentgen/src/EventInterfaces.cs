@@ -109,6 +109,7 @@ namespace Rendario.XT.Instrument.gen
     {
     }
 
+    [ComEventInterface(typeof(IActiveStageEvents), typeof(IActiveStageEvents_EventProvider))]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IActiveStageEvents_Event
@@ -116,6 +117,7 @@ namespace Rendario.XT.Instrument.gen
         event IActiveStageEvents_ActiveStageChangedEventHandler ActiveStageChanged;
     }
 
+    [ComEventInterface(typeof(xTInstrument.IAutoIdleControlEvents), typeof(IAutoIdleControlEvents_EventProvider))]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IAutoIdleControlEvents_Event
@@ -131,6 +133,7 @@ namespace Rendario.XT.Instrument.gen
         event IColorSemEDSControlEvents_ResolutionChangedEventHandler ResolutionChanged;
     }
 
+    [ComEventInterface(typeof(IColorSemManagerEvents), typeof(IColorSemManagerEvents_EventProvider))]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IColorSemManagerEvents_Event
@@ -148,6 +151,7 @@ namespace Rendario.XT.Instrument.gen
         event IElementMapColoringModeConfigEvents_ColorConfigChangedEventHandler ColorConfigChanged;
     }
 
+    [ComEventInterface(typeof(IElementQuantificationColoringModeEvents), typeof(IElementQuantificationColoringModeEvents_EventProvider))]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IElementQuantificationColoringModeEvents_Event
@@ -156,6 +160,7 @@ namespace Rendario.XT.Instrument.gen
         event IElementQuantificationColoringModeEvents_ActualElementPhaseToColorMappingChangedEventHandler ActualElementPhaseToColorMappingChanged;
     }
 
+    [ComEventInterface(typeof(ISlicerAxisEvents), typeof(ISlicerAxisEvents_EventProvider))]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface ISlicerAxisEvents_Event
@@ -353,6 +358,7 @@ namespace Rendario.XT.Instrument.gen
         event IPatternPolyLineEvents_OnStateChangedEventHandler OnStateChanged;
     }
 
+    [ComEventInterface(typeof(IPatternPolygonEvents), typeof(IPatternPolygonEvents_EventProvider))]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IPatternPolygonEvents_Event
@@ -450,6 +456,7 @@ namespace Rendario.XT.Instrument.gen
         event IElementQuantificationColoringModeConfigEvents_ColorConfigChangedEventHandler ColorConfigChanged;
     }
 
+    [ComEventInterface(typeof(IElementMapColoringModeEvents), typeof(IElementMapColoringModeEvents_EventProvider))]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IElementMapColoringModeEvents_Event
@@ -627,6 +634,7 @@ namespace Rendario.XT.Instrument.gen
     {
     }
 
+    [ComEventInterface(typeof(ILiveEdsSourceEvents), typeof(ILiveEdsSourceEvents_EventProvider))]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface ILiveEdsSourceEvents_Event
@@ -766,6 +774,7 @@ namespace Rendario.XT.Instrument.gen
     {
     }
 
+    [ComEventInterface(typeof(ITemperatureStageHeatShieldCodeControlEvents), typeof(ITemperatureStageHeatShieldCodeControlEvents_EventProvider))]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface ITemperatureStageHeatShieldCodeControlEvents_Event

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Runtime.InteropServices;
 using ConnectionPoints;
 using xTInstrument;
 using Xunit;
@@ -28,6 +29,26 @@ namespace Rendario.XT.Instrument.gen.Tests
             // this managed fake is not.
             Assert.Throws<ArgumentException>(() => events.OnValueChanged -= handler);
             Assert.Empty(point.Sinks);
+        }
+
+        [Fact]
+        public void EveryEventInterfaceWithAProviderNamesItInComEventInterface()
+        {
+            // X_Event and its provider X_EventProvider, as this build wrote them (EventInterfaces.cs,
+            // [ComVisible(false)]) in 026 and in 032; the first-commit ones in XTLIBLib carry no
+            // [ComVisible] and stay as they are.
+            var assemblies = new[] { typeof(Rendario.XT.Instrument.gen.IVacuumGasTypeEvents_Event).Assembly, typeof(IVacuumGasTypeEvents).Assembly };
+            var namespaces = new[] { "Rendario.XT.Instrument.gen", "Common3", "XTLIBLib", "CompositeImageConnectorLib", "PERSISTIMAGESERVERLib" };
+            var unnamed = from assembly in assemblies
+                          from type in assembly.GetTypes()
+                          where type.IsInterface && type.IsPublic && type.Name.EndsWith("_Event")
+                          where namespaces.Contains(type.Namespace) && type.IsDefined(typeof(ComVisibleAttribute), false)
+                          let provider = assembly.GetType(type.FullName + "Provider")
+                          where provider != null
+                          let attribute = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(type, typeof(ComEventInterfaceAttribute))
+                          where attribute == null || attribute.EventProvider != provider || !type.IsAssignableFrom(provider)
+                          select type.FullName;
+            Assert.Empty(unnamed);
         }
     }
 }

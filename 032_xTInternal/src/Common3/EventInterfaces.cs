@@ -100,6 +100,7 @@ namespace Common3
         event Common3.IRendarioIntegerVectorControlItem3FCLEvents_OnLimitsChangedEventHandler OnLimitsChanged;
     }
 
+    [ComEventInterface(typeof(IRendarioObjectListControlItemCPEvents), typeof(IRendarioObjectListControlItemCPEvents_EventProvider))]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IRendarioObjectListControlItemCPEvents_Event
@@ -114,6 +115,7 @@ namespace Common3
     {
     }
 
+    [ComEventInterface(typeof(IRendarioStateControlItemCPEvents), typeof(IRendarioStateControlItemCPEvents_EventProvider))]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IRendarioStateControlItemCPEvents_Event
@@ -124,6 +126,7 @@ namespace Common3
         event IRendarioStateControlItemCPEvents_OnStateStatusChangedEventHandler OnStateStatusChanged;
     }
 
+    [ComEventInterface(typeof(IRendarioStringControlItem3FCLEvents), typeof(IRendarioStringControlItem3FCLEvents_EventProvider))]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IRendarioStringControlItem3FCLEvents_Event
@@ -138,6 +141,7 @@ namespace Common3
     {
     }
 
+    [ComEventInterface(typeof(IRendarioVariantControlItemCPEvents), typeof(IRendarioVariantControlItemCPEvents_EventProvider))]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IRendarioVariantControlItemCPEvents_Event
@@ -147,6 +151,7 @@ namespace Common3
         event IRendarioVariantControlItemCPEvents_OnLimitsChangedEventHandler OnLimitsChanged;
     }
 
+    [ComEventInterface(typeof(IRendarioVariantControlItem3FCLEvents), typeof(IRendarioVariantControlItem3FCLEvents_EventProvider))]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IRendarioVariantControlItem3FCLEvents_Event
@@ -156,6 +161,7 @@ namespace Common3
         event IRendarioVariantControlItem3FCLEvents_OnLimitsChangedEventHandler OnLimitsChanged;
     }
 
+    [ComEventInterface(typeof(IRendarioStringControlItemCPEvents), typeof(IRendarioStringControlItemCPEvents_EventProvider))]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IRendarioStringControlItemCPEvents_Event

@@ -74,6 +74,7 @@ namespace XTLIBLib
         event XTLIBLib._IElectronBeamControlEvents_StigmatorTargetValueChangedEventHandler StigmatorTargetValueChanged;
     }
 
+    [ComEventInterface(typeof(_IVideoControlEvents), typeof(_IVideoControlEvents_EventProvider))]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _IVideoControlEvents_Event
@@ -95,6 +96,7 @@ namespace XTLIBLib
         event _IElectronBeamControl3Events_LensModeTargetValueChangedEventHandler LensModeTargetValueChanged;
     }
 
+    [ComEventInterface(typeof(_IVacSystemControlEvents), typeof(_IVacSystemControlEvents_EventProvider))]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _IVacSystemControlEvents_Event
@@ -105,6 +107,7 @@ namespace XTLIBLib
         event _IVacSystemControlEvents_ModeTargetValueChangedEventHandler ModeTargetValueChanged;
     }
 
+    [ComEventInterface(typeof(_IDetectorGroupEvents), typeof(_IDetectorGroupEvents_EventProvider))]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _IDetectorGroupEvents_Event
@@ -167,6 +170,7 @@ namespace XTLIBLib
         event _IConsoleControlEvents_LevelingTargetValueChangedEventHandler LevelingTargetValueChanged;
     }
 
+    [ComEventInterface(typeof(_IMicroscopeControlEvents), typeof(_IMicroscopeControlEvents_EventProvider))]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _IMicroscopeControlEvents_Event
