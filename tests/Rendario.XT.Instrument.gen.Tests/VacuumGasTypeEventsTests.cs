@@ -38,7 +38,7 @@ namespace Rendario.XT.Instrument.gen.Tests
             // [ComVisible(false)]) in 026 and in 032; the first-commit ones in XTLIBLib carry no
             // [ComVisible] and stay as they are.
             var assemblies = new[] { typeof(Rendario.XT.Instrument.gen.IVacuumGasTypeEvents_Event).Assembly, typeof(IVacuumGasTypeEvents).Assembly };
-            var namespaces = new[] { "Rendario.XT.Instrument.gen", "Common3", "XTLIBLib", "CompositeImageConnectorLib", "PERSISTIMAGESERVERLib" };
+            var namespaces = new[] { "Rendario.XT.Instrument.gen", "Common3", "XTLIBLib", "CompositeImageConnectorLib", "PERSISTIMAGESERVERLib", "xTInstrument" };
             var unnamed = from assembly in assemblies
                           from type in assembly.GetTypes()
                           where type.IsInterface && type.IsPublic && type.Name.EndsWith("_Event")

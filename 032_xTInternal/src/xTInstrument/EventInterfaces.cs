@@ -159,6 +159,7 @@ namespace xTInstrument
     {
     }
 
+    [ComEventInterface(typeof(IPatternPolyLineEvents), typeof(IPatternPolyLineEvents_EventProvider))]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IPatternPolyLineEvents_Event
@@ -167,6 +168,7 @@ namespace xTInstrument
         event IPatternPolyLineEvents_OnStateChangedEventHandler OnStateChanged;
     }
 
+    [ComEventInterface(typeof(IPatternShapeEvents), typeof(IPatternShapeEvents_EventProvider))]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IPatternShapeEvents_Event
