@@ -99,7 +99,7 @@ namespace Maps
                     var whole = new Rectangle(Point.Empty, size);
                     var concentrations = composition.GetMineralConcentrations(whole, 0, null, CancellationToken.None);
                     foreach (var concentration in concentrations)
-                        Console.WriteLine($"{Name(concentration.Key)}: mean level {concentration.Value.MeanValue} ({concentration.Value.MeanValue / 2.55:0.#}% of the area), BSE histogram of {concentration.Value.Histogram.Count} pixel(s)");
+                        Console.WriteLine($"{Name(concentration.Key)}: mean level {concentration.Value.MeanValue} ({concentration.Value.Histogram.Count * 100.0 / ((long)size.Width * size.Height):0.#}% of the area), BSE histogram of {concentration.Value.Histogram.Count} pixel(s)");
                     var bse = composition.GetBseHistogram(new ImageRegion(new List<RegionSegment> { new RegionSegment(whole) }));
                     Console.WriteLine($"BSE histogram of the measurement: {bse.Count} pixel(s), mean grey {Enumerable.Range(0, 256).Sum(v => v * bse[v]) / Math.Max(1, bse.Count)}");
 

@@ -37,6 +37,10 @@ namespace Maps
             var steps = Split(args);
             if (steps[0][0] == "settings")
             {
+                if (steps.Count > 1)
+                {
+                    throw new ArgumentException("'settings' takes no further verbs.");
+                }
                 return Settings(steps[0]);
             }
             foreach (var step in steps)
@@ -113,7 +117,7 @@ namespace Maps
         private static bool IsRefusal(Exception ex)
         {
             return ex is OmpException || ex is InvalidOperationException || ex is NotSupportedException ||
-                   ex is NotImplementedException || ex is ArgumentOutOfRangeException || ex is KeyNotFoundException;
+                   ex is NotImplementedException || ex is ArgumentOutOfRangeException || ex is KeyNotFoundException || ex is IOException;
         }
 
         private static void RunVerb(IInstrument instrument, string[] step)
@@ -258,7 +262,7 @@ namespace Maps
                         var number = ParseInt(a[2], "aperture");
                         if (number < 1 || number > mechanism.Apertures.Count)
                         {
-                            throw new ArgumentOutOfRangeException(nameof(number), $"{mechanism.Id} has apertures 1 to {mechanism.Apertures.Count}.");
+                            throw new ArgumentOutOfRangeException(nameof(number), mechanism.Apertures.Count == 0 ? $"{mechanism.Id} has no apertures." : $"{mechanism.Id} has apertures 1 to {mechanism.Apertures.Count}.");
                         }
                         mechanism.SelectAperture(mechanism.Apertures[number - 1]);
                         break;

@@ -72,7 +72,7 @@ namespace Rendario.Applications.Common.Omp.Offline
             {
                 var helper = new AcquisitionHelper();
                 RawImage image = helper.CreateFakeImage(size);
-                helper.ScaleIntensity(ref image, exposureTime * readout.Binning.X * readout.Binning.Y);
+                helper.ScaleIntensity(ref image, exposureTime * Math.Max(1, readout.Binning.X) * Math.Max(1, readout.Binning.Y));
                 Log.Developer2.Information("AcquireImage", "{0}: {1} x {2} pixels, {3} s.", Name, size.Width, size.Height, exposureTime);
                 return new RawImageResult(image);
             }

@@ -166,6 +166,11 @@ namespace Rendario.Applications.Common.Omp.Offline.Tests
 
             Assert.Equal(2048, image.Size.Width);
             Assert.Equal(2 * once, Mean(image), 0);
+            // Binning 0 reads out as 1, in size and in grey levels.
+            parameters.Readout.Binning = new Resolution(1, 1);
+            var unbinned = Mean(camera.AcquireImage(parameters).RawImage);
+            parameters.Readout.Binning = new Resolution(0, 0);
+            Assert.Equal(unbinned, Mean(camera.AcquireImage(parameters).RawImage), 0);
             parameters.Exposure.ExposureTime = 0;
             Assert.Throws<ArgumentOutOfRangeException>(() => camera.AcquireImage(parameters));
         }
