@@ -82,6 +82,7 @@ namespace Rendario.XT.Instrument.gen
         void _OnSynchronizedChanged([In] int Value);
     }
 
+    [Guid("F65C7F87-5EB1-446F-94A3-ED0C0CBD8CB5")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ILiveEdsSourceEvents
     {

@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Linq.Expressions;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using ConnectionPoints;
 using xTInstrument;
@@ -49,6 +52,30 @@ namespace Rendario.XT.Instrument.gen.Tests
                           where attribute == null || attribute.EventProvider != provider || !type.IsAssignableFrom(provider)
                           select type.FullName;
             Assert.Empty(unnamed);
+
+            // Each provider asks the server for the connection point of its source interface's IID,
+            // the IID that its sink answers to.
+            var providers = from assembly in assemblies
+                            from type in assembly.GetTypes()
+                            where type.IsInterface && type.IsPublic && namespaces.Contains(type.Namespace)
+                            let attribute = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(type, typeof(ComEventInterfaceAttribute))
+                            where attribute != null && type.IsDefined(typeof(ComVisibleAttribute), false)
+                            let anEvent = type.GetEvents().FirstOrDefault()
+                            where anEvent != null
+                            select new { attribute, anEvent };
+            var askedForAnotherIid = new List<string>();
+            foreach (var provider in providers)
+            {
+                var server = new FakeConnectionPointContainer();
+                var events = Activator.CreateInstance(provider.attribute.EventProvider, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { server }, null);
+                var parameters = provider.anEvent.EventHandlerType.GetMethod("Invoke").GetParameters().Select(p => Expression.Parameter(p.ParameterType)).ToArray();
+                provider.anEvent.AddEventHandler(events, Expression.Lambda(provider.anEvent.EventHandlerType, Expression.Empty(), parameters).Compile());
+                if (server.Points.Keys.Single() != provider.attribute.SourceInterface.GUID)
+                {
+                    askedForAnotherIid.Add(provider.attribute.SourceInterface.FullName);
+                }
+            }
+            Assert.Empty(askedForAnotherIid);
         }
     }
 }

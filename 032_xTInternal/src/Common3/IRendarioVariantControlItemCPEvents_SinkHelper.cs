@@ -7,6 +7,7 @@ namespace Common3
     /// The events of variant items: value, controllability and limits, as the state and string
     /// items raise them, with the item's values carried as variants.
     /// </summary>
+    [Guid("E3D92C1C-D675-4809-B144-6AA297E75A2F")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IRendarioVariantControlItemCPEvents
     {
