@@ -19,7 +19,7 @@ namespace Rendario.Applications.Common.Omp.Offline
         {
             // Assumes a fixed 0.04 s frame, the same value as the Ceta-F FrameTime. For example,
             // 1.0 s gives 25 frames. The cast truncates, so any exposure under 0.04 s gives 0.
-            get { return (int) (Exposure.ExposureTime/0.04); }
+            get { return (int) ((decimal) Exposure.ExposureTime/0.04m); }
         }
 
         public bool AlignIntegratedImage { get; set; }

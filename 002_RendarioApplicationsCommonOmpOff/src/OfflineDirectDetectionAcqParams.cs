@@ -27,7 +27,7 @@ namespace Rendario.Applications.Common.Omp.Offline
         {
             // Assumes a fixed 0.04 s frame. For example, 2.0 s gives 50 frames, and the cast
             // truncates exposures under 0.04 s to 0.
-            get { return (int) (Exposure.ExposureTime/0.04); }
+            get { return (int) ((decimal) Exposure.ExposureTime/0.04m); }
         }
 
         public void Revise()

@@ -176,6 +176,16 @@ namespace Rendario.Applications.Common.Omp.Offline.Tests
         }
 
         [Fact]
+        public void Frame_count_is_the_number_of_whole_0_04_s_frames_in_the_exposure()
+        {
+            var cetaF = new OfflineCetaFAcqParams(new OfflineCetaFCamera());
+            var falcon = new OfflineFalconEcAcqParams(new OfflineFalconEcCamera());
+            cetaF.Exposure.ExposureTime = falcon.Exposure.ExposureTime = 1.16;
+            Assert.Equal(29, cetaF.NumberOfFrames);
+            Assert.Equal(29, falcon.NumberOfFrames);
+        }
+
+        [Fact]
         public void Orius_image_is_inverted_and_reduced()
         {
             var orius = _instrument.Detectors.Cameras.Single(c => c.Name == "Orius");
