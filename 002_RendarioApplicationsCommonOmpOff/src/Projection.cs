@@ -140,12 +140,14 @@ namespace Rendario.Applications.Common.Omp.Offline
 
 		/// <summary>
 		/// Returns the first index whose value is at or above the request, rounding up: 300 in
-		/// probe-dominated mode gives index 10 (380). A request above the largest value gives 0,
-		/// which is not a valid key.
+		/// probe-dominated mode gives index 10 (380). A request above the largest value gives the
+		/// index of the largest value.
 		/// </summary>
 		private uint GetNearestMagIndex(double value)
 		{
-			return GetMagnifications(Column.Mode.ObjectiveLensMode).Where(m => m.Value >= value).Select(m => m.Key).FirstOrDefault();
+			var magnifications = GetMagnifications(Column.Mode.ObjectiveLensMode);
+			var nearest = magnifications.Where(m => m.Value >= value).Select(m => m.Key).FirstOrDefault();
+			return nearest != 0 ? nearest : magnifications.Keys.LastOrDefault();
 		}
 
 		/// <summary>Current camera length.</summary>

@@ -77,6 +77,8 @@ namespace Rendario.Applications.Common.Omp.Offline.Tests
             Projection.Magnification = 5000;
             Assert.Equal(2u, Projection.MagnificationIndex);
             Assert.Equal(5500, Projection.Magnification);
+            Projection.Magnification = 2000000;
+            Assert.Equal(1050000, Projection.Magnification);
         }
 
         [Fact]
