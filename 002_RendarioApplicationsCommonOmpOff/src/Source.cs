@@ -53,9 +53,9 @@ namespace Rendario.Applications.Common.Omp.Offline
 		{
 			get
 			{
-				// Only a cathode-heated source hands out a field emission object here; every other
+				// Only a field emission source hands out a field emission object here; every other
 				// type throws.
-				if(Type != SourceType.CATHODE_HEATED)
+				if(Type != SourceType.FIELD_EMISSION)
 				{
 					throw new SourceException("Source type not supported.");
 				}

@@ -69,6 +69,27 @@ namespace Rendario.Applications.Common.Omp.Offline.Tests
         }
 
         [Fact]
+        public void Field_emission_source_hands_out_its_field_emission_gun()
+        {
+            var folder = Path.GetDirectoryName(typeof(OfflineOmpConfiguration).Assembly.Location);
+            var configuration = OfflineOmpConfiguration.Load(Path.Combine(folder, "OfflineOmp.config"));
+            configuration.SourceType = SourceType.FIELD_EMISSION;
+            var file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            configuration.Save(file);
+            try
+            {
+                using (var instrument = OfflineInstrumentFactory.CreateOfflineInstrument(file))
+                {
+                    Assert.NotNull(instrument.Column.Source.FieldEmissionSource);
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
         public void Magnification_index_selects_the_value_of_the_current_lens_mode_table()
         {
             Projection.MagnificationIndex = 22;
