@@ -234,6 +234,12 @@ namespace Maps.Plugins.Data.Layers.Adapters
         /// </summary>
         private void tileLayer_ChannelDefinitions_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
+            if (e.Action == NotifyCollectionChangedAction.Reset)
+            {
+                channelDefinitions.Clear();
+                foreach (var channelDefinition in TileLayer.ChannelDefinitions)
+                    channelDefinitions.Add(channelDefinition);
+            }
             if (e.NewItems != null)
             {
                 // The loop variable's type casts every item, so an element that is not a
@@ -614,20 +620,27 @@ namespace Maps.Plugins.Data.Layers.Adapters
 
                 // request refresh
                 if (refreshMask == true || TileLayer.RefreshGridMaskDefault)
-                    System.Threading.Tasks.Task.Run(() => RefreshGridMaskWithWaitingDialog());
+                    RefreshGridMaskWithWaitingDialog();
             }
         }
 
         /// <summary>
-        /// Started from TryRefreshGridMask through Task.Run, so it runs on a thread-pool thread.
-        /// The waiting dialog is disposed only after UpdateGridMask completes. Because the method
-        /// is async void, an exception from the update is not returned to any caller.
+        /// Started from TryRefreshGridMask on the calling thread. The waiting dialog is disposed
+        /// only after UpdateGridMask completes. Because the method is async void, an exception
+        /// from the update is caught here and shown to the user.
         /// </summary>
         private async void RefreshGridMaskWithWaitingDialog()
         {
-            using (dialogService.ShowWaitingDialog("Updating mask", "Updating tile layer mask. Please wait..."))
+            try
             {
-                await TileLayer.UpdateGridMask();
+                using (dialogService.ShowWaitingDialog("Updating mask", "Updating tile layer mask. Please wait..."))
+                {
+                    await TileLayer.UpdateGridMask();
+                }
+            }
+            catch (Exception ex)
+            {
+                dialogService.ShowUnexpectedError("The tile layer mask could not be updated.", ex, true);
             }
         }
 
