@@ -60,7 +60,7 @@ namespace QUARALIA.Models
         /// Starts with the kernel sizes 1 and 3; this list replaces the default rather than merging
         /// with it.
         /// </summary>
-        [JsonProperty(PropertyName = "blur_kernel_sizes")]
+        [JsonProperty(PropertyName = "blur_kernel_sizes", ObjectCreationHandling = ObjectCreationHandling.Replace)]
         public List<int> BlurKernelSizes { get; set; } = new List<int> { 1, 3 };
         [JsonProperty(PropertyName = "scale_min")]
         public float ScaleMin { get; set; } = 0.9f;
