@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
@@ -89,6 +90,22 @@ namespace QUARALIA.Tests
             var downloaded = new MemoryStream();
             Assert.Equal("m1.tar", await _client.DownloadModel("lamella-pose", "m1", downloaded));
             Assert.Equal(archive, downloaded.ToArray());
+        }
+
+        [Fact]
+        public async Task UploadedModel_MayComeFromAStreamThatCannotSeek()
+        {
+            byte[] archive = Tar("lamella-pose/m2/weights.bin", new byte[] { 4, 5 });
+            var packed = new MemoryStream();
+            using (var gzip = new GZipStream(packed, CompressionMode.Compress, true))
+            {
+                gzip.Write(archive, 0, archive.Length);
+            }
+            packed.Position = 0;
+
+            await _client.UploadModel(new GZipStream(packed, CompressionMode.Decompress), "m2.tar");
+
+            Assert.Equal(new[] { "m2" }, _client.ListClassModels("lamella-pose"));
         }
 
         [Fact]

@@ -68,8 +68,13 @@ namespace QUARALIA.Utilities
         {
             // Reading Length on a stream that cannot seek usually throws, so only seekable streams
             // give a known Content-Length.
-            length = _content.Length;
-            return true;
+            if (_content.CanSeek)
+            {
+                length = _content.Length;
+                return true;
+            }
+            length = -1;
+            return false;
         }
 
         protected override void Dispose(bool disposing)
