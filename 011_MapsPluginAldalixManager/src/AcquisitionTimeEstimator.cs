@@ -163,9 +163,12 @@ namespace Maps.Plugin.Aldalix.Manager
         /// </summary>
         private double EstimateAutofunctionTime(AutoFunctionSettings afSettings, List<Maps.Plugins.Interfaces.ISelectedTileList> selectedTileLists, int tilesCount)
         {
-            // Used without a null check below, so every settings guid must match an available
-            // auto-function.
+            // A settings guid that matches no available auto-function costs zero.
             AutoFunction afDefinition = autoFunctionsManager.AvailableAutoFunctions.FirstOrDefault(af => af.Guid == afSettings.DefinitionGuid);
+            if (afDefinition is null)
+            {
+                return 0;
+            }
 
             int afCount;
             switch (afSettings.Mode)
