@@ -106,10 +106,19 @@ namespace Maps.Plugin.Aldalix.Manager
                         originalHfw = microscopeManager.Hfw;
                     }
 
+                    // Without a given position the fiducial is where the stage stands.
+                    if (position.HasValue)
+                    {
+                        fiducialPosition = new Position(position.Value.X, position.Value.Y);
+                    }
+                    else
+                    {
+                        fiducialPosition = new Position(microscopeManager.CurrentStagePosition.X, microscopeManager.CurrentStagePosition.Y);
+                    }
+
                     if (moveStage && position.HasValue)
                     {
                         CurrentActivityDescription = "Moving to: " + fiducial.Name;
-                        fiducialPosition = new Position(position.Value.X, position.Value.Y);
                         microscopeManager.MoveTo(lockKey, fiducialPosition);
                     }
 
