@@ -38,12 +38,11 @@ namespace Maps.Plugin.Aldalix.Manager
         }
 
         /// <summary>
-        /// Throws if IP or InstrumentID is null, and mixes in InstrumentID although Equals ignores
-        /// it.
+        /// Based on IP alone, matching Equals; a null IP hashes to zero.
         /// </summary>
         public override int GetHashCode()
         {
-            return HashCode.Combine(IP.GetHashCode(), InstrumentID.GetHashCode());
+            return IP?.GetHashCode() ?? 0;
         }
         
         public override bool Equals(object obj)

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using System.Threading;
@@ -47,6 +48,16 @@ namespace Maps.Plugin.Aldalix.Manager.Tests
             atStart.Disconnect();
 
             Assert.False(atStart.ConnectToAldalix("no-such-instrument", "operator", "secret"));
+        }
+
+        [Fact]
+        public void An_instrument_is_found_in_a_hashed_set_by_its_address_whatever_its_ID()
+        {
+            var discovered = new AldalixInstrument("127.0.0.1", null);
+            var instruments = new HashSet<AldalixInstrument> { discovered };
+            discovered.InstrumentID = "SIM1";
+
+            Assert.True(instruments.Contains(new AldalixInstrument("127.0.0.1", "SIM1")));
         }
 
         [Fact]
