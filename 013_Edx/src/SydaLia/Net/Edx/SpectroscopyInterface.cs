@@ -20,6 +20,7 @@ namespace SydaLia.Net.Edx {
             }
             set {
                 global::Module1.SetLineOffset(LineRef(), value);
+                GC.KeepAlive((object)this);
             }
         }
         
@@ -31,6 +32,7 @@ namespace SydaLia.Net.Edx {
             }
             set {
                 global::Module1.SetLineDispersion(LineRef(), value);
+                GC.KeepAlive((object)this);
             }
         }
         
