@@ -27,8 +27,11 @@ namespace Rendario.Applications.NanoMineral.ProcessingTypes
         /// </summary>
         public void Dispose()
         {
-            _busyMessageDisposable?.Dispose();
-            _busyMessageDisposable = null;
+            lock (_objLock)
+            {
+                _busyMessageDisposable?.Dispose();
+                _busyMessageDisposable = null;
+            }
         }
 
         internal Task StartShowingMigrationMessage(IMessageDisplayer messageDisplayer)
@@ -40,18 +43,26 @@ namespace Rendario.Applications.NanoMineral.ProcessingTypes
                 // Prevents multiple starts like on the retry paths.
                 if (_busyMessageDisposable == null)
                 {
-                    // Set before the task starts so that a Dispose called at once still closes the
-                    // message.
-                    _busyMessageDisposable = new GenericDisposable(
+                    // Set before the task starts; a Dispose called before the task runs clears it,
+                    // and the task then shows no message.
+                    var disposable = new GenericDisposable(
                         () => messageDisplayer.CloseBusyMessage());
+                    _busyMessageDisposable = disposable;
 
                     // Result isn't needed as we're running until user requests close. No exception logging here so run as a task.
                     // DO NOT ADD EXCEPTION CATCHING, OTHERWISE PEOPLE START TO USE IT AS A LOGGING TYPE SOLUTION
                     return Task.Run(() =>
+                    {
+                        lock (_objLock)
+                        {
+                            if (_busyMessageDisposable != disposable)
+                                return;
+                        }
                         messageDisplayer.ShowBusyMessage(
                             "Upgrading X-ray Data Format",
                             "Please wait...\r\n\r\nCurrently updating your X-ray data to be compatible with the latest version.\r\nThis may take a few minutes.",
-                            false));
+                            false);
+                    });
                 }
             }
 
