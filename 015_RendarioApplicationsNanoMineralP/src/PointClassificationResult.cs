@@ -109,7 +109,7 @@ namespace Rendario.Applications.NanoMineral.ProcessingTypes
                 !compositionResultDictionary.Any() &&
                 firstCompletedCombination != null)
             {
-                compositionResultDictionary.Clear();
+                firstCompletedCombination = null;
             }
 
             double spectralMatch;
@@ -130,8 +130,7 @@ namespace Rendario.Applications.NanoMineral.ProcessingTypes
             {
                 spectralMatch = firstCompletedCombination.SpectralMatch;
                 rawError = firstCompletedCombination.RawError;
-                // Needs at least one entry; First() throws on an empty dictionary even though the
-                // engine reported success.
+                // Holds at least one entry: an empty result was turned into no combination above.
                 dominantSecondaryId = compositionResultDictionary.MaxByReplacement(r => r.Value.Concentration)
                     .First().Key;
                 rawMineralConcentration = firstCompletedCombination.MineralCompositionsNormalized;

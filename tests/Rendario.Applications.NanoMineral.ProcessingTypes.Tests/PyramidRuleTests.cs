@@ -137,6 +137,26 @@ namespace Rendario.Applications.NanoMineral.ProcessingTypes.Tests
             Assert.Null(point.DominantCompositionalRange);
         }
 
+        private sealed class EmptyResultEngine : ICompositionalFlattenEngine
+        {
+            public int MaximumExtent => 0;
+            public Nano.Utils.Common.Geometry.PointSingle CalculateMidpoint(SolidSolutionCompositionalRangeId id) => throw new NotSupportedException();
+            public List<Tuple<MineralId, double>> SpeciesDistance(ICompositionalRange range, SolidSolutionCompositionalRangeDefinition definition, Nano.Utils.Common.Geometry.PointSingle position) => throw new NotSupportedException();
+            public bool ComputeSolidSolutionComposition(IEnumerable<KeyValuePair<MineralVariationId, double>> composition,
+                ref Dictionary<SolidSolutionCompositionalRangeId, CompositionResult> result, bool clamp) => true;
+        }
+
+        [Fact]
+        public void Classification_AcceptedWithNoComposition_IsUnclassified()
+        {
+            var point = PointClassificationResult.Create(new EmptyResultEngine(), null,
+                new List<IMineralCombinationMatch> { new Match { SpectralMatch = 0.9, RawError = 1 } }, null, 0, 1);
+
+            Assert.Equal(0, point.SpectralMatch);
+            Assert.True(double.IsNaN(point.RawError));
+            Assert.Null(point.DominantCompositionalRange);
+        }
+
         [Theory]
         [InlineData(5000L, 0.5, 2.0, 10000.0)]      // live time first
         [InlineData(5000L, null, 2.0, 2500000.0)]   // then the dwell time, in ms
