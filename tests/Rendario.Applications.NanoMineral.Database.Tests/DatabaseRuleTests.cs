@@ -116,7 +116,7 @@ namespace Rendario.Applications.NanoMineral.Database.Tests
         }
 
         [Fact]
-        public void Grain_element_quants_are_replaced_and_a_failed_batch_leaves_none()
+        public void Grain_element_quants_are_replaced_and_a_failed_batch_keeps_the_old_ones()
         {
             using (var db = new MeasurementDb())
             using (var manager = new ReadWriteContextManager(db.Factory))
@@ -137,9 +137,11 @@ namespace Rendario.Applications.NanoMineral.Database.Tests
                 manager.WriteBatchGrainElementQuant(new[] { new GrainElementQuant(grain, 14, 46.7) });
                 Assert.Equal(1, count());
 
-                // The old rows are deleted before the batch's transaction, so they stay deleted.
+                // The old rows are deleted inside the batch's transaction, so a failed batch keeps them.
                 Assert.ThrowsAny<SQLiteException>(() => manager.WriteBatchGrainElementQuant(new[] { new GrainElementQuant(grain, 8, 1), new GrainElementQuant(grain, 8, 2) }));
-                Assert.Equal(0, count());
+                Assert.Equal(1, count());
+                // The readers stopped for the write start again after it failed.
+                Assert.Equal(2, manager.GetGrainsForParticle(MeasurementDb.Particle1, new Rectangle(10, 10, 20, 10)).Count);
             }
         }
 

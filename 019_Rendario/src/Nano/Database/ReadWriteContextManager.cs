@@ -347,15 +347,21 @@ namespace Nano.Database
                 _shutdownEvent.Set();
                 _threadContext.Values.ToList().ForEach(t => t.WaitToShutdown());
 
-                databaseWriteAction();
-
-                // The event is reset before new contexts are created. A context built while it is
-                // still set would see the shutdown signal at once.
-                _shutdownEvent.Reset();
-                // The old thread-local set is replaced and not reused, so the next read on any
-                // thread builds a fresh context and connection that see the data just written. The
-                // replaced ThreadLocal is not disposed here.
-                _threadContext = CreateThreadLocalContexts();
+                try
+                {
+                    databaseWriteAction();
+                }
+                finally
+                {
+                    // The event is reset before new contexts are created, also after a failed
+                    // write. A context built while it is still set would see the shutdown signal
+                    // at once.
+                    _shutdownEvent.Reset();
+                    // The old thread-local set is replaced and not reused, so the next read on any
+                    // thread builds a fresh context and connection that see the data just written.
+                    // The replaced ThreadLocal is not disposed here.
+                    _threadContext = CreateThreadLocalContexts();
+                }
             }
         }
 
@@ -403,14 +409,12 @@ namespace Nano.Database
                 db.SaveChanges();
             }
         }
-        private static void ClearExistingGrainQuants(IXRayDbContext context)
+        private static void ClearExistingGrainQuants(IXRayDbContext context, System.Data.Common.DbTransaction transaction)
         {
-            // Open is called here on a fresh context. OpenConnectionAndBeginTransaction then runs
-            // on the same context straight after.
-            context.DbConnection.Open();
             using (var cmd = context.DbConnection.CreateCommand())
             {
                 cmd.CommandText = "DELETE FROM GrainElementQuant";
+                cmd.Transaction = transaction;
                 cmd.ExecuteNonQuery();
             }
         }
@@ -422,12 +426,11 @@ namespace Nano.Database
                 using (var db = _xrayDbFactory.Connect(DbConnectMode.Write))
                 {
 
-                    // Every GrainElementQuant row is deleted first, outside the transaction that
-                    // follows. If the batch insert then fails, the table is left empty and the old
-                    // rows are not restored.
-                    ClearExistingGrainQuants(db);
+                    // Every GrainElementQuant row is deleted first, inside the same transaction
+                    // as the batch insert, so a failure leaves the old rows in place.
                     using (var transaction = db.OpenConnectionAndBeginTransaction())
                     {
+                        ClearExistingGrainQuants(db, transaction);
                         var grainElementQuantWriter = new BatchGrainElementQuantWriter(db, transaction);
 
                         grainElementQuantWriter.WriteToDb(grainElementQuants);
