@@ -94,6 +94,30 @@ namespace Rendario.Applications.NanoMineral.Database.Tests
         }
 
         [Fact]
+        public void Full_reads_after_a_bse_read_follow_the_new_order_with_classified_pixels()
+        {
+            using (var db = new MeasurementDb())
+            {
+                var reader = new ParticleReader(db.Factory);
+                Assert.Equal(MeasurementDb.Particle2, reader.ReadParticles(0, 1, true, CancellationToken.None).Single().Id);
+
+                // Negated areas turn the order round: index 0, read BSE-only, now holds particle 1.
+                using (var context = db.Factory.Connect(DbConnectMode.Write))
+                {
+                    context.DbConnection.Open();
+                    var command = context.DbConnection.CreateCommand();
+                    command.CommandText = "UPDATE ParticleProperties SET PixelAreaIncludingInternalPorosity = -PixelAreaIncludingInternalPorosity";
+                    command.ExecuteNonQuery();
+                }
+
+                var page = reader.ReadParticles(0, 2, false, CancellationToken.None);
+                Assert.Equal(new[] { MeasurementDb.Particle1, MeasurementDb.Particle2 }, page.Select(p => p.Id));
+                // Particle 2, held BSE-only, is read again with its classified pixels.
+                Assert.All(page, p => Assert.NotEmpty(p.ClassifiedPixels));
+            }
+        }
+
+        [Fact]
         public void A_failed_grain_batch_writes_nothing()
         {
             using (var db = new MeasurementDb())

@@ -44,6 +44,22 @@ namespace Rendario.Applications.NanoMineral.Database.ParticleReading
 
         private readonly HashSet<int> particleIndexLoadedInCache_BseOnly = new HashSet<int>();
         private readonly HashSet<int> particleIndexLoadedInCache_FullData = new HashSet<int>();
+        private readonly HashSet<Guid> particleIdLoadedInCache_FullData = new HashSet<Guid>();
+
+        private void CacheParticleIndex(int index, Guid particleId, bool onlyBse)
+        {
+            Guid cachedId;
+            if (particleIndexToIdCache.TryGetValue(index, out cachedId) && cachedId != particleId)
+            {
+                particleIndexLoadedInCache_BseOnly.Remove(index);
+                particleIndexLoadedInCache_FullData.Remove(index);
+            }
+            particleIndexToIdCache[index] = particleId;
+            if (onlyBse)
+                particleIndexLoadedInCache_BseOnly.Add(index);
+            else
+                particleIndexLoadedInCache_FullData.Add(index);
+        }
 
         public ParticleData ReadParticle(Guid particleId)
         {
@@ -186,12 +202,12 @@ namespace Rendario.Applications.NanoMineral.Database.ParticleReading
                 var index = readOffset;
                 foreach (var particle in particles)
                 {
-                    // A particle already cached under another mode or index is returned as stored.
-                    // Its index is not added to either loaded set, so later reads of this index
-                    // keep going to the database.
-                    if (particleDataCache.ContainsKey(particle.Id))
+                    // A particle already cached with enough data for this mode is returned as
+                    // stored, and its index is recorded for this mode.
+                    if (particleDataCache.ContainsKey(particle.Id) && (onlyBse || particleIdLoadedInCache_FullData.Contains(particle.Id)))
                     {
                         returnValue.Add(particleDataCache[particle.Id]);
+                        CacheParticleIndex(index, particle.Id, onlyBse);
                         index++;
                         continue;
                     }
@@ -199,17 +215,15 @@ namespace Rendario.Applications.NanoMineral.Database.ParticleReading
 
                     var particleData = BuildParticleData(particle, context, onlyBse, cancellationToken);
 
-                    // Dictionary.Add throws on a duplicate key. The ContainsKey check above guards
-                    // the id map, but the index map throws if this index already holds an id.
-                    particleDataCache.Add(particle.Id, particleData);
+                    // Entries are overwritten, so BSE-only data is replaced by full data and an
+                    // index that now holds another particle is remapped.
+                    particleDataCache[particle.Id] = particleData;
+                    if (!onlyBse)
+                        particleIdLoadedInCache_FullData.Add(particle.Id);
                     // Indexes here must match the order used by LoadPaticleBatch. If that ordering
                     // changes, indexes cached earlier point at other particles.
-                    particleIndexToIdCache.Add(index, particle.Id);
+                    CacheParticleIndex(index, particle.Id, onlyBse);
                     returnValue.Add(particleData);
-                    if (onlyBse)
-                        particleIndexLoadedInCache_BseOnly.Add(index);
-                    else
-                        particleIndexLoadedInCache_FullData.Add(index);
                     index++;
                 }
 
