@@ -16,7 +16,7 @@ namespace Maps.Tools.Deploy.DeployMaps.Helpers
                     try
                     {
                         serviceController.Start();
-                        serviceController.WaitForStatus(ServiceControllerStatus.Running);
+                        serviceController.WaitForStatus(ServiceControllerStatus.Running, TimeSpan.FromSeconds(30));
                         writeLog($"{serviceName} service status is now set to {serviceController.Status}.");
                         return ServiceStatus.Started;
                     }
@@ -56,7 +56,7 @@ namespace Maps.Tools.Deploy.DeployMaps.Helpers
                     try
                     {
                         serviceController.Stop();
-                        serviceController.WaitForStatus(ServiceControllerStatus.Stopped);
+                        serviceController.WaitForStatus(ServiceControllerStatus.Stopped, TimeSpan.FromSeconds(30));
                         writeLog($"{serviceName} service status is now set to {serviceController.Status}.");
                         return ServiceStatus.Stopped;
                     }
