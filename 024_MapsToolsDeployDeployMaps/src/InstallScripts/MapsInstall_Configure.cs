@@ -390,7 +390,7 @@ namespace Maps.Tools.Deploy.DeployMaps.InstallScripts
 
             dirSecurity.AddAccessRule(new FileSystemAccessRule(
                 authenticatedUsers,
-                FileSystemRights.FullControl,
+                FileSystemRights.Modify,
                 InheritanceFlags.ContainerInherit | InheritanceFlags.ObjectInherit,
                 PropagationFlags.NoPropagateInherit,
                 AccessControlType.Allow));
