@@ -92,7 +92,7 @@ namespace RIPLLib
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020015)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        RawImageLib.IRawImage2 EdgeSharpness([MarshalAs(UnmanagedType.Interface), In] RawImageLib.IRawImage2 pIImage, [In, MarshalAs(UnmanagedType.Interface)] RawImageLib.IRawImage2 pIImageBin, [In] double gauss_blur, [In] ref double pSharpness, [In] ref double pConfidence, [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_R8)] ref Array pSg, [In, MarshalAs(UnmanagedType.Interface)] RawImageLib.IRawImage2 pIOut = null);
+        RawImageLib.IRawImage2 EdgeSharpness([MarshalAs(UnmanagedType.Interface), In] RawImageLib.IRawImage2 pIImage, [In, MarshalAs(UnmanagedType.Interface)] RawImageLib.IRawImage2 pIImageBin, [In] double gauss_blur, [In, Out] ref double pSharpness, [In, Out] ref double pConfidence, [In, Out, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_R8)] ref Array pSg, [In, MarshalAs(UnmanagedType.Interface)] RawImageLib.IRawImage2 pIOut = null);
         [DispId(0x60020016), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_R8)]
         Array ProfileFromTemplate([In, MarshalAs(UnmanagedType.Interface)] RawImageLib.IRawImage2 pIImage);
