@@ -191,7 +191,7 @@ namespace Rendario.XT.Instrument.gen {
         
         [DispId(26)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern  void SetChannelsSettings([In, MarshalAs(UnmanagedType.LPArray, SizeConst=6, SizeParamIndex=0)] int[] ChannelCombination);
+        public virtual extern  void SetChannelsSettings([In, MarshalAs(UnmanagedType.LPArray, SizeConst=6)] int[] ChannelCombination);
         
         /// <summary>
         /// The segment properties are explicit interface implementations, so they are visible only
