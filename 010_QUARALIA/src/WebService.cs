@@ -1214,10 +1214,8 @@ namespace QUARALIA
             }
 
             var bytes = Convert.FromBase64String(base64String);
-            using (var ms = new MemoryStream(bytes, 0, bytes.Length))
-            {
-                return Image.FromStream(ms, true);
-            }
+            // The stream stays open for the life of the returned image, which may still read from it.
+            return Image.FromStream(new MemoryStream(bytes, 0, bytes.Length), true);
         }
     }
 }

@@ -471,12 +471,10 @@ namespace Rendario.Applications.NanoMineral.BasicTypes.Models
                     {
                         return null;
                     }
-                    // The stream is disposed right after loading, while the returned image may
-                    // still read from it. Keep this in mind if the image is used lazily.
-                    using (var ms = new System.IO.MemoryStream(_thumbnail))
-                    {
-                        return System.Drawing.Image.FromStream(ms);
-                    }
+                    // The stream is left open for the life of the returned image, which may
+                    // still read from it when saved or re-encoded.
+                    var ms = new System.IO.MemoryStream(_thumbnail);
+                    return System.Drawing.Image.FromStream(ms);
                 }
                 catch (System.IO.IOException)
                 {
