@@ -272,8 +272,7 @@ namespace NanoAppLib.Classification
                     _imagePyramidTileProvider = null;
                 }
 
-                // Only the texture raw accessors are disposed here; the mineral and unclassified
-                // raw accessors are left as they are.
+                // The texture, mineral and unclassified raw accessors are all disposed here.
                 if (_texturePyramidsRawAccess != null)
                 {
                     foreach (var texturePyramidsRawAccess in _texturePyramidsRawAccess.Values)
@@ -281,6 +280,16 @@ namespace NanoAppLib.Classification
                         texturePyramidsRawAccess.Dispose();
                     }
                 }
+
+                if (_mineralPyramidsRawAccess != null)
+                {
+                    foreach (var mineralPyramidsRawAccess in _mineralPyramidsRawAccess.Values)
+                    {
+                        mineralPyramidsRawAccess.Dispose();
+                    }
+                }
+
+                _unclassifiedPyramidRawAccess?.Dispose();
             }
         }
 
