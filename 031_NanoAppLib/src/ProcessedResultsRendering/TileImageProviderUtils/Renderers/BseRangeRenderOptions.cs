@@ -34,8 +34,7 @@ namespace NanoAppLib.ProcessedResultsRendering.TileImageProviderUtils.Renderers
         private readonly RangeFilterShader _rangeFilterShader;
 
         /// <summary>
-        /// Per-thread fallback image, created from the first output seen on that thread and reused
-        /// afterwards, even if later outputs differ in size.
+        /// Per-thread fallback image, copied from the current output each time it is needed.
         /// </summary>
         [ThreadStatic]
         private static Bitmap _tempImage;
@@ -60,10 +59,11 @@ namespace NanoAppLib.ProcessedResultsRendering.TileImageProviderUtils.Renderers
 
             if (referenceImage == null)
             {
-                if (_tempImage == null)
+                if (_tempImage != null)
                 {
-                    _tempImage = new Bitmap(output);
+                    _tempImage.Dispose();
                 }
+                _tempImage = new Bitmap(output);
                 referenceImage = _tempImage;
             }
 
