@@ -134,6 +134,21 @@ namespace NanoAppLib.Tests
         }
 
         [Fact]
+        public void RenderManager_StepsOfALargerTileRenderIntoBuffersOfItsSize()
+        {
+            foreach (var size in new[] { new Size(4, 4), new Size(8, 8) })
+            {
+                var manager = new RenderManager(size);
+                manager.AddRenderStyle(new Fill(Color.Red), ImageRenderType.Phase);
+                manager.AddRenderStyle(new Fill(Color.Blue), ImageRenderType.Texture);
+
+                manager.Render(new Bitmap(size.Width, size.Height, PixelFormat.Format32bppArgb));
+
+                Assert.Equal(size, manager.GetRenderInputImage(ImageRenderType.Phase).Size);
+            }
+        }
+
+        [Fact]
         public void CompositionStyle_AddsEachLayerInItsColour()
         {
             var manager = new RenderManager(new Size(2, 1));

@@ -145,9 +145,11 @@ namespace NanoAppLib.ProcessedResultsRendering.TileImageProviderUtils.Renderers
 
         private void EnsureOutputBuffersExist()
         {
-            // Buffers are rebuilt only when too few exist; extra buffers from a longer queue are
-            // kept. The lock is on this instance, but the list it guards is per thread.
-            if (_renderOutput == null || _renderOutput.Count < _renderQueue.Count - 1)
+            // Buffers are rebuilt when too few exist or their size differs from this tile size;
+            // extra buffers from a longer queue are kept. The lock is on this instance, but the list
+            // it guards is per thread.
+            if (_renderOutput == null || _renderOutput.Count < _renderQueue.Count - 1
+                || (_renderOutput.Count > 0 && _renderOutput[0].Image.Size != _tilesize))
             {
                 lock (this)
                 {
