@@ -5,8 +5,8 @@ namespace Rendario.XT.Instrument.gen {
     
     
     /// <summary>
-    /// Type library flag 4352 differs from the other event interfaces, and OnError has no dispatch
-    /// ID here.
+    /// Type library flag 4352 differs from the other event interfaces; OnError keeps dispatch ID 1
+    /// (event_OnPatternShapeError), as on IPatternPolyLineEvents.
     /// </summary>
     [TypeLibType(((short)(4352)))]
     [Guid("A1AB7FD7-5397-4342-A2AF-0FF857A76534")]
@@ -14,6 +14,7 @@ namespace Rendario.XT.Instrument.gen {
     public interface IPatternShapeEvents {
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(1)]
         void OnError([In(), MarshalAs(UnmanagedType.Error)] int Error);
     }
     

@@ -17,8 +17,9 @@ namespace ActiveViewServerLib
     public interface IActiveViewServerEvents
     {
         /// <summary>
-        /// With no DispId attribute, the member ID comes from the type library.
+        /// DispId 1 matches event_OnAvsActiveViewChanged in _enActiveViewServerEventIDs.
         /// </summary>
+        [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void OnActiveViewChanged([In, MarshalAs(UnmanagedType.BStr)] String ViewName);
     }
@@ -124,6 +125,7 @@ namespace ActiveViewServerLib
         /// <summary>
         /// The data source arrives as a late-bound IDispatch object, typed here as Object.
         /// </summary>
+        [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void OnActiveDataSourceChanged([In, MarshalAs(UnmanagedType.IDispatch)] Object DataSource);
     }

@@ -256,6 +256,7 @@ namespace xTInstrument
     public interface IPatternShapeEvents {
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(1)]
         void OnError([In(), MarshalAs(UnmanagedType.Error)] int Error);
     }
 
