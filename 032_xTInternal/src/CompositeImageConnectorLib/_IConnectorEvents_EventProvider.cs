@@ -194,11 +194,32 @@ namespace CompositeImageConnectorLib
 		    m_ConnectionPointContainer = (IConnectionPointContainer)container;
 	    }
 	    /// <summary>
-	    /// This only suppresses finalization. Subscriptions stay advised until each handler is
-	    /// removed.
+	    /// Unadvises every remaining sink, releases the connection point and suppresses
+	    /// finalization. Like the finalizer of a generated provider, it never throws (the server
+	    /// may be gone).
 	    /// </summary>
 	    public void Dispose()
 	    {
+		    System.Threading.Monitor.Enter(this);
+		    try {
+			    if (m_ConnectionPoint != null) 
+			    {
+				    try {
+					    foreach (_IConnectorEvents_SinkHelper helper in m_aEventSinkHelpers)
+					    {
+						    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					    }
+					    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				    }
+				    catch (Exception) {
+				    }
+				    m_ConnectionPoint = null;
+				    m_aEventSinkHelpers = null;
+			    }
+		    }
+		    finally {
+			    System.Threading.Monitor.Exit(this);
+		    }
 		    GC.SuppressFinalize(this);
 		    }
     }
