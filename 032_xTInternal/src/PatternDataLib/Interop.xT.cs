@@ -166,6 +166,12 @@ namespace PipelinePatternAcquisitionDataLib
         /// These redeclare the IPipelineData members so the vtable slots line up with the native
         /// interface; removing them or changing their order would shift every later slot.
         /// </summary>
+        [DispId(1)]
+        new Guid Datatype
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Subscribe([In] [MarshalAs(UnmanagedType.Interface)] IPipelineDataEvents pIHandler);
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -30,6 +30,8 @@ namespace PipelinePatternAcquisitionDataLib
         public virtual extern void AddRawPatternAcquisitionBuffer([In, MarshalAs(UnmanagedType.Interface)] PatternDataLib.RawPatternAcquisitionBuffer pIRawPatternAcquisitionBuffer);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void ClearBuffers();
+        [DispId(1)]
+        public virtual extern System.Guid Datatype { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
         /// <summary>
         /// Reports the range and frame touched by the last NotifyDataChanged, with each value in
         /// its own out parameter.
