@@ -108,9 +108,25 @@ namespace Rendario.XT.Instrument.gen
 
 		public void Dispose()
 		{
-			// Invokes Finalize through reflection so disposal shares the finalizer's cleanup, then
-			// suppresses the finalizer so it does not run twice.
-			typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+			// Unadvises every sink and releases the connection point (never throwing, like a
+			// generated provider's finalizer), then suppresses the finalizer.
+			lock (this)
+			{
+				if (this.m_ConnectionPoint != null)
+				{
+					try
+					{
+						foreach (IActiveStageEvents_SinkHelper helper in this.m_aEventSinkHelpers)
+							this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					}
+					catch (Exception)
+					{
+					}
+					this.m_ConnectionPoint = null;
+					this.m_aEventSinkHelpers = null;
+				}
+			}
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -565,11 +565,28 @@ namespace Rendario.XT.Instrument.gen
         }
         
         /// <summary>
-        /// This only suppresses finalization. It does not unadvise any helper or release the
-        /// connection point, so subscribers still have to be removed through the remove accessors.
+        /// Unadvises every helper and releases the connection point (never throwing, like a
+        /// generated provider's finalizer), then suppresses finalization.
         /// </summary>
         public void Dispose()
         {
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    try
+                    {
+                        foreach (ITemperatureStageHeatShieldCodeControlEvents_SinkHelper helper in this.m_aEventSinkHelpers)
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(((object)(this.m_ConnectionPoint)));
+                    }
+                    catch (System.Exception)
+                    {
+                    }
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }
@@ -772,6 +789,23 @@ namespace Rendario.XT.Instrument.gen
         
         public void Dispose()
         {
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    try
+                    {
+                        foreach (IPatternPolygonEvents_SinkHelper helper in this.m_aEventSinkHelpers)
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(((object)(this.m_ConnectionPoint)));
+                    }
+                    catch (System.Exception)
+                    {
+                    }
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }
@@ -901,6 +935,23 @@ namespace Rendario.XT.Instrument.gen
         
         public void Dispose()
         {
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    try
+                    {
+                        foreach (IElementMapColoringModeEvents_SinkHelper helper in this.m_aEventSinkHelpers)
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(((object)(this.m_ConnectionPoint)));
+                    }
+                    catch (System.Exception)
+                    {
+                    }
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }

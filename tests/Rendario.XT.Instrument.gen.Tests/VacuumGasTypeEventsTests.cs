@@ -41,7 +41,7 @@ namespace Rendario.XT.Instrument.gen.Tests
             // [ComVisible(false)]) in 026 and in 032; the first-commit ones in XTLIBLib carry no
             // [ComVisible] and stay as they are.
             var assemblies = new[] { typeof(Rendario.XT.Instrument.gen.IVacuumGasTypeEvents_Event).Assembly, typeof(IVacuumGasTypeEvents).Assembly };
-            var namespaces = new[] { "Rendario.XT.Instrument.gen", "Common3", "XTLIBLib", "CompositeImageConnectorLib", "PERSISTIMAGESERVERLib", "xTInstrument" };
+            var namespaces = new[] { "Rendario.XT.Instrument.gen", "Common3", "XTLIBLib", "CompositeImageConnectorLib", "PERSISTIMAGESERVERLib", "xTInstrument", "xTInternal" };
             var unnamed = from assembly in assemblies
                           from type in assembly.GetTypes()
                           where type.IsInterface && type.IsPublic && type.Name.EndsWith("_Event")
@@ -54,7 +54,7 @@ namespace Rendario.XT.Instrument.gen.Tests
             Assert.Empty(unnamed);
 
             // Each provider asks the server for the connection point of its source interface's IID,
-            // the IID that its sink answers to.
+            // the IID that its sink answers to, and unadvises its sink when it is disposed.
             var providers = from assembly in assemblies
                             from type in assembly.GetTypes()
                             where type.IsInterface && type.IsPublic && namespaces.Contains(type.Namespace)
@@ -64,6 +64,7 @@ namespace Rendario.XT.Instrument.gen.Tests
                             where anEvent != null
                             select new { attribute, anEvent };
             var askedForAnotherIid = new List<string>();
+            var leftAdvised = new List<string>();
             foreach (var provider in providers)
             {
                 var server = new FakeConnectionPointContainer();
@@ -74,8 +75,14 @@ namespace Rendario.XT.Instrument.gen.Tests
                 {
                     askedForAnotherIid.Add(provider.attribute.SourceInterface.FullName);
                 }
+                try { ((IDisposable)events).Dispose(); } catch (ArgumentException) { } // releasing the fake, no COM object
+                if (server.Points.Values.Single().Sinks.Count != 0)
+                {
+                    leftAdvised.Add(provider.attribute.EventProvider.FullName);
+                }
             }
             Assert.Empty(askedForAnotherIid);
+            Assert.Empty(leftAdvised);
         }
     }
 }

@@ -1135,13 +1135,28 @@ namespace XTLIBLib {
 
 
         /// <summary>
-        /// Invokes Object.Finalize on this provider through reflection, then suppresses
-        /// finalization, so after Dispose the runtime never finalizes this instance. Subscriptions
-        /// still in m_aEventSinkHelpers are not unadvised here.
+        /// Unadvises every sink still in m_aEventSinkHelpers and releases the connection point
+        /// (never throwing, like a generated provider's finalizer), then suppresses finalization.
         /// </summary>
         public void Dispose()
         {
-            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    try
+                    {
+                        foreach (_IElectronBeamControlEvents_SinkHelper helper in m_aEventSinkHelpers)
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                    catch (System.Exception)
+                    {
+                    }
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }
@@ -1290,11 +1305,28 @@ namespace XTLIBLib {
         }
 
         /// <summary>
-        /// Same pattern as the electron beam provider: Finalize is invoked by reflection and then
-        /// finalization is suppressed. Open connection-point subscriptions are not unadvised here.
+        /// Same as the electron beam provider: every sink is unadvised and the connection point
+        /// released, then finalization is suppressed.
         /// </summary>
         public void Dispose()
-        {	typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    try
+                    {
+                        foreach (_IChannelsEvents_SinkHelper helper in m_aEventSinkHelpers)
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                    catch (System.Exception)
+                    {
+                    }
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }

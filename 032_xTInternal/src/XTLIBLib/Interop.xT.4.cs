@@ -1356,11 +1356,28 @@ internal sealed class _IChannelEvents_EventProvider : _IChannelEvents_Event, IDi
   }
 
   /// <summary>
-  /// This only suppresses finalization. Handlers still subscribed stay advised until they are
-  /// removed through the remove methods.
+  /// Unadvises every handler still subscribed and releases the connection point (never
+  /// throwing, like a generated provider's finalizer), then suppresses finalization.
   /// </summary>
   public void Dispose()
   {
+    lock (this)
+    {
+      if (this.m_ConnectionPoint != null)
+      {
+        try
+        {
+          foreach (_IChannelEvents_SinkHelper helper in this.m_aEventSinkHelpers)
+            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+          Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+        }
+        catch (Exception)
+        {
+        }
+        this.m_ConnectionPoint = null;
+        this.m_aEventSinkHelpers = null;
+      }
+    }
     GC.SuppressFinalize((object) this);
   }
 }

@@ -232,12 +232,28 @@ namespace XTLIBLib
     }
 
     /// <summary>
-    /// Invokes Finalize via reflection, then suppresses the finalizer so it does not run a second
-    /// time.
+    /// Unadvises every sink and releases the connection point (never throwing, like a generated
+    /// provider's finalizer), then suppresses the finalizer.
     /// </summary>
     public void Dispose()
     {
-      typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+      lock (this)
+      {
+        if (m_ConnectionPoint != null)
+        {
+          try
+          {
+            foreach (_IStageControlEvents_SinkHelper helper in m_aEventSinkHelpers)
+              m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+            Marshal.ReleaseComObject((object) m_ConnectionPoint);
+          }
+          catch (Exception)
+          {
+          }
+          m_ConnectionPoint = null;
+          m_aEventSinkHelpers = null;
+        }
+      }
       GC.SuppressFinalize(this);
     }
   }
@@ -618,7 +634,23 @@ namespace XTLIBLib
 
     public void Dispose()
     {
-      typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+      lock (this)
+      {
+        if (m_ConnectionPoint != null)
+        {
+          try
+          {
+            foreach (_IElectronBeamControl2Events_SinkHelper helper in m_aEventSinkHelpers)
+              m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+            Marshal.ReleaseComObject((object) m_ConnectionPoint);
+          }
+          catch (Exception)
+          {
+          }
+          m_ConnectionPoint = null;
+          m_aEventSinkHelpers = null;
+        }
+      }
       GC.SuppressFinalize(this);
     }
   }
@@ -807,11 +839,27 @@ namespace XTLIBLib
     }
 
     /// <summary>
-    /// Same reflective Finalize call as the other providers.
+    /// Same cleanup as the stage provider.
     /// </summary>
     public void Dispose()
     {
-      typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+      lock (this)
+      {
+        if (m_ConnectionPoint != null)
+        {
+          try
+          {
+            foreach (_IBeamControlEvents_SinkHelper helper in m_aEventSinkHelpers)
+              m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+            Marshal.ReleaseComObject((object) m_ConnectionPoint);
+          }
+          catch (Exception)
+          {
+          }
+          m_ConnectionPoint = null;
+          m_aEventSinkHelpers = null;
+        }
+      }
       GC.SuppressFinalize(this);
     }
   }

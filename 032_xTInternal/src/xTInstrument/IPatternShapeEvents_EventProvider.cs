@@ -106,7 +106,25 @@ namespace xTInstrument
     ///</summary>
     public void Dispose()
     {
-      // Only stops finalization; open connections are left as they are.
+      // Unadvises every sink and releases the connection point, then stops finalization;
+      // like the finalizer of a generated provider, it never throws (the server may be gone).
+      lock (this)
+      {
+        if (this.m_ConnectionPoint != null)
+        {
+          try
+          {
+            foreach (IPatternShapeEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+              this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+            Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+          }
+          catch (Exception)
+          {
+          }
+          this.m_ConnectionPoint = (IConnectionPoint) null;
+          this.m_aEventSinkHelpers = (ArrayList) null;
+        }
+      }
       GC.SuppressFinalize((object) this);
     }
   }

@@ -1665,15 +1665,28 @@ namespace xTInternal
         }
 
         /// <summary>
-        /// Dispose neither walks m_aEventSinkHelpers nor calls Unadvise. Sinks stay connected until
-        /// each handler is removed through its matching remove_ method.
+        /// Unadvises every sink in m_aEventSinkHelpers and releases the connection point (never
+        /// throwing, like a generated provider's finalizer), then suppresses finalization.
         /// </summary>
         public void Dispose()
         {
-            // Dispose runs Object.Finalize on this instance through reflection, since Finalize
-            // cannot be called directly from C#. GC.SuppressFinalize on the next line then keeps
-            // the collector from queuing a second finalization for the same object.
-            typeof(Object).GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    try
+                    {
+                        foreach (IMdlGISPortEvents_SinkHelper helper in m_aEventSinkHelpers)
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                    catch (Exception)
+                    {
+                    }
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             GC.SuppressFinalize(this);
         }
     }

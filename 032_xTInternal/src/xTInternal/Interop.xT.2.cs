@@ -143,12 +143,28 @@ namespace xTInternal
         }
 
         /// <summary>
-        /// Runs the class finalizer through reflection, then suppresses finalization so that it is
-        /// not run a second time by the garbage collector.
+        /// Unadvises every sink and releases the connection point (never throwing, like a
+        /// generated provider's finalizer), then suppresses finalization.
         /// </summary>
         public void Dispose()
         {
-        GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    try
+                    {
+                        foreach (IBhvDetectorListEvents_SinkHelper helper in m_aEventSinkHelpers)
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                    catch (Exception)
+                    {
+                    }
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             // tell garbage collector that the object need not to be finalized
         GC.SuppressFinalize(this);
         }
@@ -327,9 +343,25 @@ namespace xTInternal
 
         public void Dispose()
         {
-        // Runs the class finalizer through reflection, then suppresses finalization so that it is
-        // not run a second time by the garbage collector.
-        GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            // Unadvises every sink and releases the connection point (never throwing, like a
+            // generated provider's finalizer), then suppresses finalization.
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    try
+                    {
+                        foreach (IBhvUserDataEvents_SinkHelper helper in m_aEventSinkHelpers)
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                    catch (Exception)
+                    {
+                    }
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             // tell garbage collector that the object need not to be finalized
         GC.SuppressFinalize(this);
         }

@@ -860,10 +860,25 @@ namespace xTInternal
         }
         public void Dispose()
         {
-            // Calls the finalizer inherited from object through reflection and then suppresses
-            // finalization. Dispose does not unadvise the sinks held in m_aEventSinkHelpers or
-            // release m_ConnectionPoint, so a sink stays registered until its handler is removed.
-            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            // Unadvises the sinks held in m_aEventSinkHelpers and releases m_ConnectionPoint (never
+            // throwing, like a generated provider's finalizer), then suppresses finalization.
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    try
+                    {
+                        foreach (IBhvSessionManagerEvents_SinkHelper helper in this.m_aEventSinkHelpers)
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    }
+                    catch (System.Exception)
+                    {
+                    }
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }
