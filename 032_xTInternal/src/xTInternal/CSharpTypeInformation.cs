@@ -536,8 +536,8 @@ namespace xTInternal
 	public enum enMdlWaferLoadLockSimState
 	{
 		enMdlWaferLoadLockSimStateAbsent = 0x0,
-		enMdlWaferLoadLockSimStatePresent = 0x0,
-		enMdlWaferLoadLockSimStateRandomFault = 0x0,
+		enMdlWaferLoadLockSimStatePresent = 0x1,
+		enMdlWaferLoadLockSimStateRandomFault = 0x2,
 	} //end enMdlWaferLoadLockSimState
 	#endregion //enMdlWaferLoadLockSimState
 
