@@ -279,6 +279,7 @@ namespace xTInstrument
         [MethodImpl(MethodImplOptions.InternalCall), DispId(9)]
         public virtual extern void Purge();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(11)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         public virtual extern Array GetGasesInApplication([In, MarshalAs(UnmanagedType.BStr)] string GasApplication);
     }
 

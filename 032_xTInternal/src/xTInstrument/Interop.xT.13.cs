@@ -47,7 +47,7 @@ namespace xTInstrument {
         /// untyped SAFEARRAY, so element type and length are not checked on the managed side.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void SetSegmentsSettings([global::System.Runtime.InteropServices.InAttribute()] global::System.Array SegmentsSetting);
+        public virtual extern void SetSegmentsSettings([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.SafeArray)] global::System.Array SegmentsSetting);
     }
     
     /// <summary>Constants for the enum PositioningOptionType</summary>
@@ -789,6 +789,7 @@ namespace xTInstrument {
             get; }
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.SafeArray)]
         public virtual extern global::System.Array GetAnnularSegmentsSettings();
 
         /// <summary>
@@ -796,7 +797,7 @@ namespace xTInstrument {
         /// untyped SAFEARRAY, as it is for QuadBSD.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void SetAnnularSegmentsSettings([global::System.Runtime.InteropServices.InAttribute()] global::System.Array SegmentsSetting);
+        public virtual extern void SetAnnularSegmentsSettings([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.SafeArray)] global::System.Array SegmentsSetting);
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool GetAnnularSegmentsConfigurable();

@@ -191,9 +191,10 @@ namespace xTInstrument
 		[DispId(3), IndexerName("HA")]
 		Segment this[[In] int segmentId] { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.SafeArray)]
 		Array GetAnnularSegmentsSettings();
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void SetAnnularSegmentsSettings([In] Array SegmentsSetting);
+		void SetAnnularSegmentsSettings([In, MarshalAs(UnmanagedType.SafeArray)] Array SegmentsSetting);
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool GetAnnularSegmentsConfigurable();
 	}

@@ -228,6 +228,7 @@ namespace xTInstrument {
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(11)]
+        [return: MarshalAs(UnmanagedType.SafeArray)]
         System.Array GetGasesInApplication([In, MarshalAs(UnmanagedType.BStr)] string GasApplication);
     }
 
@@ -306,10 +307,11 @@ namespace xTInstrument {
         System.Array Compatibility {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(3)]
+            [return: MarshalAs(UnmanagedType.SafeArray)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(3)]
-            [param: In]
+            [param: In, MarshalAs(UnmanagedType.SafeArray)]
             set;
         }
 
@@ -333,6 +335,7 @@ namespace xTInstrument {
         System.Array ResetHistory {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(6)]
+            [return: MarshalAs(UnmanagedType.SafeArray)]
             get;
         }
 

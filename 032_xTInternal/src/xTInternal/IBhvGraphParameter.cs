@@ -86,6 +86,7 @@ namespace xTInternal
 		{
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 			[DispId(1610743814)]
+			[return: MarshalAs(UnmanagedType.SafeArray)]
 			get;
 		}
 
@@ -94,6 +95,7 @@ namespace xTInternal
 		{
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 			[DispId(1610743815)]
+			[return: MarshalAs(UnmanagedType.SafeArray)]
 			get;
 		}
 
@@ -102,6 +104,7 @@ namespace xTInternal
 		{
 			[DispId(1610743816)]
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.SafeArray)]
 			get;
 		}
 
@@ -110,6 +113,7 @@ namespace xTInternal
 		{
 			[DispId(1610743817)]
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.SafeArray)]
 			get;
 		}
 	}

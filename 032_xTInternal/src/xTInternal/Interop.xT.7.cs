@@ -353,6 +353,7 @@ namespace xTInternal
         /// The result is returned as System.Array, unmarshaled from a SAFEARRAY, so the element
         /// type is only known at run time. Cast each element before use.
         /// </summary>
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.SafeArray)]
         System.Array GetClientIDs();
         
         void Join([System.Runtime.InteropServices.InAttribute()] int ClientID);

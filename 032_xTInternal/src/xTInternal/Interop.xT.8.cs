@@ -255,11 +255,11 @@ namespace xTInternal
         /// The untyped Array is marshaled from a SAFEARRAY. Its element type and bounds come from
         /// the native side, so callers must check them before casting.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_BSTR)]
         Array GetDomains();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         int GetRestrictionCount([MarshalAs(UnmanagedType.BStr)] string domain);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_BSTR)]
         Array GetRestrictions([MarshalAs(UnmanagedType.BStr)] string domain);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)]
         string GetRestrictionSystemObjectType([MarshalAs(UnmanagedType.BStr)] string Path);
@@ -298,11 +298,11 @@ namespace xTInternal
         /// The returned array lists what the call changed, so it may be empty when the domain owns
         /// no restrictions.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_BSTR)]
         Array ActivateAllOwnedRestrictions([MarshalAs(UnmanagedType.BStr)] string domain);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void DeactivateRestriction([MarshalAs(UnmanagedType.BStr)] string domain, [MarshalAs(UnmanagedType.BStr)] string restriction);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_BSTR)]
         Array DeactivateAllOwnedRestrictions([MarshalAs(UnmanagedType.BStr)] string domain);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool GetEntityState([MarshalAs(UnmanagedType.BStr)] string domain);
@@ -311,13 +311,13 @@ namespace xTInternal
         /// return as an out value, and the bool result gives the verdict.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        bool IsStateAllowed([MarshalAs(UnmanagedType.BStr)] string domain, bool State, Array restrictionsToIgnore, out Array denyingRestrictions);
+        bool IsStateAllowed([MarshalAs(UnmanagedType.BStr)] string domain, bool State, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_BSTR)] Array restrictionsToIgnore, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_BSTR)] out Array denyingRestrictions);
         /// <summary>
         /// The call takes both the source state and the target state, so a transition can be denied
         /// even when the target state alone is allowed.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        bool IsTransitionAllowed([MarshalAs(UnmanagedType.BStr)] string domain, bool sourceState, bool targetState, Array restrictionsToIgnore, out Array denyingRestrictions);
+        bool IsTransitionAllowed([MarshalAs(UnmanagedType.BStr)] string domain, bool sourceState, bool targetState, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_BSTR)] Array restrictionsToIgnore, [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_BSTR)] out Array denyingRestrictions);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void GetBooleanRestrictionDescriptor([MarshalAs(UnmanagedType.BStr)] string domain, [MarshalAs(UnmanagedType.BStr)] string restriction, [In, Out] ref BooleanRestrictionDescriptor desc);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
