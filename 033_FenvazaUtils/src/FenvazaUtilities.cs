@@ -37,6 +37,11 @@ namespace Fenvaza.Utils
                 {
 					using (Tiff target = Tiff.Open(targetImagePath, "a"))
                     {
+						if (source == null || target == null)
+						{
+							return false;
+						}
+
 						// Tags are written to the first directory only, so multi-page targets get
 						// them on page 0.
 						target.SetDirectory(0);
@@ -93,6 +98,11 @@ namespace Fenvaza.Utils
 			{
 				using (Tiff source = Tiff.Open(sourceImagePath, "r"))
 				{
+						if (source == null)
+						{
+							return false;
+						}
+
 						var deltaXTag = source.GetField(VeloxTiffTagExtender.DeltaXTag);
 						var deltaYTag = source.GetField(VeloxTiffTagExtender.DeltaYTag);
 						var resolutionUnitTag = source.GetField(VeloxTiffTagExtender.ResolutionUnitTag);

@@ -47,6 +47,11 @@ namespace Maps.Analytics.Velox
                     // and only the directory gets new fields.
                     using (Tiff targetImage = Tiff.Open(targetImagePath, "a"))
                     {
+                        if (sourceImage == null || targetImage == null)
+                        {
+                            return false;
+                        }
+
                         // The tags are written into the first directory; in a multi-page target
                         // the other pages are left unchanged.
                         targetImage.SetDirectory(0);
@@ -104,6 +109,11 @@ namespace Maps.Analytics.Velox
             {
                 using (Tiff sourceImage = Tiff.Open(sourceImagePath, "r"))
                 {
+                    if (sourceImage == null)
+                    {
+                        return false;
+                    }
+
                     // These are the same three tags CopyVeloxTiffTags reads, so a true result here
                     // means a copy from this file gets past its null check.
                     FieldValue[] xPixelsPerUnit = sourceImage.GetField(VeloxTiffTagExtender.DeltaXTag);

@@ -88,6 +88,16 @@ namespace Fenvaza.Utils.Tests
         }
 
         [Fact]
+        public void FileThatIsNoTiff_HasNoTags_AndTakesNone()
+        {
+            string text = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".tif");
+            File.WriteAllText(text, "not a TIFF");
+
+            Assert.False(FenvazaUtilities.AreTiffTagsAvailable(text));
+            Assert.False(FenvazaUtilities.CopyVeloxTiffTags(WriteTiff(withTags: true), text));
+        }
+
+        [Fact]
         public void MissingFile_IsRefused()
         {
             Assert.Throws<FileNotFoundException>(() => FenvazaUtilities.AreTiffTagsAvailable("/nonexistent.tif"));
