@@ -210,6 +210,13 @@ namespace Maps.Plugin.Aldalix.ViewModels
         {
             if (disposing)
             {
+                eventAggregator.Unsubscribe(this);
+                layerLockService.LockChanged -= LayerLockService_LockChanged;
+                if (TileLayer != null)
+                {
+                    TileLayer.PropertyChanged -= TileLayer_PropertyChanged;
+                }
+
                 DisposeViewModels();
             }
 
@@ -290,7 +297,7 @@ namespace Maps.Plugin.Aldalix.ViewModels
             {
                 foreach (var existingTileList in acquisitionParameters.AutoFunctionSelectedTileLists)
                 {
-                    if ((existingTileList.Guid != selectedTileList.Guid) && (existingTileList.Name == value))
+                    if ((existingTileList.Guid != selectedTileList?.Guid) && (existingTileList.Name == value))
                     {
                         isUnique = false;
                         break;

@@ -30,6 +30,14 @@ namespace Maps.Common.Services
             }
         }
 
+        public void Unsubscribe(object subscriber)
+        {
+            lock (syncRoot)
+            {
+                subscribers.RemoveAll(reference => ReferenceEquals(reference.Target, subscriber));
+            }
+        }
+
         /// <summary>
         /// Calls Handle on each live subscriber that implements IHandle of the message's type or
         /// of one of its base types or interfaces, in the order they subscribed.

@@ -8,6 +8,8 @@ namespace Maps.Plugins.ViewModels.Messaging
     {
         void Subscribe(object subscriber);
 
+        void Unsubscribe(object subscriber);
+
         /// <summary>
         /// The handlers run on the publishing thread before this returns.
         /// </summary>
