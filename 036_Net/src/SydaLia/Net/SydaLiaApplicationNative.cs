@@ -12,7 +12,7 @@ internal partial class Module1
     [SecurityCritical]
     internal static unsafe void InitializeNativeSlot(h.LanguageSupport* languageSupport)
     {
-        FreeStringHandle((NativeHandleSlot*)languageSupport);
+        AllocateNativeHandle((NativeHandleSlot*)languageSupport);
     }
 
     /// <summary>
