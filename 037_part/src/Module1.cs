@@ -1319,11 +1319,11 @@ internal partial class Module1
                 return PixelFormats.Bgr24;
             }
 
-            // Bgr32 has no matching WPF format of its own, so it maps to Bgra32. Converting back
-            // with ToPixelType then gives Bgra32, not Bgr32.
+            // Bgr32 maps to the WPF Bgr32 format, whose fourth byte is unused and not read as
+            // alpha. Converting back with ToPixelType gives Bgr32 again.
             case n.PixelType.Bgr32:
             {
-                return PixelFormats.Bgra32;
+                return PixelFormats.Bgr32;
             }
 
             case n.PixelType.Bgra32:
@@ -1367,6 +1367,11 @@ internal partial class Module1
         if (format == PixelFormats.Bgr24)
         {
             return n.PixelType.Bgr24;
+        }
+
+        if (format == PixelFormats.Bgr32)
+        {
+            return n.PixelType.Bgr32;
         }
 
         if (format == PixelFormats.Bgra32)
