@@ -147,6 +147,28 @@ namespace Maps.Analytics.Velox.Tests
         }
 
         [Fact]
+        public void MetadataReader_ReadsDotDecimalsUnderACommaDecimalCulture()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file,
+                "<Metadata><ScanSettings><DwellTime>2.5E-06</DwellTime></ScanSettings>" +
+                "<BinaryResult><PixelSize><X>1.5E-09</X><Y>1.5E-09</Y></PixelSize></BinaryResult></Metadata>");
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                VeloxMetadata metadata = VeloxMetaDataReader.CreateMetadataObject(file);
+
+                Assert.Equal((1.5e-9, 2.5e-6), (metadata.PixelSizeX, metadata.Dwell));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
         public void MetadataReader_GivesEmptyMetadataForAMissingFile()
         {
             VeloxMetadata metadata = VeloxMetaDataReader.CreateMetadataObject(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml"));

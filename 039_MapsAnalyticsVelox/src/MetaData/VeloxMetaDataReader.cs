@@ -2,6 +2,7 @@ using Maps.LoggingService;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Xml.Linq;
 
@@ -71,9 +72,9 @@ namespace Maps.Analytics.Velox.MetaData
             XElement root = XElement.Load(metadataFile);
             data.ImageWidth = int.TryParse(GetData(root, "ScanSettings.ScanSize.Width", "Image Width"), out int width) ? width : 0;
             data.ImageHeight = int.TryParse(GetData(root, "ScanSettings.ScanSize.Height", "Image Height"), out int height) ? height : 0;
-            data.PixelSizeX = double.TryParse(GetData(root, "BinaryResult.PixelSize.X", "Pixel Size X"), out double sizeX) ? sizeX : 0;
-            data.PixelSizeY = double.TryParse(GetData(root, "BinaryResult.PixelSize.Y", "Pixel Size Y"), out double sizeY) ? sizeY : 0;
-            data.Dwell = double.TryParse(GetData(root, "ScanSettings.DwellTime", "Dwell"), out double dwell) ? dwell : 0;
+            data.PixelSizeX = double.TryParse(GetData(root, "BinaryResult.PixelSize.X", "Pixel Size X"), NumberStyles.Float, CultureInfo.InvariantCulture, out double sizeX) ? sizeX : 0;
+            data.PixelSizeY = double.TryParse(GetData(root, "BinaryResult.PixelSize.Y", "Pixel Size Y"), NumberStyles.Float, CultureInfo.InvariantCulture, out double sizeY) ? sizeY : 0;
+            data.Dwell = double.TryParse(GetData(root, "ScanSettings.DwellTime", "Dwell"), NumberStyles.Float, CultureInfo.InvariantCulture, out double dwell) ? dwell : 0;
             data.Frames = int.TryParse(GetData(root, "BinaryResult.FilterFrameCount", "Frames"), out int frames) ? frames : 0;
             data.Detector = GetData(root, "BinaryResult.Detector", "Detector");
 
