@@ -190,17 +190,17 @@ namespace Maps.LoggingService
          switch (logLevel)
          {
             case LogLevel.Trace:
-               // The level is passed as the first template argument, ahead of the caller's args.
-               mapsLogger.Verbose(exception, messageForTxtLogWriters, logLevel, args);
+               // The caller's args are passed as the template arguments.
+               mapsLogger.Verbose(exception, messageForTxtLogWriters, args);
                break;
             case LogLevel.Debug:
-               mapsLogger.Debug(exception, messageForTxtLogWriters, logLevel, args);
+               mapsLogger.Debug(exception, messageForTxtLogWriters, args);
                break;
             case LogLevel.Information:
-               mapsLogger.Information(messageForTxtLogWriters, logLevel, args);
+               mapsLogger.Information(messageForTxtLogWriters, args);
                break;
             case LogLevel.Warning:
-               mapsLogger.Warning(exception, messageForTxtLogWriters, logLevel, args);
+               mapsLogger.Warning(exception, messageForTxtLogWriters, args);
                break;
             case LogLevel.Error:
             case LogLevel.Critical:

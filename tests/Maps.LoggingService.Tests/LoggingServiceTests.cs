@@ -66,6 +66,15 @@ namespace Maps.LoggingService.Tests
         }
 
         [Fact]
+        public void The_arguments_of_a_message_fill_its_placeholders_in_the_text_logs()
+        {
+            string message = Unique("moved to");
+            Log.Info(this, message + " {0} of {1}", "Move", 3, 5);
+
+            Assert.Contains(message + " 3 of 5", Text(LoggingService.Instance.LogLocation, "Maps"));
+        }
+
+        [Fact]
         public void An_error_with_an_exception_writes_the_exception_into_the_binary_logs_too()
         {
             string message = Unique("failed");
