@@ -27,9 +27,9 @@ namespace TemApp.OneOmp.IOM4.Pillar
         /// The source is held only through a weak reference, so this provider does not keep the
         /// stage object alive.
         /// </summary>
-        public CustomStageEventProvider([In] IomStageRCW.IStage obj0)
+        public CustomStageEventProvider([In] IomStageRCW.IStage stage)
         {
-            _connectionPointContainer = new WeakReference((IConnectionPointContainer) obj0, false);
+            _connectionPointContainer = new WeakReference((IConnectionPointContainer) stage, false);
             Connect();
         }
 
@@ -163,28 +163,28 @@ namespace TemApp.OneOmp.IOM4.Pillar
             }
             
             public void StateChanged(
-                [In] IomStageRCW.enStageState obj0) =>
-                StateChangedDelegate?.Invoke(obj0);
+                [In] IomStageRCW.enStageState state) =>
+                StateChangedDelegate?.Invoke(state);
             
             public void PositionChanged(
-                [In] IomStageRCW.StagePosition obj0) =>
-                PositionChangedDelegate?.Invoke(obj0);
+                [In] IomStageRCW.StagePosition position) =>
+                PositionChangedDelegate?.Invoke(position);
             
             public void HolderDetected(
-                [In] bool obj0) =>
-                HolderDetectedDelegate?.Invoke(obj0);
+                [In] bool detected) =>
+                HolderDetectedDelegate?.Invoke(detected);
             
             public void CableDetected(
-                [In] bool obj0) =>
-                CableDetectedDelegate?.Invoke(obj0);
+                [In] bool detected) =>
+                CableDetectedDelegate?.Invoke(detected);
             
             public void SelectHolder(
-                [In] bool obj0) =>
-                SelectHolderDelegate?.Invoke(obj0);
+                [In] bool selectHolder) =>
+                SelectHolderDelegate?.Invoke(selectHolder);
             
             public void SelectedHolderChanged(
-                [In] string obj0) =>
-                SelectedHolderChangedDelegate?.Invoke(obj0);
+                [In] string name) =>
+                SelectedHolderChangedDelegate?.Invoke(name);
             
             public void RemoveHolder() => RemoveHolderDelegate?.Invoke();
             
