@@ -272,12 +272,12 @@ namespace Nano.Database
                                 // Columns 4-7 are the global MinX, MaxX, MinY and MaxY, in that
                                 // order. The rectangle below is built from Min and Max, so MinX 5
                                 // and MaxX 12 give X 5 and Width 7.
-                                var (p1, p2, p3, p4) = (reader.GetInt32(4), reader.GetInt32(5), reader.GetInt32(6), reader.GetInt32(7));
+                                var (globalMinX, globalMaxX, globalMinY, globalMaxY) = (reader.GetInt32(4), reader.GetInt32(5), reader.GetInt32(6), reader.GetInt32(7));
                                 // Columns 8-13 are the position and the Min/Max bounds inside the
                                 // measurement tile. Like the global bounds, they become X = MinX
                                 // and Width = MaxX - MinX.
-                                var (m1, m2, m3, m4) = (reader.GetInt32(8), reader.GetInt32(9), reader.GetInt32(10), reader.GetInt32(11));
-                                var (m5, m6) = (reader.GetInt32(12), reader.GetInt32(13));
+                                var (positionX, positionY, tileMinX, tileMaxX) = (reader.GetInt32(8), reader.GetInt32(9), reader.GetInt32(10), reader.GetInt32(11));
+                                var (tileMinY, tileMaxY) = (reader.GetInt32(12), reader.GetInt32(13));
 
                                 // A null confidence is stored as 0, which later counts as
                                 // unclassified.
@@ -295,10 +295,10 @@ namespace Nano.Database
                                 {
                                     GlobalPositionX = globalPositionX,
                                     GlobalPositionY = globalPositionY,
-                                    ClassifiedPointGlobalBounds = new Rectangle(p1, p3, p2 - p1, p4 - p3),
-                                    MeasuredPointPositionX = m1,
-                                    MeasuredPointPositionY = m2,
-                                    MeasuredPointTileRegionBounds = new Rectangle(m3, m5, m4 - m3, m6 - m5),
+                                    ClassifiedPointGlobalBounds = new Rectangle(globalMinX, globalMinY, globalMaxX - globalMinX, globalMaxY - globalMinY),
+                                    MeasuredPointPositionX = positionX,
+                                    MeasuredPointPositionY = positionY,
+                                    MeasuredPointTileRegionBounds = new Rectangle(tileMinX, tileMinY, tileMaxX - tileMinX, tileMaxY - tileMinY),
                                     AnalysisConfidence = analysisConfidence ?? 0,
                                     RepresentedRegionMaskBitfieldLZ4 = bitfieldLz4,
                                     IsLongAcquisition = isLongAcquisition,
