@@ -311,16 +311,16 @@ namespace Maps.Analytics.Velox.External
             }
             string[] subkeyNames;
             subkeyNames = rk.GetSubKeyNames();
-            RegistryKey rk1;
+            RegistryKey subKey;
             string appName;
             string regLocation = "";
             foreach (string skName in subkeyNames)
             {
-                rk1 = rk.OpenSubKey(skName);
-                appName = rk1?.GetValue("DisplayName")?.ToString();
+                subKey = rk.OpenSubKey(skName);
+                appName = subKey?.GetValue("DisplayName")?.ToString();
                 if (appName != null && appName.StartsWith("Brimerel Scientific Velox"))
                 {
-                    regLocation = rk1.GetValue("InstallLocation")?.ToString();
+                    regLocation = subKey.GetValue("InstallLocation")?.ToString();
                     break;
                 }
             }

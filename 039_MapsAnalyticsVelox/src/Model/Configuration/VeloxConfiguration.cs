@@ -78,9 +78,9 @@ namespace Maps.Analytics.Velox.Model.Configuration
                 (AppSettingsSection) exeReadOnlyConfig.GetSection("appSettings");
 
             //read writeable settings
-            System.Configuration.Configuration exeConfig2 =
+            System.Configuration.Configuration exeWriteableConfig =
                 ConfigurationManager.OpenExeConfiguration(pathToExecutable);
-            var writeableSettings = (AppSettingsSection) exeConfig2.GetSection("appSettings");
+            var writeableSettings = (AppSettingsSection) exeWriteableConfig.GetSection("appSettings");
            
             // The stored value must be a BitMiracle Compression name. An unknown name falls back
             // to LZW.
