@@ -374,13 +374,13 @@ namespace Rendario.Applications.NanoMineral.Report.Export
                 return;
             }
 
-            using (var ssorted = new DisposableComObject<Range>(_sheet.Rows))
+            using (var sheetRows = new DisposableComObject<Range>(_sheet.Rows))
             {
-                using (DisposableComObject<Range> r1 = new DisposableComObject<Range>(ssorted.Value[1, Type.Missing]))
+                using (DisposableComObject<Range> headerRow = new DisposableComObject<Range>(sheetRows.Value[1, Type.Missing]))
                 {
                     // Places the AutoFilter drop-downs on row 1, the header row.
-                    r1.Value.AutoFilter(1, Type.Missing, XlAutoFilterOperator.xlAnd, Type.Missing, true);
-                    r1.Value.HorizontalAlignment = XlHAlign.xlHAlignLeft;
+                    headerRow.Value.AutoFilter(1, Type.Missing, XlAutoFilterOperator.xlAnd, Type.Missing, true);
+                    headerRow.Value.HorizontalAlignment = XlHAlign.xlHAlignLeft;
                 }
             }
         }
