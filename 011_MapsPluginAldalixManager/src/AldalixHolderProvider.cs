@@ -76,13 +76,13 @@ namespace Maps.Plugin.Aldalix.Manager
                     string holderGuidPath = Path.Combine(projectHolderDefinitionPath, item.FiducialGuid.ToString());
                     if (item.ReferenceImage is PluginReferenceImageDefinition ri)
                     {
-                        var filename1 = Path.GetFileName(ri.FilePath);
-                        ri.FilePath = Path.Combine(holderGuidPath, filename1);
+                        var referenceImageFileName = Path.GetFileName(ri.FilePath);
+                        ri.FilePath = Path.Combine(holderGuidPath, referenceImageFileName);
                     }
                     if (item.GuidanceImage is PluginGuidanceImageDefinition gu)
                     {
-                        var filename2 = Path.GetFileName(gu.FilePath);
-                        gu.FilePath = Path.Combine(holderGuidPath, filename2);
+                        var guidanceImageFileName = Path.GetFileName(gu.FilePath);
+                        gu.FilePath = Path.Combine(holderGuidPath, guidanceImageFileName);
                     }
                 }
             }
