@@ -47,9 +47,8 @@ namespace Maps.Plugin.Aldalix.Manager
         /// <returns><code>true</code> in case the property is has been set to a new value.</returns>
         protected bool Set<T>(T newValue, [CallerMemberName] string propertyName = null)
         {
-            // The dynamic cast turns the boxed object back into T; a stored value of another type
-            // throws at run time.
-            T oldValue = (dynamic)Get<T>(propertyName);
+            // Get<T> casts the stored value to T; a stored value of another type throws there.
+            T oldValue = Get<T>(propertyName);
             // Setting the value it already has stores nothing and raises no event.
             if (!EqualityComparer<T>.Default.Equals(newValue, oldValue))
             {
