@@ -1180,8 +1180,8 @@ namespace QUARALIA
                 throw new FileNotFoundException(String.Format("Could not find file: {0}.", imageFilename));
             }
 
-            var extensions = Path.GetExtension(imageFilename);
-            if (!_validImageExtensions.Contains(extensions, StringComparer.OrdinalIgnoreCase))
+            var extension = Path.GetExtension(imageFilename);
+            if (!_validImageExtensions.Contains(extension, StringComparer.OrdinalIgnoreCase))
             {
                 throw new FileNotFoundException(String.Format("File: {0} is not a valid image format.", imageFilename));
             }
