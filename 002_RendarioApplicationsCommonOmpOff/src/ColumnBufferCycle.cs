@@ -27,8 +27,7 @@ namespace Rendario.Applications.Common.Omp.Offline
             get
             {
                 CheckIfDisposed();
-                var state = BufferCycleState.VacuumSystemReady ;
-                return state;
+                return BufferCycleState.VacuumSystemReady;
             }
         }
 

@@ -494,8 +494,7 @@ namespace QUARALIA
                 throw new JsonException(errorMessage);
             }
 
-            var res = response.Content;
-            return GetDataBasedOnModel<T>(model, res);
+            return GetDataBasedOnModel<T>(model, response.Content);
         }
 
         public async Task<T> GetImageInferenceDataAsync<T>(string imageName, string model,

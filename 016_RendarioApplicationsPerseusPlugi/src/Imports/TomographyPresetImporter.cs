@@ -264,8 +264,7 @@ namespace Rendario.Applications.Perseus.Plugin.Tomography.Plugin.Imports
                     // types declared inside the settings; without them ReadObject fails on those
                     // entries.
                     var serializer = new DataContractSerializer(typeof(Dictionary<string, MicroscopeSettings>), knownTypesList);
-                    var dictionary = (Dictionary<string, MicroscopeSettings>)serializer.ReadObject(fileStream);
-                    return dictionary;
+                    return (Dictionary<string, MicroscopeSettings>)serializer.ReadObject(fileStream);
                 }
             }
             catch (Exception exception)
