@@ -171,7 +171,7 @@ internal partial class Module1
 	/// <summary>
 	/// The width in pixels (ImageRef.Width).
 	/// </summary>
-	internal static unsafe int GetImageRefOffset(SydaLia.ImageRef* p)
+	internal static unsafe int GetImageRefWidth(SydaLia.ImageRef* p)
 	{
 		return p == null ? 0 : p->Memory.Width;
 	}
@@ -179,7 +179,7 @@ internal partial class Module1
 	/// <summary>
 	/// The height in pixels (ImageRef.Height).
 	/// </summary>
-	internal static unsafe int GetImageRefChannelCount(SydaLia.ImageRef* p)
+	internal static unsafe int GetImageRefHeight(SydaLia.ImageRef* p)
 	{
 		return p == null ? 0 : p->Memory.Height;
 	}
@@ -187,7 +187,7 @@ internal partial class Module1
 	/// <summary>
 	/// Width times height (ImageRef.PixelCount).
 	/// </summary>
-	internal static unsafe int GetImageRefRowCount(SydaLia.ImageRef* p)
+	internal static unsafe int GetImageRefPixelCount(SydaLia.ImageRef* p)
 	{
 		return p == null ? 0 : p->Memory.Width * p->Memory.Height;
 	}
@@ -205,7 +205,7 @@ internal partial class Module1
 	/// <summary>
 	/// The bytes from one pixel to the next (ImageRef.StrideX).
 	/// </summary>
-	internal static unsafe int GetImageRefWidth(SydaLia.ImageRef* p)
+	internal static unsafe int GetImageRefPixelStride(SydaLia.ImageRef* p)
 	{
 		return p == null ? 0 : p->Memory.PixelStride;
 	}
@@ -213,7 +213,7 @@ internal partial class Module1
 	/// <summary>
 	/// The bytes from one row to the next (ImageRef.StrideY).
 	/// </summary>
-	internal static unsafe int GetImageRefHeight(SydaLia.ImageRef* p)
+	internal static unsafe int GetImageRefStride(SydaLia.ImageRef* p)
 	{
 		return p == null ? 0 : p->Memory.RowStride;
 	}

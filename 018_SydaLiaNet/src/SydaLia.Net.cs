@@ -149,7 +149,7 @@ namespace SydaLia.Net
 		{
 			get
 			{
-				int result = Module1.GetImageRefOffset(m_pImageRef);
+				int result = Module1.GetImageRefWidth(m_pImageRef);
 				GC.KeepAlive(this);
 				return result;
 			}
@@ -159,7 +159,7 @@ namespace SydaLia.Net
 		{
 			get
 			{
-				int result = Module1.GetImageRefChannelCount(m_pImageRef);
+				int result = Module1.GetImageRefHeight(m_pImageRef);
 				GC.KeepAlive(this);
 				return result;
 			}
@@ -169,7 +169,7 @@ namespace SydaLia.Net
 		{
 			get
 			{
-				int result = Module1.GetImageRefRowCount(m_pImageRef);
+				int result = Module1.GetImageRefPixelCount(m_pImageRef);
 				GC.KeepAlive(this);
 				return result;
 			}
@@ -189,7 +189,7 @@ namespace SydaLia.Net
 		{
 			get
 			{
-				int result = Module1.GetImageRefWidth(m_pImageRef);
+				int result = Module1.GetImageRefPixelStride(m_pImageRef);
 				GC.KeepAlive(this);
 				return result;
 			}
@@ -199,7 +199,7 @@ namespace SydaLia.Net
 		{
 			get
 			{
-				int result = Module1.GetImageRefHeight(m_pImageRef);
+				int result = Module1.GetImageRefStride(m_pImageRef);
 				GC.KeepAlive(this);
 				return result;
 			}
