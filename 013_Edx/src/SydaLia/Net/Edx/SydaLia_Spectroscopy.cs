@@ -20,17 +20,17 @@ namespace SydaLia.Net.Edx
         {
             get
             {
-                double tmp0;
+                double offset;
 
                 // The view pointer's buffer starts with a 64-bit value that is passed to the
                 // native call as the view; the native buffer is read on every access, not cached.
-                tmp0 = global::Module1.AldalixEdxLineSpectrumViewGetOffset(*(long*)SydaLia.Net.NativeBufferPointer.op_PointerDereference(m_pLineSpectrumView));
+                offset = global::Module1.AldalixEdxLineSpectrumViewGetOffset(*(long*)SydaLia.Net.NativeBufferPointer.op_PointerDereference(m_pLineSpectrumView));
 
                 // Keeps this object, and with it the pointer holder, reachable until the native
                 // call has returned, so a finalizer cannot free the buffer while the call still
                 // uses it.
                 GC.KeepAlive(this);
-                return tmp0;
+                return offset;
 
             }
             set
@@ -45,15 +45,15 @@ namespace SydaLia.Net.Edx
         {
             get
             {
-                double tmp0;
+                double dispersion;
 
                 // Uses the same 64-bit value from the start of the view buffer as the Offset
                 // property does.
-                tmp0 = global::Module1.AldalixEdxSpectrumViewGetDispersion(*(long*)SydaLia.Net.NativeBufferPointer.op_PointerDereference(m_pLineSpectrumView));
+                dispersion = global::Module1.AldalixEdxSpectrumViewGetDispersion(*(long*)SydaLia.Net.NativeBufferPointer.op_PointerDereference(m_pLineSpectrumView));
 
                 // Keeps this object alive until the native getter has returned.
                 GC.KeepAlive(this);
-                return tmp0;
+                return dispersion;
 
             }
             set
@@ -696,14 +696,14 @@ namespace SydaLia.Net.Edx
         {
             get
             {
-                Element tmp0;
+                Element element;
                 // The element id is read as the first int of the native identified element and
                 // mapped to the managed Element through FromNative.
-                tmp0 = global::Module1.FromNative((SydaLia.Spectroscopy.Element)(*(int*)SydaLia.Net.NativeIdentifiedElementPointer.op_MemberSelection(m_pIdentifiedElement)));
+                element = global::Module1.FromNative((SydaLia.Spectroscopy.Element)(*(int*)SydaLia.Net.NativeIdentifiedElementPointer.op_MemberSelection(m_pIdentifiedElement)));
 
                 // Keeps this object alive until the native read is finished.
                 GC.KeepAlive(this);
-                return tmp0;
+                return element;
             }
         }
         public void NoOp()
