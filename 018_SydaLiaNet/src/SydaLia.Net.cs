@@ -213,8 +213,7 @@ namespace SydaLia.Net
 		{
 			get
 			{
-				IntPtr data = new IntPtr(Module1.GetImageRefData(m_pImageRef));
-				IntPtr result = data;
+				IntPtr result = new IntPtr(Module1.GetImageRefData(m_pImageRef));
 				GC.KeepAlive(this);
 				return result;
 			}
@@ -370,8 +369,7 @@ namespace SydaLia.Net
 		/// </summary>
 		public unsafe IntPtr ReleaseToCppImagePtr()
 		{
-			IntPtr pImg = new IntPtr((void*)m_pImage.release());
-			return pImg;
+			return new IntPtr((void*)m_pImage.release());
 		}
 
 		public void Refresh()
