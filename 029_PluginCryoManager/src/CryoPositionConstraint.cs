@@ -69,9 +69,10 @@ namespace Plugin.Cryo.Manager
 				sampleEndPos.AT.Value > safeTilt
 				)
 			{
-				// Only the tilt is replaced, with safeTilt. X, Y, Z and R keep their requested
-				// mechanical values, so the move still takes place, just at the limit tilt.
-				mechanicalCorrectedPos = new Position(mechanicalEndPos.X, mechanicalEndPos.Y, mechanicalEndPos.Z, mechanicalEndPos.R, safeTilt, null);
+				// Only the tilt is replaced: the mechanical tilt is lowered by as much as the sample
+				// tilt is past safeTilt. X, Y, Z and R keep their requested mechanical values, so the
+				// move still takes place, just at the limit tilt of the sample.
+				mechanicalCorrectedPos = new Position(mechanicalEndPos.X, mechanicalEndPos.Y, mechanicalEndPos.Z, mechanicalEndPos.R, Angle.FromRadians(mechanicalEndPos.AT.Value.Radians - (sampleEndPos.AT.Value.Radians - safeTilt.Radians)), null);
 			}
 			else
 			{

@@ -34,13 +34,15 @@ namespace Plugin.Cryo.Manager.Tests
         [Fact]
         public void CryoConstraintChecksInSampleCoordinatesAndCorrectsTheMechanicalTilt()
         {
-            // On a sample plane tilted by 20°, a mechanical tilt of 30° is 50° for the sample.
+            // On a sample plane tilted by 20°, a mechanical tilt of 30° is 50° for the sample; the
+            // sample's safe 45° is a mechanical 25°.
             var stage = new MechanicalStage(Angle.FromDegrees(20));
             var constraint = new CryoPositionConstraint(new SemMicroscope(stage), Angle.FromDegrees(45), Length.FromMeters(10e-3));
 
             constraint.TryCorrectMovement(At(0, 0, 0), At(0, 12, 30), out Position corrected);
 
-            Assert.Equal(45, corrected.AT.Value.Degrees, 6);
+            Assert.Equal(25, corrected.AT.Value.Degrees, 6);
+            Assert.Equal(45, stage.MechanicalToStage(corrected).AT.Value.Degrees, 6);
         }
 
         [Theory]
