@@ -11,7 +11,7 @@ namespace Maps.Plugin.Aldalix.ViewModels
 {
     /// <summary>
     /// Toolbar commands for snapshot, navigation-camera import and live imaging; availability is
-    /// recomputed whenever connection, operational mode, lock or job state changes.
+    /// recomputed whenever connection, operational mode, lock, job state or project changes.
     /// </summary>
     public class ToolbarViewModel : ViewModelBase
     {
@@ -58,6 +58,7 @@ namespace Maps.Plugin.Aldalix.ViewModels
             systemLockService.IsLockedChanged += EventHandlerUpdateState;
             jobDirector.StateChanged += EventHandlerUpdateState;
             jobDirector.QueuedJobsChanged += EventHandlerUpdateState;
+            applicationService.CurrentProjectChanged += EventHandlerUpdateState;
 
             UpdateState();
         }

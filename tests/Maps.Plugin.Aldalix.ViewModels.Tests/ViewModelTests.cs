@@ -77,6 +77,13 @@ namespace Maps.Plugin.Aldalix.ViewModels.Tests
             Assert.IsType<SnapshotJob>(services.JobDirector.Preempted[0]);
             Assert.IsType<NavCamJob>(services.JobDirector.Preempted[1]);
             Assert.False(toolbar.ImportNavCamCommand.CanExecute(null));
+
+            // Opening another project asks the buttons again.
+            int changes = 0;
+            toolbar.SnapshotCommand.CanExecuteChanged += (sender, e) => changes++;
+            IApplicationService application = services.GetService<IApplicationService>();
+            application.GetType().GetMethod("OpenProject").Invoke(application, new object[] { Guid.NewGuid() });
+            Assert.Equal(1, changes);
         }
 
         [Fact]
