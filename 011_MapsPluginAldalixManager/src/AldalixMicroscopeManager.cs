@@ -829,9 +829,7 @@ namespace Maps.Plugin.Aldalix.Manager
 
             using (systemLockService.Lock(key))
             {
-                // GetTempFileName creates an empty file, and this path appends ".tif" to it, so
-                // that empty file is left behind as well.
-                string fileName = Path.Combine(Path.GetTempPath(), Path.GetTempFileName() + ".tif");
+                string fileName = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".tif");
                 AldalixImageIO.SaveAsTiff(GrabImageInternal(key, msAcquisitionParameters, applyAcquisitionParameters, applyScanParameters), fileName);
                 return fileName;
             }

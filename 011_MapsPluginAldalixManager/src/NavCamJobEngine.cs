@@ -56,10 +56,8 @@ namespace Maps.Plugin.Aldalix.Manager
             {
                 var image = microscopeManager.GrabNavCam(this);
 
-                // GetTempFileName already returns a full path and creates an empty file. Appending
-                // ".tif" gives a different name, so any stale file with that name is deleted
-                // first.
-                string filename = Path.Combine(Path.GetTempPath(), Path.GetTempFileName() + ".tif");
+                // Any stale file with that name is deleted first.
+                string filename = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".tif");
                 if (File.Exists(filename))
                     File.Delete(filename);
                 SydaLia.Net.ImageIO.Save(image.Image, filename);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using Maps.Plugins.Interfaces;
@@ -92,6 +93,11 @@ namespace Maps.Plugin.Aldalix.Manager.Tests
                 Assert.Equal(456, scan.Size.Width);
                 Assert.Equal(SydaLia.Types.Aldalix.DetectorMode.NorthSouth, scan.Detector);
                 Assert.Equal(2, scan.FrameCount);
+
+                // The grab's TIFF is the only file it leaves in the temp folder.
+                string file = simulation.Manager.GrabImage(this, parameters, false, false);
+                Assert.False(File.Exists(Path.ChangeExtension(file, null)));
+                File.Delete(file);
             }
         }
 
