@@ -1371,6 +1371,10 @@ namespace Maps.Plugin.Aldalix.Manager
                 CurrentSemDeviceMode = null;
             }
 
+            UpdateScanRotationAngle();
+            UpdateStagePosition();
+            UpdateHfw();
+            UpdateCurrentHfwLimits();
             UpdateWorkingDistance();
             UpdateWDLimits();
             UpdateHighTenstionLimits();
