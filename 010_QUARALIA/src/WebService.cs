@@ -359,15 +359,15 @@ namespace QUARALIA
         }
 
         /// <summary>
-        /// Loads the image from a path relative to the working directory after checking that it
-        /// exists and has an accepted extension.
+        /// Loads the image from its path, a relative one from the working directory, after checking
+        /// that it exists and has an accepted extension.
         /// </summary>
         public T GetImageInferenceData<T>(string imageName, string model, float pixelSize, string genericEndpoint = "",
             uint anchorThreshold = 0, string direction = "", float? rotation = null,
             FeatureThresholds featureThresholds = null, float? refineRange = null) where T : IImageData
         {
             ValidateImage(imageName);
-            var currentImage = new BitmapImage(new Uri(imageName, UriKind.Relative));
+            var currentImage = new BitmapImage(new Uri(Path.GetFullPath(imageName)));
             return GetImageInferenceData<T>(currentImage, model, pixelSize, genericEndpoint, anchorThreshold, direction,
                 rotation, featureThresholds, refineRange);
         }
@@ -385,7 +385,7 @@ namespace QUARALIA
             where T : IImageData
         {
             ValidateImage(imageName);
-            var currentImage = new BitmapImage(new Uri(imageName, UriKind.Relative));
+            var currentImage = new BitmapImage(new Uri(Path.GetFullPath(imageName)));
             return GetDeviceLineROI<T>(currentImage, pixelSize, deviceLineROI);
         }
 
@@ -399,7 +399,7 @@ namespace QUARALIA
             where T : IImageData
         {
             ValidateImage(imageName);
-            var currentImage = new BitmapImage(new Uri(imageName, UriKind.Relative));
+            var currentImage = new BitmapImage(new Uri(Path.GetFullPath(imageName)));
             return GetPlanarOrientation<T>(currentImage, pixelSize, planarOrientation);
         }
 
@@ -502,7 +502,7 @@ namespace QUARALIA
             float? rotation = null) where T : IImageData
         {
             ValidateImage(imageName);
-            var currentImage = new BitmapImage(new Uri(imageName, UriKind.Relative));
+            var currentImage = new BitmapImage(new Uri(Path.GetFullPath(imageName)));
             return await GetImageInferenceDataAsync<T>(currentImage, model, pixelSize, genericEndpoint, anchorThreshold,
                 direction, rotation);
         }
@@ -1065,14 +1065,14 @@ namespace QUARALIA
             {
                 ValidateImage(itemSet.ImageFileName);
                 itemSet.Image =
-                    ImageToBase64(new BitmapImage(new Uri(itemSet.ImageFileName, UriKind.Relative)));
+                    ImageToBase64(new BitmapImage(new Uri(Path.GetFullPath(itemSet.ImageFileName))));
                 ValidateImage(itemSet.SegmentationFileName);
                 itemSet.Segmentation =
                     ImageToBase64(
-                        new BitmapImage(new Uri(itemSet.SegmentationFileName, UriKind.Relative)));
+                        new BitmapImage(new Uri(Path.GetFullPath(itemSet.SegmentationFileName))));
                 ValidateImage(itemSet.KeypointFileName);
                 itemSet.Keypoint =
-                    ImageToBase64(new BitmapImage(new Uri(itemSet.KeypointFileName, UriKind.Relative)));
+                    ImageToBase64(new BitmapImage(new Uri(Path.GetFullPath(itemSet.KeypointFileName))));
             }
         }
 
