@@ -16,7 +16,7 @@ namespace Common3
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern double ExpectedChangeTime();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void GetLimits([In] enumRendarioCILimits Type, [In] int nSize, [In, Out] ref double pMinimum, out double pMaximum);
+        public virtual extern void GetLimits([In] enumRendarioCILimits Type, [In] int nSize, [In, Out] ref double pMinimum, [In, Out] ref double pMaximum);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetName();

@@ -255,12 +255,11 @@ namespace Common3
 		void GetValue([In] enumRendarioCIValue Type, [In] int nSize, [Out, In] ref double pValueVector);
 
 		/// <summary>
-		/// pMinimum is passed by ref and pMaximum as out, so only the first element of each is
-		/// marshaled; the caller must pin an array of nSize elements and pass its first element, or
-		/// the server writes past a single double.
+		/// pMinimum and pMaximum are each passed by ref to the first element of the caller's array
+		/// of nSize elements, into which the server writes.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-		void GetLimits([In] enumRendarioCILimits Type, [In] int nSize, [Out, In] ref double pMinimum, out double pMaximum);
+		void GetLimits([In] enumRendarioCILimits Type, [In] int nSize, [Out, In] ref double pMinimum, [Out, In] ref double pMaximum);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void StopChange();
     }

@@ -237,12 +237,11 @@ namespace Common3 {
         public virtual extern  void GetValue([System.Runtime.InteropServices.In()] enumRendarioCIValue Type, [System.Runtime.InteropServices.In()] int nSize, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref double pValueVector) ;
         
         /// <summary>
-        /// pMinimum is a caller-owned buffer of nSize doubles, passed as ref to its first element.
-        /// pMaximum is marshalled as a single out double, so it is not treated as a buffer by this
-        /// signature.
+        /// pMinimum and pMaximum are caller-owned buffers of nSize doubles, each passed as ref to
+        /// its first element.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern  void GetLimits([System.Runtime.InteropServices.In()] enumRendarioCILimits Type, [System.Runtime.InteropServices.In()] int nSize, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref double pMinimum, [System.Runtime.InteropServices.Out()] out double pMaximum) ;
+        public virtual extern  void GetLimits([System.Runtime.InteropServices.In()] enumRendarioCILimits Type, [System.Runtime.InteropServices.In()] int nSize, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref double pMinimum, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref double pMaximum) ;
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern  void StopChange() ;
@@ -308,7 +307,7 @@ namespace Common3 {
         public virtual extern  void GetValue([System.Runtime.InteropServices.In()] enumRendarioCIValue Type, [System.Runtime.InteropServices.In()] int nSize, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref double pValueVector) ;
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern  void GetLimits([System.Runtime.InteropServices.In()] enumRendarioCILimits Type, [System.Runtime.InteropServices.In()] int nSize, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref double pMinimum, [System.Runtime.InteropServices.Out()] out double pMaximum) ;
+        public virtual extern  void GetLimits([System.Runtime.InteropServices.In()] enumRendarioCILimits Type, [System.Runtime.InteropServices.In()] int nSize, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref double pMinimum, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref double pMaximum) ;
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern  void StopChange() ;
