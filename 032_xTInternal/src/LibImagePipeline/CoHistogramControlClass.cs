@@ -25,9 +25,9 @@ namespace LibImagePipeline
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int GetDataLength();
         /// <summary>
-        /// The native side writes nLength ints starting at the address of Data.
+        /// The native side writes nLength ints into Data, an array the caller provides.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void GetData([In] int nLength, out int Data);
+        public virtual extern void GetData([In] int nLength, [Out, MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0)] int[] Data);
     }
 }

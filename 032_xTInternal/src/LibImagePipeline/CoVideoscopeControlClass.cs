@@ -40,9 +40,9 @@ namespace LibImagePipeline
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int GetDataLength();
         /// <summary>
-        /// As declared, only one int is marshalled back through Data, whatever nLength is.
+        /// The native side fills Data, an array of nLength ints that the caller provides.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void GetData([In] int nLength, out int Data);
+        public virtual extern void GetData([In] int nLength, [Out, MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0)] int[] Data);
     }
 }

@@ -24,10 +24,10 @@
 	 [MethodImpl(MethodImplOptions.InternalCall)]
 	 int GetDataLength();
 	 /// <summary>
-	 /// Data marshals as a reference to the first int of a buffer the caller provides; nLength
-	 /// should not exceed GetDataLength.
+	 /// Data is the buffer of nLength ints the caller provides; nLength should not exceed
+	 /// GetDataLength.
 	 /// </summary>
 	 [MethodImpl(MethodImplOptions.InternalCall)]
-	 void GetData([In] int nLength, out int Data);
+	 void GetData([In] int nLength, [Out, MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0)] int[] Data);
  }
 }

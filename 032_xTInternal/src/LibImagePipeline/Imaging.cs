@@ -209,10 +209,9 @@ using System.Runtime.InteropServices;
       int GetLineRaster();
       int GetDataLength();
       /// <summary>
-      /// Declared with a single out int, so only one value comes back through this signature even
-      /// though nLength is passed in.
+      /// The native side fills Data, an array of nLength ints that the caller provides.
       /// </summary>
-      void GetData([In] int nLength, out int Data);
+      void GetData([In] int nLength, [Out, MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0)] int[] Data);
     }
 
   /**
