@@ -335,8 +335,8 @@ namespace Nano.Database
         /// Writes run under the write lock, so they wait for every open read lock to be released
         /// and stop new reads from starting. Then the shutdown event is raised and the writer waits
         /// on every thread context, so no per-thread connection is in use while the database is
-        /// written. The lock allows recursion, so a thread that already holds a read lock can still
-        /// reach here.
+        /// written. The lock allows recursion, but not a read lock raised to a write lock: a thread
+        /// that still holds a read lock gets a LockRecursionException here.
         /// </summary>
         internal void ShutDownReadThreadsAndPerformWriteAction(Action databaseWriteAction)
         {
